@@ -1,0 +1,29 @@
+enum OKCodeInsertion
+{
+    [StringValue("[Titre_Patient]")]
+    Titre_Patient,
+    [StringValue("[Nom_Patient]")]
+    Nom_Patient,
+    [StringValue("[Prenom_Patient]")]
+    Prenom_Patient,
+    [StringValue("[Situation_Patient]")]
+    Situation_Patient,
+    [StringValue("[Age_Patient]")]
+    Age_Patient,
+    [StringValue("[Date_Naissance]")]
+    Date_Naissance,
+    [StringValue("[Adresse_Patient]")]
+    Adresse_Patient,
+    [StringValue("[Ville_Patient]")]
+    Ville_Patient,
+    [StringValue("[Tel_Patient]")]
+    Tel_Patient,
+    [StringValue("[Num_Dossier]")]
+    Num_Dossier,
+    [StringValue("[Date_Ouverture]")]
+    Date_Ouverture,
+    [StringValue("[Date_Traitement]")]
+    Date_Traitement,
+    [StringValue("[Date_Now]")]
+    Date_Now
+}

@@ -1,0 +1,8 @@
+enum OKStatusRDV
+{
+    Active,
+    Confirmer,
+    En_Salle,
+    Accompli,
+    Absent
+}

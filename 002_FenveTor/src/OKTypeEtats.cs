@@ -1,0 +1,9 @@
+enum OKTypeEtats
+{
+    [StringValue("Ordonnances")]
+    Ordonnances,
+    [StringValue("Devis")]
+    Devis,
+    [StringValue("Factures")]
+    Factures
+}

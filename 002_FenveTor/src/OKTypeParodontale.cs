@@ -1,0 +1,5 @@
+enum OKTypeParodontale
+{
+    Schema_Palatin = 1,
+    Schema_Lingual = 2,
+}

@@ -1,0 +1,6 @@
+using System.Windows.Forms;
+
+namespace FenveTor
+{
+    delegate void SetProgressBarDelegateHandler(ProgressBar pgb, int value);
+}

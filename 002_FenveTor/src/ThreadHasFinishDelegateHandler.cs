@@ -1,0 +1,4 @@
+namespace FenveTor
+{
+    delegate void ThreadHasFinishDelegateHandler();
+}

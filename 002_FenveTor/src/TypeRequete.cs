@@ -1,0 +1,8 @@
+namespace FenveTor
+{
+    enum TypeRequete
+    {
+        Ajouter = 1,
+        Modifier = 2,
+    }
+}
