@@ -63,7 +63,7 @@ namespace FenveTor
                  string DBName, DBOrigine, DBTemp = "";
                  string SourceDbPath = Application.StartupPath + "\\BD\\FenveTor.mdb";
                  string ModelDBName = Path.GetFileName(SourceDbPath.ToString());
-                 DirectoryInfo dirinfos = new DirectoryInfo(Environment.ExpandEnvironmentVariables("%temp%"));
+                 DirectoryInfo dirinfos = new DirectoryInfo(Path.GetTempPath());
                  DBTemp = dirinfos.FullName.ToString() + "\\" + ModelDBName.ToString();
                  ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + SourceDbPath + "; Jet OLEDB:Database Password='YOUR_DB_PASSWORD'";
                  DBOrigine = ConnectionString.ToString();
@@ -273,6 +273,39 @@ namespace FenveTor
             {
                 _OleDbTransaction.Rollback();
                 return (e.Message.ToString());
+            }
+        }
+        internal string LireDonnees(string ReqSQL, CommandType TypeReq, ref DataTable TableRes, params OleDbParameter[] Parametres)
+        {
+            try
+            {
+                if (SelectBaseDonnees() == false)
+                    return ("Erreur d'ouverture la base de données");
+                OleDbDataAdapter Adapter = new OleDbDataAdapter(ReqSQL, ConnectionString);
+                Adapter.SelectCommand.CommandType = TypeReq;
+                Adapter.SelectCommand.Parameters.AddRange(Parametres);
+                Adapter.Fill(TableRes);
+                return "";
+            }
+            catch (Exception e)
+            {
+                return (e.Message);
+            }
+            finally
+            {
+                CloseBaseDonnees();
+            }
+        }
+        internal string MAJDonnees(string ReqSQL, CommandType TypeReq, params OleDbParameter[] Parametres)
+        {
+            try
+            {
+                _OleDbCommand.Parameters.AddRange(Parametres);
+                return MAJDonnees(ReqSQL, TypeReq);
+            }
+            finally
+            {
+                _OleDbCommand.Parameters.Clear();
             }
         }
         internal void CloseBaseDonnees()

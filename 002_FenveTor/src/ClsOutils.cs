@@ -21,6 +21,7 @@ using System.Web;
 using DevExpress.XtraRichEdit;
 using System.Text.RegularExpressions;
 using System.Globalization;
+using Dallalio;
 
 namespace FenveTor
 {

@@ -108,8 +108,9 @@ namespace FenveTor
                 RegistryKey subKey = rk.OpenSubKey(CheminKey, true);    //Ouvre cle
                 RegistrySecurity rsx = new RegistrySecurity();
 
-                //Donne les droits à l'utilisateur
-                rs.AddAccessRule(new RegistryAccessRule(User,
+                //Donne les droits à l'utilisateur (Mono ne sait pas nommer le compte)
+                if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+                    rs.AddAccessRule(new RegistryAccessRule(User,
                     RegistryRights.QueryValues | RegistryRights.SetValue | RegistryRights.CreateSubKey |
                     RegistryRights.EnumerateSubKeys | RegistryRights.Notify | RegistryRights.Delete |
                     RegistryRights.ReadPermissions, InheritanceFlags.None, PropagationFlags.None, AccessControlType.Allow));

@@ -20,19 +20,6 @@ namespace FenveTor
 {
     public partial class FrmCalendar : DevExpress.XtraEditors.XtraForm
     {
-        #region Private Internal Enums
-
-        /// <summary>
-        /// Values start at 1, so 0 is not a member of this enum.
-        /// </summary>
-        enum ModeAppointement
-        {
-            Changed = 1,
-            Inserted = 2,
-            Deleted = 3
-        }
-
-        #endregion
 
         #region Evénements
         private void ctrXPCalendar_InitAppointmentDisplayText(object sender, DevExpress.XtraScheduler.AppointmentDisplayTextEventArgs e)

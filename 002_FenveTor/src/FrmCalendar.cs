@@ -23,17 +23,6 @@ namespace FenveTor
 	public partial class FrmCalendar : XtraForm
 	{
 		/// <summary>
-		/// The four states of the appointment being worked on. eModeAppointement starts at
-		/// Browsing, because that is the enum's zero value.
-		/// </summary>
-		private enum ModeAppointement
-		{
-			Browsing,
-			Editing,
-			Inserting,
-			Copying
-		}
-		/// <summary>
 		/// A byte holds only 0 to 255, and an unchecked cast of a larger number wraps around
 		/// instead of failing.
 		/// </summary>

@@ -295,7 +295,7 @@ static class StringEnum
     /// <summary>
     /// Returns the first StringValue attached to the enum member, or null when it has none.
     /// </summary>
-    public static string GetStringValue(Enum value)
+    public static string GetStringValue(this Enum value)
     {
         string output = null;
         Type type = value.GetType();

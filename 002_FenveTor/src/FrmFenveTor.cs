@@ -190,7 +190,7 @@ namespace FenveTor
         {
             try
             {
-                FrmSession Frm = new FrmSession();
+                FrmSession Frm = new FrmSession(this);
 
                 Frm.ShowDialog();
             }

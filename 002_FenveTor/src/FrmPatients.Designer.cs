@@ -1631,24 +1631,5 @@ namespace FenveTor
         }
 
         #endregion
-
-        private DevExpress.XtraGrid.GridControl GC_Patients;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
-
-        private DevExpress.XtraEditors.PanelControl PC_Message;
-        private DevExpress.XtraEditors.PanelControl PC_Contacts;
-
-        private DevExpress.XtraEditors.PanelControl PC_Footer;
-        private DevExpress.XtraEditors.SimpleButton Cmd_Enregistrer;
-        private DevExpress.XtraEditors.SimpleButton Cmd_New;
-        private DevExpress.XtraEditors.SimpleButton Cmd_Dossier;
-        private DevExpress.XtraEditors.SimpleButton Cmd_Rechercher;
-
-        private DevExpress.XtraEditors.SimpleButton Cmd_Effacer;
-        private DevExpress.XtraEditors.SimpleButton Cmd_Supprimer;
-        private DevExpress.XtraEditors.SimpleButton Cmd_Refresh;
-        private NavBarGroup navBarGroup1;
-        private CheckEdit chk_Archiver2;
-        private LabelControl labelControl6;
     }
 }

@@ -525,7 +525,7 @@ namespace FenveTor
             }
             catch (Exception er)
             {
-                MSOutils.MessagePanelControl(PanelControl, er.Message, FenveTor.OKPanelImage.Error);
+                MSOutils.MessagePanelControl(PanelControl, er.Message, OKPanelImage.Error);
             }
         }
         #endregion
@@ -541,7 +541,7 @@ namespace FenveTor
             }
             catch (Exception er)
             {
-                MSOutils.MessagePanelControl(PanelControl, er.Message, FenveTor.OKPanelImage.Error);
+                MSOutils.MessagePanelControl(PanelControl, er.Message, OKPanelImage.Error);
             }
         }
 
@@ -593,11 +593,11 @@ namespace FenveTor
                 string Sql = "Select * From TP_Label ORDER BY Nom_Label";
                 Message_Erreur = MSAccess.LireDonnees(Sql, System.Data.CommandType.Text, ref Table_Traitement);
                 if (Message_Erreur != "")
-                    MSOutils.MessagePanelControl(this.PanelControl, Message_Erreur, FenveTor.OKPanelImage.Error);
+                    MSOutils.MessagePanelControl(this.PanelControl, Message_Erreur, OKPanelImage.Error);
             }
             catch (Exception er)
             {
-                MSOutils.MessagePanelControl(this.PanelControl, er.Message, FenveTor.OKPanelImage.Error);
+                MSOutils.MessagePanelControl(this.PanelControl, er.Message, OKPanelImage.Error);
             }
         }
         #endregion

@@ -1,0 +1,32 @@
+// Stand-in for the vendor's UI suite: only what FenveTor uses.
+// The code imports these namespaces without taking a type from them; one type each lets the
+// `using` lines compile.
+namespace DevExpress.XtraReports
+{
+    public sealed class NamespaceAnchor
+    {
+        private NamespaceAnchor()
+        {
+        }
+    }
+}
+
+namespace DevExpress.XtraReports.Extensions
+{
+    public sealed class NamespaceAnchor
+    {
+        private NamespaceAnchor()
+        {
+        }
+    }
+}
+
+namespace DevExpress.XtraReports.Parameters
+{
+    public sealed class NamespaceAnchor
+    {
+        private NamespaceAnchor()
+        {
+        }
+    }
+}
