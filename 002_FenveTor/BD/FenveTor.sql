@@ -13,6 +13,8 @@
 -- lookup come back with the same type. Keys the program assigns itself (Max + 1) and
 -- the fixed lists TF_* are INT.
 -- Text flags 'O' / 'N' are TEXT, not BIT.
+-- TEXT compares and sorts without regard to case (COLLATE NOCASE), as Jet's text does;
+-- the password alone keeps its case.
 
 PRAGMA foreign_keys = OFF;
 
@@ -23,7 +25,7 @@ PRAGMA foreign_keys = OFF;
 -- Users. Nom_Session / Pwd_Session are the login (name, plain password).
 CREATE TABLE _Utilisateur (
     Code_Session INTEGER PRIMARY KEY AUTOINCREMENT,
-    Nom_Session  TEXT,
+    Nom_Session  TEXT COLLATE NOCASE,
     Pwd_Session  TEXT DEFAULT '',
     IsAdmin      BIT DEFAULT 0,
     Save_DB      BIT DEFAULT 0,
@@ -34,7 +36,7 @@ CREATE TABLE _Utilisateur (
 -- Rights of a user on a module (OKCodeModForm code). 1 = allowed, 0 = not.
 CREATE TABLE Autorisations (
     Code_User INTEGER NOT NULL,
-    Code_Mod  TEXT NOT NULL,
+    Code_Mod  TEXT COLLATE NOCASE NOT NULL,
     Consulter INT DEFAULT 0,
     Ajouter   INT DEFAULT 0,
     Modifier  INT DEFAULT 0,
@@ -46,20 +48,20 @@ CREATE TABLE Autorisations (
 -- Workstations; the program inserts its own row at start.
 CREATE TABLE TF_Computer (
     Code_Computer INTEGER PRIMARY KEY AUTOINCREMENT,
-    Nom_Computer  TEXT,
+    Nom_Computer  TEXT COLLATE NOCASE,
     IsUpdate      BIT DEFAULT 0,
     IsConnect     BIT DEFAULT 0,
     Code_Session  INTEGER DEFAULT 0,
-    Login         TEXT DEFAULT '',
+    Login         TEXT COLLATE NOCASE DEFAULT '',
     Alerte        BIT DEFAULT 1
 );
 
 -- Practice settings, one row (Id = 1).
 CREATE TABLE Parametres (
     Id                       INT PRIMARY KEY,
-    VersionApp               TEXT DEFAULT '',
-    Client                   TEXT DEFAULT '',
-    Ext_Images               TEXT DEFAULT '',
+    VersionApp               TEXT COLLATE NOCASE DEFAULT '',
+    Client                   TEXT COLLATE NOCASE DEFAULT '',
+    Ext_Images               TEXT COLLATE NOCASE DEFAULT '',
     Allow_Tache_All          BIT DEFAULT 0,
     Alerte_Praticien         BIT DEFAULT 0,
     Allow_Parodontale        BIT DEFAULT 0,
@@ -82,16 +84,16 @@ CREATE TABLE Parametres (
 -- Licence row (read only by FrmFenveTor.Protection_BD).
 CREATE TABLE MSysAccess (
     Id      INT PRIMARY KEY,
-    Licence TEXT DEFAULT '',
-    Cle     TEXT DEFAULT ''
+    Licence TEXT COLLATE NOCASE DEFAULT '',
+    Cle     TEXT COLLATE NOCASE DEFAULT ''
 );
 
 -- Option tables: values are text ("True"/"False", numbers, names).
-CREATE TABLE TO_Calendar (Code INT PRIMARY KEY, Valeur TEXT DEFAULT '');
-CREATE TABLE TO_SMS      (Code INT PRIMARY KEY, Valeur TEXT DEFAULT '');
-CREATE TABLE TO_Patients (Code INT PRIMARY KEY, Valeur TEXT DEFAULT '');
-CREATE TABLE TO_Stock    (Code INT PRIMARY KEY, Valeur TEXT DEFAULT '');
-CREATE TABLE TO_Cabinet  (Nom TEXT PRIMARY KEY, Valeur TEXT DEFAULT '');
+CREATE TABLE TO_Calendar (Code INT PRIMARY KEY, Valeur TEXT COLLATE NOCASE DEFAULT '');
+CREATE TABLE TO_SMS      (Code INT PRIMARY KEY, Valeur TEXT COLLATE NOCASE DEFAULT '');
+CREATE TABLE TO_Patients (Code INT PRIMARY KEY, Valeur TEXT COLLATE NOCASE DEFAULT '');
+CREATE TABLE TO_Stock    (Code INT PRIMARY KEY, Valeur TEXT COLLATE NOCASE DEFAULT '');
+CREATE TABLE TO_Cabinet  (Nom TEXT COLLATE NOCASE PRIMARY KEY, Valeur TEXT COLLATE NOCASE DEFAULT '');
 
 -- ============================================================================
 -- Fixed lists (TF_*)
@@ -99,23 +101,23 @@ CREATE TABLE TO_Cabinet  (Nom TEXT PRIMARY KEY, Valeur TEXT DEFAULT '');
 
 CREATE TABLE TF_Sexe (
     Code INT PRIMARY KEY,
-    Nom  TEXT
+    Nom  TEXT COLLATE NOCASE
 );
 
 CREATE TABLE TF_Situation (
-    Code TEXT PRIMARY KEY,
-    Nom  TEXT
+    Code TEXT COLLATE NOCASE PRIMARY KEY,
+    Nom  TEXT COLLATE NOCASE
 );
 
 CREATE TABLE TF_ModeReglement (
     Code_Reglement INT PRIMARY KEY,
-    Nom_Reglement  TEXT
+    Nom_Reglement  TEXT COLLATE NOCASE
 );
 
 -- Appointment statuses, in the order of enum OKStatusRDV; Color_Status is an ARGB value.
 CREATE TABLE TF_Status (
     Code_Status  INT PRIMARY KEY,
-    Nom_Status   TEXT,
+    Nom_Status   TEXT COLLATE NOCASE,
     Color_Status INT DEFAULT -1
 );
 
@@ -125,82 +127,82 @@ CREATE TABLE TF_Status (
 
 CREATE TABLE TP_Villes (
     Code_Ville   INTEGER PRIMARY KEY AUTOINCREMENT,
-    Nom_Ville    TEXT,
+    Nom_Ville    TEXT COLLATE NOCASE,
     Cacher_Ville BIT DEFAULT 0
 );
 
 CREATE TABLE TP_Civilites (
     Code_Civilite   INTEGER PRIMARY KEY AUTOINCREMENT,
-    Nom_Civilite    TEXT,
+    Nom_Civilite    TEXT COLLATE NOCASE,
     Cacher_Civilite BIT DEFAULT 0
 );
 
 -- Referring dentists.
 CREATE TABLE TP_Contacts (
     Code_Contact   INTEGER PRIMARY KEY AUTOINCREMENT,
-    Nom_Contact    TEXT,
+    Nom_Contact    TEXT COLLATE NOCASE,
     Cacher_Contact BIT DEFAULT 0
 );
 
 CREATE TABLE TP_Professions (
     Code_Profession   INTEGER PRIMARY KEY AUTOINCREMENT,
-    Nom_Profession    TEXT,
+    Nom_Profession    TEXT COLLATE NOCASE,
     Cacher_Profession BIT DEFAULT 0
 );
 
 CREATE TABLE TP_Mutuelles (
     Code_Mutuelle   INTEGER PRIMARY KEY AUTOINCREMENT,
-    Nom_Mutuelle    TEXT,
+    Nom_Mutuelle    TEXT COLLATE NOCASE,
     Cacher_Mutuelle BIT DEFAULT 0
 );
 
 CREATE TABLE TP_Maladies (
     Code_Maladie   INTEGER PRIMARY KEY AUTOINCREMENT,
-    Nom_Maladie    TEXT,
+    Nom_Maladie    TEXT COLLATE NOCASE,
     Cacher_Maladie BIT DEFAULT 0
 );
 
 CREATE TABLE TP_Notes (
     Code_Note   INTEGER PRIMARY KEY AUTOINCREMENT,
-    Nom_Note    TEXT,
+    Nom_Note    TEXT COLLATE NOCASE,
     Cacher_Note BIT DEFAULT 0
 );
 
 CREATE TABLE TP_Motifs_Ouverture (
     Code_Motif   INTEGER PRIMARY KEY AUTOINCREMENT,
-    Nom_Motif    TEXT,
+    Nom_Motif    TEXT COLLATE NOCASE,
     Cacher_Motif BIT DEFAULT 0
 );
 
 CREATE TABLE TP_Motifs_Fermeture (
     Code_Motif   INTEGER PRIMARY KEY AUTOINCREMENT,
-    Nom_Motif    TEXT,
+    Nom_Motif    TEXT COLLATE NOCASE,
     Cacher_Motif BIT DEFAULT 0
 );
 
 CREATE TABLE TP_Laboratoires (
     Code_Labo   INTEGER PRIMARY KEY AUTOINCREMENT,
-    Nom_Labo    TEXT,
+    Nom_Labo    TEXT COLLATE NOCASE,
     Cacher_Labo BIT DEFAULT 0
 );
 
 CREATE TABLE TP_Banques (
     Code_Banque   INTEGER PRIMARY KEY AUTOINCREMENT,
-    Nom_Banque    TEXT,
+    Nom_Banque    TEXT COLLATE NOCASE,
     Cacher_Banque BIT DEFAULT 0
 );
 
 CREATE TABLE TP_Rayons (
     Code_Rayon   INTEGER PRIMARY KEY AUTOINCREMENT,
-    Nom_Rayon    TEXT,
+    Nom_Rayon    TEXT COLLATE NOCASE,
     Cacher_Rayon BIT DEFAULT 0
 );
 
 CREATE TABLE TP_Fournisseurs (
     Code_Four    INTEGER PRIMARY KEY AUTOINCREMENT,
-    Nom_Four     TEXT,
-    Tel_Four     TEXT,
-    Adresse_Four TEXT,
+    Nom_Four     TEXT COLLATE NOCASE,
+    Tel_Four     TEXT COLLATE NOCASE,
+    Adresse_Four TEXT COLLATE NOCASE,
     Solde_Four   CURRENCY DEFAULT 0,
     Cacher_Four  BIT DEFAULT 0
 );
@@ -208,20 +210,20 @@ CREATE TABLE TP_Fournisseurs (
 -- Names of prescription templates.
 CREATE TABLE TP_Nom_Ordonnances (
     Code_Ord_Type   INTEGER PRIMARY KEY AUTOINCREMENT,
-    Nom_Ord_Type    TEXT,
+    Nom_Ord_Type    TEXT COLLATE NOCASE,
     Cacher_Ord_Type BIT DEFAULT 0
 );
 
 CREATE TABLE TP_Medicaments (
     Code_Medicament      INTEGER PRIMARY KEY AUTOINCREMENT,
-    Nom_Medicament       TEXT,
-    Posologie_Medicament TEXT,
+    Nom_Medicament       TEXT COLLATE NOCASE,
+    Posologie_Medicament TEXT COLLATE NOCASE,
     Cacher_Medicament    BIT DEFAULT 0
 );
 
 CREATE TABLE TP_Produits (
     Code_Produit           INTEGER PRIMARY KEY AUTOINCREMENT,
-    Libelle_Produit        TEXT,
+    Libelle_Produit        TEXT COLLATE NOCASE,
     Code_Rayon             INTEGER DEFAULT 0,
     Prix_Produit           CURRENCY DEFAULT 0,
     StockMin_Produit       INT DEFAULT 0,
@@ -235,7 +237,7 @@ CREATE TABLE TP_Produits (
 -- Code_Periode: 0 monthly, 1 quarterly, 2 half-yearly, 3 yearly.
 CREATE TABLE TP_Charges (
     Code_Charge      INTEGER PRIMARY KEY AUTOINCREMENT,
-    Libelle_Charge   TEXT,
+    Libelle_Charge   TEXT COLLATE NOCASE,
     Montant_Charge   CURRENCY DEFAULT 0,
     Code_Banque      INTEGER DEFAULT 0,
     Code_Periode     INT DEFAULT 0,
@@ -248,14 +250,14 @@ CREATE TABLE TP_Charges (
 -- second row = birthday; Code_Eve 9 = unfinished treatments; codes above 2 are events.
 CREATE TABLE TP_Evenements (
     Code_Eve    INTEGER PRIMARY KEY AUTOINCREMENT,
-    Nom_Eve     TEXT,
-    Message_Eve TEXT DEFAULT ''
+    Nom_Eve     TEXT COLLATE NOCASE,
+    Message_Eve TEXT COLLATE NOCASE DEFAULT ''
 );
 
 -- Appointment labels: Code_Label runs 0, 1, 2... (it indexes the scheduler's label list).
 CREATE TABLE TP_Label (
     Code_Label  INTEGER PRIMARY KEY AUTOINCREMENT,
-    Nom_Label   TEXT,
+    Nom_Label   TEXT COLLATE NOCASE,
     Color_Label INT DEFAULT -1
 );
 
@@ -263,7 +265,7 @@ CREATE TABLE TP_Label (
 -- Code_User is the practitioner alerted for that chair.
 CREATE TABLE TP_Ressources (
     Code_Ressource  INTEGER PRIMARY KEY AUTOINCREMENT,
-    Nom_Ressource   TEXT,
+    Nom_Ressource   TEXT COLLATE NOCASE,
     Actif_Ressource BIT DEFAULT 1,
     Code_User       INTEGER DEFAULT 0
 );
@@ -271,12 +273,12 @@ CREATE TABLE TP_Ressources (
 -- Holidays and closed days. IsHoliday_Ferie: repeats every year (day and month).
 CREATE TABLE TP_Feries (
     Code_Ferie      INTEGER PRIMARY KEY AUTOINCREMENT,
-    Nom_Ferie       TEXT,
+    Nom_Ferie       TEXT COLLATE NOCASE,
     DateDebut_Ferie DATETIME,
     DateFin_Ferie   DATETIME,
     IsHoliday_Ferie BIT DEFAULT 0,
     Lock_Ferie      BIT DEFAULT 0,
-    Note_Ferie      TEXT DEFAULT '',
+    Note_Ferie      TEXT COLLATE NOCASE DEFAULT '',
     Cacher_Ferie    BIT DEFAULT 0
 );
 
@@ -288,46 +290,46 @@ CREATE TABLE TP_Feries (
 -- Archiver, AlerteRDV, AlerteAnniversaire are 'O' / 'N'.
 CREATE TABLE Patients (
     Code_Pat             INTEGER PRIMARY KEY AUTOINCREMENT,
-    Nom_Pat              TEXT DEFAULT '',
-    Prenom_Pat           TEXT DEFAULT '',
+    Nom_Pat              TEXT COLLATE NOCASE DEFAULT '',
+    Prenom_Pat           TEXT COLLATE NOCASE DEFAULT '',
     NumDossier_Pat       STRING,
-    NumRadio_Pat         TEXT,
+    NumRadio_Pat         TEXT COLLATE NOCASE,
     DateDossier_Pat      DATETIME,
     DateNaissance_Pat    DATETIME,
     Sexe                 INT,
     EtatCivil            INTEGER,
-    Sit_Patient          TEXT,
+    Sit_Patient          TEXT COLLATE NOCASE,
     Profession           INTEGER,
-    TelGSM_Pat           TEXT,
-    TelDomicile_Pat      TEXT,
-    TelBureau_Pat        TEXT,
-    Email_Pat            TEXT,
-    Adresse_Pat          TEXT,
+    TelGSM_Pat           TEXT COLLATE NOCASE,
+    TelDomicile_Pat      TEXT COLLATE NOCASE,
+    TelBureau_Pat        TEXT COLLATE NOCASE,
+    Email_Pat            TEXT COLLATE NOCASE,
+    Adresse_Pat          TEXT COLLATE NOCASE,
     Ville_Pat            INTEGER,
     Code_Mutuelle        INTEGER,
     Code_Dentiste        INTEGER,
-    Code_Dentiste2       TEXT,
+    Code_Dentiste2       TEXT COLLATE NOCASE,
     Code_Motif           INTEGER,
-    Code_Motif_Ouverture TEXT,
-    Code_Maladie         TEXT,
+    Code_Motif_Ouverture TEXT COLLATE NOCASE,
+    Code_Maladie         TEXT COLLATE NOCASE,
     Code_Note            INTEGER,
-    Retenir              TEXT,
+    Retenir              TEXT COLLATE NOCASE,
     Date_Debut_Trait     DATETIME,
     Date_Close           DATETIME,
-    Dossier_Photos       TEXT,
-    Dossier_Radios       TEXT,
-    Dossier_Patients     TEXT,
-    Archiver             TEXT DEFAULT 'N',
-    AlerteRDV            TEXT DEFAULT 'O',
-    AlerteAnniversaire   TEXT DEFAULT 'O'
+    Dossier_Photos       TEXT COLLATE NOCASE,
+    Dossier_Radios       TEXT COLLATE NOCASE,
+    Dossier_Patients     TEXT COLLATE NOCASE,
+    Archiver             TEXT COLLATE NOCASE DEFAULT 'N',
+    AlerteRDV            TEXT COLLATE NOCASE DEFAULT 'O',
+    AlerteAnniversaire   TEXT COLLATE NOCASE DEFAULT 'O'
 );
 
 -- Appointments. Send = SMS sent ('O' / 'N'). PatientId 0 = no patient.
 CREATE TABLE RendezVous (
     Code_RDV     INTEGER PRIMARY KEY AUTOINCREMENT,
-    Sujet        TEXT,
-    Description  TEXT,
-    ReminderInfo TEXT,
+    Sujet        TEXT COLLATE NOCASE,
+    Description  TEXT COLLATE NOCASE,
+    ReminderInfo TEXT COLLATE NOCASE,
     LabelId      INTEGER DEFAULT 0,
     StatusId     INT DEFAULT 0,
     ResourceId   INTEGER DEFAULT 1,
@@ -335,7 +337,7 @@ CREATE TABLE RendezVous (
     HoraireDebut DATETIME,
     HoraireFin   DATETIME,
     AllDay       BIT DEFAULT 0,
-    Send         TEXT DEFAULT 'N',
+    Send         TEXT COLLATE NOCASE DEFAULT 'N',
     Hide         BIT DEFAULT 0,
     Code_Session INTEGER
 );
@@ -348,13 +350,13 @@ CREATE TABLE RendezVous (
 -- (1..29 = OKNomActes); Code_Schema lists the charts it shows on ('1, 2, 3').
 CREATE TABLE Actes (
     Code_Acte   INTEGER PRIMARY KEY AUTOINCREMENT,
-    Nom_Acte    TEXT,
-    Cotation    TEXT,
+    Nom_Acte    TEXT COLLATE NOCASE,
+    Cotation    TEXT COLLATE NOCASE,
     Montant     CURRENCY DEFAULT 0,
     Code_Image  INT DEFAULT 0,
     Menu_Pere   INTEGER DEFAULT 0,
     Acte_Pere   INTEGER DEFAULT 0,
-    Code_Schema TEXT DEFAULT '1, 2, 3',
+    Code_Schema TEXT COLLATE NOCASE DEFAULT '1, 2, 3',
     Statistique BIT DEFAULT 0,
     Cacher      BIT DEFAULT 0
 );
@@ -364,9 +366,9 @@ CREATE TABLE Traitements (
     Code_Patient     INTEGER,
     Code_Acte        INTEGER,
     Date_Acte        DATETIME,
-    Num_Dent         TEXT,
-    Cotation_Acte    TEXT,
-    Note_Acte        TEXT,
+    Num_Dent         TEXT COLLATE NOCASE,
+    Cotation_Acte    TEXT COLLATE NOCASE,
+    Note_Acte        TEXT COLLATE NOCASE,
     MontantStart_Reg CURRENCY DEFAULT 0,
     Remise_Reg       CURRENCY DEFAULT 0,
     Montant_Acte     CURRENCY DEFAULT 0,
@@ -386,15 +388,15 @@ CREATE TABLE Reglements (
     Montant_Reg       CURRENCY DEFAULT 0,
     Mode_Reg          INT DEFAULT 0,
     Code_Banque       INTEGER DEFAULT 0,
-    Num_Cheque        TEXT,
+    Num_Cheque        TEXT COLLATE NOCASE,
     Date_Prevu        DATETIME,
     Code_Mutuelle     INTEGER DEFAULT 0,
-    Etat_Encaissement TEXT,
+    Etat_Encaissement TEXT COLLATE NOCASE,
     Confirmer_Reg     BIT DEFAULT 0,
     Declarable_Reg    BIT DEFAULT 0,
     Date_Depot_Cheque DATETIME,
     Code_Banque_Depot INTEGER DEFAULT 0,
-    Note_Reg          TEXT,
+    Note_Reg          TEXT COLLATE NOCASE,
     Code_Session      INTEGER
 );
 
@@ -404,17 +406,17 @@ CREATE TABLE Devis (
     Code_Patient INTEGER,
     Date_Devis   DATETIME,
     Remise_Devis CURRENCY DEFAULT 0,
-    Note_Devis   TEXT,
+    Note_Devis   TEXT COLLATE NOCASE,
     Code_Session INTEGER
 );
 
 CREATE TABLE Devis_Ext (
     Code_Devis INT,
     Date_Acte  DATETIME,
-    Nom_Acte   TEXT,
-    Num_Dent   TEXT,
+    Nom_Acte   TEXT COLLATE NOCASE,
+    Num_Dent   TEXT COLLATE NOCASE,
     Montant    CURRENCY DEFAULT 0,
-    Cotation   TEXT
+    Cotation   TEXT COLLATE NOCASE
 );
 
 -- Invoices; Code_Facture is assigned by the program (Max + 1).
@@ -422,19 +424,19 @@ CREATE TABLE Patient_Factures (
     Code_Facture       INT PRIMARY KEY,
     Code_Patient       INTEGER,
     Date_Facture       DATETIME,
-    Note_Facture       TEXT,
+    Note_Facture       TEXT COLLATE NOCASE,
     Remise_Facture     CURRENCY DEFAULT 0,
-    Num_Facture_Manuel TEXT,
+    Num_Facture_Manuel TEXT COLLATE NOCASE,
     Code_Session       INTEGER
 );
 
 CREATE TABLE Patient_Factures_Ext (
     Code_Facture INT,
     Date_Acte    DATETIME,
-    Nom_Acte     TEXT,
-    Num_Dent     TEXT,
+    Nom_Acte     TEXT COLLATE NOCASE,
+    Num_Dent     TEXT COLLATE NOCASE,
     Montant      CURRENCY DEFAULT 0,
-    Cotation     TEXT
+    Cotation     TEXT COLLATE NOCASE
 );
 
 -- Treatment plans; Code_Plan is assigned by the program. Code_Devis_Plan 0 = no quote yet.
@@ -444,7 +446,7 @@ CREATE TABLE Plan_Traitements (
     Code_Plan_Image INT DEFAULT 0,
     Date_Plan       DATETIME,
     Remise_Plan     CURRENCY DEFAULT 0,
-    Note_Plan       TEXT,
+    Note_Plan       TEXT COLLATE NOCASE,
     Code_Devis_Plan INT DEFAULT 0,
     Code_Session    INTEGER
 );
@@ -452,10 +454,10 @@ CREATE TABLE Plan_Traitements (
 CREATE TABLE Plan_Traitements_Ext (
     Code_Plan INT,
     Date_Plan DATETIME,
-    Nom_Acte  TEXT,
-    Num_Dent  TEXT,
+    Nom_Acte  TEXT COLLATE NOCASE,
+    Num_Dent  TEXT COLLATE NOCASE,
     Montant   CURRENCY DEFAULT 0,
-    Cotation  TEXT
+    Cotation  TEXT COLLATE NOCASE
 );
 
 -- Pictures drawn on each tooth of a plan (Dent_nn = Actes.Code_Image, 0 = none).
@@ -521,8 +523,8 @@ CREATE TABLE Schema_Initial (
     Code_Patient INTEGER,
     Code_Acte    INTEGER,
     Date_Acte    DATETIME,
-    Num_Dent     TEXT,
-    Note_Acte    TEXT,
+    Num_Dent     TEXT COLLATE NOCASE,
+    Note_Acte    TEXT COLLATE NOCASE,
     Code_Session INTEGER
 );
 
@@ -545,8 +547,8 @@ CREATE TABLE Protheses (
     Code_Prothese    INTEGER PRIMARY KEY AUTOINCREMENT,
     Code_Patient     INTEGER,
     Code_Labo        INTEGER,
-    Travaux_Prothese TEXT,
-    Note_Prothese    TEXT,
+    Travaux_Prothese TEXT COLLATE NOCASE,
+    Note_Prothese    TEXT COLLATE NOCASE,
     Date_Envoi       DATETIME,
     Date_Reception   DATETIME,
     Valider_Prothese BIT DEFAULT 0,
@@ -565,7 +567,7 @@ CREATE TABLE Ordonnances_Ext (
     Code_OrdonnanceExt INTEGER PRIMARY KEY AUTOINCREMENT,
     Code_Ordonnance    INTEGER,
     Code_Medicament    INTEGER,
-    Posologie          TEXT
+    Posologie          TEXT COLLATE NOCASE
 );
 
 -- Prescription templates: the medicines of each TP_Nom_Ordonnances entry.
@@ -586,7 +588,7 @@ CREATE TABLE BonCommandes (
     Prix_BonCmd    CURRENCY DEFAULT 0,
     Qte_BonCmd     INT DEFAULT 0,
     Date_BonCmd    DATETIME,
-    Code_BL        TEXT,
+    Code_BL        TEXT COLLATE NOCASE,
     Code_Session   INTEGER,
     Valider_BonCmd BIT DEFAULT 0
 );
@@ -609,17 +611,17 @@ CREATE TABLE BonCommandes_Ext (
 CREATE TABLE Factures (
     Code_Reg          INT PRIMARY KEY,
     Code_Four         INTEGER,
-    Num_BL            TEXT,
-    Num_Facture       TEXT,
+    Num_BL            TEXT COLLATE NOCASE,
+    Num_Facture       TEXT COLLATE NOCASE,
     MontantRegle_Four CURRENCY DEFAULT 0,
     Remise_Four       DOUBLE DEFAULT 0,
-    MR_Four           TEXT,
-    Num_Cheque        TEXT,
+    MR_Four           TEXT COLLATE NOCASE,
+    Num_Cheque        TEXT COLLATE NOCASE,
     Code_Banque       INTEGER DEFAULT 0,
     DateReg_Four      DATETIME,
     Code_Session      INTEGER,
     Confirmer         BIT DEFAULT 0,
-    Observation       TEXT
+    Observation       TEXT COLLATE NOCASE
 );
 
 -- Orders placed for a patient (e.g. with a supplier).
@@ -627,11 +629,11 @@ CREATE TABLE Fiche_Commandes (
     Code_Commande        INTEGER PRIMARY KEY AUTOINCREMENT,
     Code_Patient         INTEGER,
     Code_Four            INTEGER,
-    Designation_Commande TEXT,
+    Designation_Commande TEXT COLLATE NOCASE,
     Qte_Commande         INT DEFAULT 0,
     Montant_Commande     CURRENCY DEFAULT 0,
     Date_Commande        DATETIME,
-    Note_Commande        TEXT,
+    Note_Commande        TEXT COLLATE NOCASE,
     Livraison_Commande   BIT DEFAULT 0,
     Regler_Commande      BIT DEFAULT 0,
     Code_Session         INTEGER
@@ -649,7 +651,7 @@ CREATE TABLE GestionStock (
 CREATE TABLE Inventaire (
     Code_Inv     INTEGER PRIMARY KEY AUTOINCREMENT,
     Date_Inv     DATETIME,
-    Note_Inv     TEXT,
+    Note_Inv     TEXT COLLATE NOCASE,
     Code_Session INTEGER
 );
 
@@ -660,13 +662,23 @@ CREATE TABLE DecaissementDivers (
     MR_Paiement    INT DEFAULT 0,
     Code_Charge    INTEGER,
     Code_Banque    INTEGER DEFAULT 0,
-    Num_Cheque     TEXT,
+    Num_Cheque     TEXT COLLATE NOCASE,
     Date_Operation DATETIME,
-    Observation    TEXT,
+    Observation    TEXT COLLATE NOCASE,
     Code_Session   INTEGER,
+    Code_User      INTEGER,
     Confirmer      BIT DEFAULT 0,
     Virement       BIT DEFAULT 0
 );
+
+-- The monthly charges (FrmFenveTor.Taches_Charges) write their user in Code_User and
+-- Confirmer as the text 'True' / 'False', which Jet turns into a Yes/No value.
+CREATE TRIGGER DecaissementDivers_Confirmer AFTER INSERT ON DecaissementDivers
+WHEN typeof(NEW.Confirmer) = 'text'
+BEGIN
+    UPDATE DecaissementDivers SET Confirmer = (upper(NEW.Confirmer) IN ('TRUE', '-1', '1'))
+    WHERE Code = NEW.Code;
+END;
 
 -- Money paid into a bank (MR_Paiement = 1).
 CREATE TABLE EncaissementDivers (
@@ -675,7 +687,7 @@ CREATE TABLE EncaissementDivers (
     MR_Paiement    INT DEFAULT 1,
     Code_Banque    INTEGER DEFAULT 0,
     Date_Operation DATETIME,
-    Observation    TEXT,
+    Observation    TEXT COLLATE NOCASE,
     Code_Session   INTEGER,
     Confirmer      BIT DEFAULT 0
 );
@@ -687,7 +699,7 @@ CREATE TABLE EncaissementDivers (
 -- Columns in the order the task grid shows them (SELECT *).
 CREATE TABLE Taches (
     Code_Tache   INTEGER PRIMARY KEY AUTOINCREMENT,
-    Objet_Tache  TEXT,
+    Objet_Tache  TEXT COLLATE NOCASE,
     Date_Tache   DATETIME,
     Finish_Tache BIT DEFAULT 0,
     Code_Session INTEGER
@@ -702,7 +714,7 @@ CREATE TABLE Taches_Charges (
 
 CREATE TABLE Notes (
     Code_Note    INTEGER PRIMARY KEY AUTOINCREMENT,
-    Message_Note TEXT,
+    Message_Note TEXT COLLATE NOCASE,
     Date_Note    DATETIME,
     Code_Session INTEGER
 );
@@ -710,8 +722,8 @@ CREATE TABLE Notes (
 -- Messages between workstations.
 CREATE TABLE Conversations (
     Code_Conv   INTEGER PRIMARY KEY AUTOINCREMENT,
-    Titre       TEXT,
-    Message     TEXT,
+    Titre       TEXT COLLATE NOCASE,
+    Message     TEXT COLLATE NOCASE,
     Date_Conv   DATETIME,
     Code_Reader INTEGER,
     Code_Writer INTEGER,
@@ -723,19 +735,19 @@ CREATE TABLE Conversations (
 CREATE TABLE SMS_Evenements (
     Code_Boite INTEGER PRIMARY KEY AUTOINCREMENT,
     Code_Eve   INTEGER,
-    Sexe       TEXT,
-    Situation  TEXT,
-    Etat       TEXT,
+    Sexe       TEXT COLLATE NOCASE,
+    Situation  TEXT COLLATE NOCASE,
+    Etat       TEXT COLLATE NOCASE,
     Date_Envoi DATETIME,
-    Actif      TEXT DEFAULT 'O'
+    Actif      TEXT COLLATE NOCASE DEFAULT 'O'
 );
 
 -- SMS inbox (nothing receives SMS: the program has no transport).
 CREATE TABLE BoiteReception (
     Code_Reception INTEGER PRIMARY KEY AUTOINCREMENT,
     Date_Reception DATETIME,
-    Expediteur     TEXT,
-    Message        TEXT
+    Expediteur     TEXT COLLATE NOCASE,
+    Message        TEXT COLLATE NOCASE
 );
 
 -- Outbox: one row per patient of a campaign.
@@ -1193,7 +1205,7 @@ SELECT D.Code, D.Date_Operation AS Date, C.Libelle_Charge AS Libelle, D.Montant,
 FROM DecaissementDivers AS D
 LEFT JOIN TP_Charges AS C ON C.Code_Charge = D.Code_Charge
 LEFT JOIN TP_Banques AS B ON B.Code_Banque = D.Code_Banque
-LEFT JOIN _Utilisateur AS U ON U.Code_Session = D.Code_Session;
+LEFT JOIN _Utilisateur AS U ON U.Code_Session = IFNULL(D.Code_Session, D.Code_User);
 
 -- Money paid into a bank (WHERE MR_Paiement = 1 AND Date between ...).
 CREATE VIEW Req_EncaissementDivers AS

@@ -42,9 +42,16 @@ namespace FenveTor
             // Clearing the visited flag keeps the link in its unvisited colour however often it is
             // clicked.
             linkSite.LinkVisited = false;
-            // This opens Internet Explorer by name rather than the default browser. The logo click
-            // opens the same address.
-            Process.Start("IExplore", "http://www.vendor.example/projets/dental");
+            // This opens Internet Explorer by name rather than the default browser (xdg-open on
+            // Linux, where there is no Internet Explorer). The logo click opens the same address.
+            try
+            {
+                Process.Start(Environment.OSVersion.Platform == PlatformID.Unix ? "xdg-open" : "IExplore", "http://www.vendor.example/projets/dental");
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
 
         }
 
@@ -59,7 +66,14 @@ namespace FenveTor
 
         private void Pic_IXDERA_Click(object sender, System.EventArgs e)
         {
-            Process.Start("IExplore", "http://www.vendor.example/projets/dental");
+            try
+            {
+                Process.Start(Environment.OSVersion.Platform == PlatformID.Unix ? "xdg-open" : "IExplore", "http://www.vendor.example/projets/dental");
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         private void Pic_IXDERA_MouseMove(object sender, System.Windows.Forms.MouseEventArgs e)

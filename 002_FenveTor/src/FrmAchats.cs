@@ -445,6 +445,7 @@ namespace FenveTor
             InitializeComponent();
             // The same table is handed to every child panel created on click.
             Autorisations = Table_Autorisations;
+            AutorisationsLocal(Autorisations);
         }
 
         /// <summary>

@@ -1074,7 +1074,6 @@ namespace FenveTor
 					dblPrixUnitaire = dblprixTTC - (dblprixTTC * dblRemiseTTC / 100);
 					double dblTotal = Convert.ToDouble(intQte * dblPrixUnitaire);
 
-					gridView1.SetRowCellValue(gridView1.FocusedRowHandle, prixHT , dblprixHT.ToString("#######0.00"));
 					gridView1.SetRowCellValue(gridView1.FocusedRowHandle, prixTTC, dblprixTTC.ToString("#######0.00"));
 					gridView1.SetRowCellValue(gridView1.FocusedRowHandle,	PU, dblPrixUnitaire.ToString("#######0.00"));				
 					gridView1.SetRowCellValue(gridView1.FocusedRowHandle,	PT, dblTotal.ToString("#######0.00"));
@@ -1154,7 +1153,6 @@ namespace FenveTor
 				dblPrixUnitaire = dblprixTTC - (dblprixTTC * dblRemiseTTC / 100);
 				double dblTotal = Convert.ToDouble(intQte * dblPrixUnitaire);
 
-				gridView1.SetRowCellValue(gridView1.FocusedRowHandle, prixHT , dblprixHT.ToString("#######0.00"));
 				gridView1.SetRowCellValue(gridView1.FocusedRowHandle, prixTTC, dblprixTTC.ToString("#######0.00"));
 				gridView1.SetRowCellValue(gridView1.FocusedRowHandle,	PU, dblPrixUnitaire.ToString("#######0.00"));				
 				gridView1.SetRowCellValue(gridView1.FocusedRowHandle,	PT, dblTotal.ToString("#######0.00"));

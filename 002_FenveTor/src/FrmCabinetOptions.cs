@@ -44,15 +44,15 @@ namespace FenveTor
 
             Ajouter_Titre("Dossier du patient (sur ce poste)");
             ListParametres Photos = Ajouter_Dossier("Chemin_Photos", "Dossier des photos");
-            Ajouter_Bouton(Photos, "Créer les dossiers", 128, delegate(object sender, EventArgs e) { Creer_Dossiers("1", Photos); });
+            Ajouter_Bouton(Photos, "btn_Creer_Photos", "Créer les dossiers", 128, delegate(object sender, EventArgs e) { Creer_Dossiers("1", Photos); });
             ListParametres Radios = Ajouter_Dossier("Chemin_Radios", "Dossier des radios");
-            Ajouter_Bouton(Radios, "Créer les dossiers", 128, delegate(object sender, EventArgs e) { Creer_Dossiers("2", Radios); });
+            Ajouter_Bouton(Radios, "btn_Creer_Radios", "Créer les dossiers", 128, delegate(object sender, EventArgs e) { Creer_Dossiers("2", Radios); });
             ListParametres Courriers = Ajouter_Dossier("Chemin_Courriers", "Dossier des courriers");
-            Ajouter_Bouton(Courriers, "Créer les dossiers", 128, delegate(object sender, EventArgs e) { Creer_Dossiers("3", Courriers); });
+            Ajouter_Bouton(Courriers, "btn_Creer_Courriers", "Créer les dossiers", 128, delegate(object sender, EventArgs e) { Creer_Dossiers("3", Courriers); });
             Ajouter_Dossier("Chemin_Etats", "Dossier des modèles d'impression");
             ListParametres BD = Ajouter_Option("BD", "Base de données (impressions)", OKTypeChamps.Text, 300, "", "");
             Options_Registre.Add(BD);
-            Ajouter_Bouton(BD, "Parcourir...", 0, delegate(object sender, EventArgs e) { Choisir_Base(BD); });
+            Ajouter_Bouton(BD, "btn_Parcourir_BD", "Parcourir...", 0, delegate(object sender, EventArgs e) { Choisir_Base(BD); });
 
             Ajouter_Option("IsDossierLocal", "Dossiers locaux (chaque patient garde le chemin complet de ses dossiers)", OKTypeChamps.Boolean, 0, "", "False");
             Ajouter_Option("Create_Dir_Photo_Auto", "Créer le dossier photos d'un nouveau patient", OKTypeChamps.Boolean, 0, "", "False");
@@ -88,7 +88,7 @@ namespace FenveTor
         {
             ListParametres Option = Ajouter_Option(Cle, Libelle, OKTypeChamps.Text, 300, "", "");
             Options_Registre.Add(Option);
-            Ajouter_Bouton(Option, "Parcourir...", 0, delegate(object sender, EventArgs e) { Choisir_Dossier(Option); });
+            Ajouter_Bouton(Option, "btn_Parcourir_" + Cle, "Parcourir...", 0, delegate(object sender, EventArgs e) { Choisir_Dossier(Option); });
             return Option;
         }
 

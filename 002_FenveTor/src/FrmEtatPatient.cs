@@ -146,7 +146,7 @@ namespace FenveTor
                             // image is displayed.
                             if (File.Exists(Chemin_Photos + "\\" + Dossier_Photo + "\\Protrait\\Photo_Thumb.bmp") == true)
                             {
-                                Image_Patient.Image = Image.FromFile(Chemin_Photos + "\\" + Dossier_Photo + "\\Protrait\\Photo_Thumb.bmp");
+                                Image_Patient.Image = Image.FromFile((Chemin_Photos + "\\" + Dossier_Photo + "\\Protrait\\Photo_Thumb.bmp").Replace('\\', '/'));
                             }
                         }
                     }

@@ -335,8 +335,8 @@ namespace FenveTor
                             // Access date literals between # are read month first, hence
                             // MM/dd/yyyy here and in every other query.
                             string Date = DateTache.ToString("MM/dd/yyyy");
-                            // Bank code "0" is written as payment mode E, and any other bank as C.
-                            string MR = Code_Banque == "0" ? "E" : "C";
+                            // Bank code "0" is written as payment mode 0, and any other bank as 1.
+                            string MR = Code_Banque == "0" ? "0" : "1";
 
                             // The comma is swapped for a dot so the amount reads as a number in
                             // the SQL text under a comma-decimal culture. For example, "1234,5"
@@ -950,7 +950,7 @@ namespace FenveTor
 
 
 
-                MSAccess.LireDonnees("SELECT * FROM Conversations WHERE Lu_Conv = False AND Code_Reader = " + this.Code_Session, CommandType.Text, ref Dt);
+                MSAccess.LireDonnees("SELECT * FROM Conversations WHERE Lu_Conv = False AND Message <> '' AND Code_Reader = " + this.Code_Session, CommandType.Text, ref Dt);
 
                 if (Dt.Rows.Count > 0)
                 {
@@ -959,7 +959,8 @@ namespace FenveTor
                     Message = Dt.Rows[0]["Message"].ToString().Trim();
                     Date_Conv = Convert.ToDateTime(Dt.Rows[0]["Date_Conv"]).ToString("HH:mm").Trim();
 
-                    // An unread row with an empty message is neither shown nor marked read here.
+                    // An unread row with an empty message is not read above, so it neither shows nor
+                    // holds back the next messages.
                     if (Message != "")
                     {
                         AlertControl.Show(this, Titre + ": " + Date_Conv, "\n" + Message, FenveTor.Properties.Resources.Mail_32);

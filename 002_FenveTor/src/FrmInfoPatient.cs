@@ -14,6 +14,7 @@ namespace FenveTor
         #region Variables
 
         private ClsOutils MSOutils = new ClsOutils();
+        private ClsAccess MSAccess = new ClsAccess();
 
         private long Code_Patient = 0;
 
@@ -65,38 +66,11 @@ namespace FenveTor
         }
 
         /// <summary>
-        /// Same database file and connection string as ClsAccess.SelectBaseDonnees.
-        /// </summary>
-        private string Chaine_Connexion()
-        {
-            return "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + Application.StartupPath + "\\BD\\FenveTor.mdb; Jet OLEDB:Database Password='YOUR_DB_PASSWORD'";
-        }
-
-        /// <summary>
         /// Runs a query whose only parameter is the patient code. Returns "" or the error text.
         /// </summary>
         private string Lire_Donnees(string Requete, ref DataTable Table)
         {
-            OleDbConnection Connexion = new OleDbConnection(Chaine_Connexion());
-            try
-            {
-                Connexion.Open();
-
-                OleDbCommand Commande = new OleDbCommand(Requete, Connexion);
-                Commande.Parameters.Add(new OleDbParameter("?", Code_Patient));
-
-                OleDbDataAdapter Adapter = new OleDbDataAdapter(Commande);
-                Adapter.Fill(Table);
-                return "";
-            }
-            catch (Exception ex)
-            {
-                return ex.Message;
-            }
-            finally
-            {
-                Connexion.Close();
-            }
+            return MSAccess.LireDonnees(Requete, CommandType.Text, ref Table, new OleDbParameter("?", Code_Patient));
         }
 
         private void Afficher_Informations()

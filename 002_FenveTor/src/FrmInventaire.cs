@@ -430,7 +430,7 @@ namespace FenveTor
 
                 Frm.ShowDialog();
 
-                InitialiserData();
+                InitialiserRayons(); InitialiserData();
             }
             catch (Exception ex)
             {

@@ -141,6 +141,7 @@ namespace FenveTor
                 PC_Options.Controls.Add(lblOption);
                 Editeur.Location = new Point(Left_Editeur, Position_Y);
             }
+            Editeur.Name = "Option_" + Cle;
             Editeur.Enabled = AllowEdit;
             PC_Options.Controls.Add(Editeur);
             Position_Y += 28;
@@ -153,10 +154,11 @@ namespace FenveTor
         /// <summary>
         /// A button on the right of an option's editor (Parcourir...).
         /// </summary>
-        protected void Ajouter_Bouton(ListParametres Option, string Texte, int Decalage, EventHandler Clic)
+        protected void Ajouter_Bouton(ListParametres Option, string Nom, string Texte, int Decalage, EventHandler Clic)
         {
             Control Editeur = Editeurs[Option];
             SimpleButton btn = new SimpleButton();
+            btn.Name = Nom;
             btn.Text = Texte;
             btn.Size = new Size(120, 22);
             btn.Location = new Point(Editeur.Right + 8 + Decalage, Editeur.Top);

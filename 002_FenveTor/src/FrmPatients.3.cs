@@ -368,7 +368,7 @@ namespace FenveTor
                         // Only the last segment of the chosen path is kept, to be joined with the
                         // base path later. Choosing X:\Photos\P12 stores "P12".
                         string Reseau = Browse_Dossier_Photos.SelectedPath;
-                        txt_Dossier_Photos.Text = Reseau.Substring(Reseau.LastIndexOf(@"\") + 1);
+                        txt_Dossier_Photos.Text = Path.GetFileName(Reseau);
                     }
                 }
             }
@@ -431,7 +431,7 @@ namespace FenveTor
                         if (Resultat_Select == DialogResult.OK)
                         {
                             string Reseau = Browse_Dossier_Photos.SelectedPath;
-                            Dossier_Photo = Reseau.Substring(Reseau.LastIndexOf(@"\") + 1);
+                            Dossier_Photo = Path.GetFileName(Reseau);
                             txt_Dossier_Photos.Text = Dossier_Photo;
                         }
                     }
@@ -499,7 +499,7 @@ namespace FenveTor
                     {
                         Directory.CreateDirectory(Chemin_Patient);
                     }
-                    imgNewPhoto.Save(Chemin_Patient + @"\" + "Photo_Thumb.bmp", thisFormat);
+                    imgNewPhoto.Save((Chemin_Patient + @"\" + "Photo_Thumb.bmp").Replace('\\', '/'), thisFormat);
                 }
             }
             catch (Exception ex)
@@ -823,7 +823,7 @@ namespace FenveTor
                         // Only the last segment of the chosen path is kept. Choosing X:\Radios\P12
                         // stores "P12".
                         string Reseau = Browse_Dossier_Radios.SelectedPath;
-                        txt_Dossier_Radios.Text = Reseau.Substring(Reseau.LastIndexOf(@"\") + 1);
+                        txt_Dossier_Radios.Text = Path.GetFileName(Reseau);
                     }
                 }
             }

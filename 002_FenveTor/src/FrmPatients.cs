@@ -783,7 +783,7 @@ namespace FenveTor
                         {
                             if (System.IO.File.Exists(Dossier_Photo + @"\Protrait\Photo_Thumb.bmp"))
                             {
-                                Image_Patient.Image = Image.FromFile(Dossier_Photo + @"\Protrait\Photo_Thumb.bmp");
+                                Image_Patient.Image = Image.FromFile((Dossier_Photo + @"\Protrait\Photo_Thumb.bmp").Replace('\\', '/'));
                             }
                         }
                         else
@@ -792,7 +792,7 @@ namespace FenveTor
                             {
                                 if (System.IO.File.Exists(Url_Dossier_Photo + @"\" + Dossier_Photo + @"\Protrait\Photo_Thumb.bmp"))
                                 {
-                                    Image_Patient.Image = Image.FromFile(Url_Dossier_Photo + @"\" + Dossier_Photo + @"\Protrait\Photo_Thumb.bmp");
+                                    Image_Patient.Image = Image.FromFile((Url_Dossier_Photo + @"\" + Dossier_Photo + @"\Protrait\Photo_Thumb.bmp").Replace('\\', '/'));
                                 }
 
                             }

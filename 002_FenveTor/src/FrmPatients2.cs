@@ -1813,14 +1813,14 @@ namespace FenveTor
                         if (IsDossierLocal)
                         {
                             if (File.Exists(Dossier_Photo + "\\Protrait\\Photo_Thumb.bmp"))
-                            { Image_Patient.Image = Image.FromFile(Dossier_Photo + "\\Protrait\\Photo_Thumb.bmp"); }
+                            { Image_Patient.Image = Image.FromFile((Dossier_Photo + "\\Protrait\\Photo_Thumb.bmp").Replace('\\', '/')); }
                         }
                         else
                         {
                             if (Directory.Exists(Url_Dossier_Photo + "\\" + Dossier_Photo))
                             {
                                 if (File.Exists(Url_Dossier_Photo + "\\" + Dossier_Photo + "\\Protrait\\Photo_Thumb.bmp"))
-                                { Image_Patient.Image = Image.FromFile(Url_Dossier_Photo + "\\" + Dossier_Photo + "\\Protrait\\Photo_Thumb.bmp"); }
+                                { Image_Patient.Image = Image.FromFile((Url_Dossier_Photo + "\\" + Dossier_Photo + "\\Protrait\\Photo_Thumb.bmp").Replace('\\', '/')); }
                             }
                         }
                     }
@@ -2335,7 +2335,7 @@ namespace FenveTor
                     if (result == DialogResult.OK)
                     {
                         string CheminURL = fbd.SelectedPath;
-                        txt_Dossier_Photos.Text = CheminURL.Substring(CheminURL.LastIndexOf(@"\") + 1);
+                        txt_Dossier_Photos.Text = Path.GetFileName(CheminURL);
                     }         
                 }              
             }           
@@ -2386,7 +2386,7 @@ namespace FenveTor
                         if (result == DialogResult.OK)
                         {
                             string CheminURL = fbd.SelectedPath;
-                            Dossier_Photo = CheminURL.Substring(CheminURL.LastIndexOf(@"\") + 1);
+                            Dossier_Photo = Path.GetFileName(CheminURL);
                             txt_Dossier_Photos.Text = Dossier_Photo;
                         }
                     }
@@ -2431,7 +2431,7 @@ namespace FenveTor
                 if (!Directory.Exists(FolderImg))
                 { Directory.CreateDirectory(FolderImg); }
 
-                Img2.Save(FolderImg + @"\Photo_Thumb.bmp", format);
+                Img2.Save((FolderImg + @"\Photo_Thumb.bmp").Replace('\\', '/'), format);
             }
             catch (Exception X)
             { MSOutils.MessagePanelControl(PC_Message, X.Message, OKPanelImage.Error); }            
@@ -2570,7 +2570,7 @@ namespace FenveTor
                     if (result == DialogResult.OK)
                     {
                         string CheminURL = fbd.SelectedPath;
-                        txt_Dossier_Radios.Text = CheminURL.Substring(CheminURL.LastIndexOf(@"\") + 1); }
+                        txt_Dossier_Radios.Text = Path.GetFileName(CheminURL); }
                     }                    
                 }              
             catch (Exception X)

@@ -422,7 +422,7 @@ namespace FenveTor
                 if (!IsRowCellEdit)
                     return;
                 
-                if (e.Column.FieldName == "Patient" && IsRowCellEdit && e.RowHandle != GridControl.NewItemRowHandle)
+                if (e.Column.FieldName == "Patient" && IsRowCellEdit && e.RowHandle != GridControl.AutoFilterRowHandle)
                 {
                     e.RepositoryItem = cbo_Patients;
                 }

@@ -171,7 +171,7 @@ namespace FenveTor {
                 string Nom_Banque       = Table_Charges.Compute("Max(Banque)","Code_Charge = "+Code_Charge).ToString();
                    
                 string Versement_Charge = Table_Charges.Compute("Max(Versement)","Code_Charge = "+Code_Charge).ToString();
-                Versement_Charge = (Versement_Charge == "O") ? "True" : "False";
+                Versement_Charge = (Versement_Charge == "True") ? "True" : "False";
                 
                 gridView1.SetRowCellValue(gridView1.FocusedRowHandle,gridView1.Columns["Libelle"],Libelle_Charge);
                 gridView1.SetRowCellValue(gridView1.FocusedRowHandle,gridView1.Columns["Code_Charge"],Code_Charge);

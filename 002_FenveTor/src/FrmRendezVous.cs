@@ -726,6 +726,7 @@ namespace FenveTor
             new DevExpress.XtraEditors.Controls.EditorButton()});
             this.dtEnd.Size = new System.Drawing.Size(130, 20);
             this.dtEnd.TabIndex = 19;
+            this.dtEnd.EditValueChanged += new System.EventHandler(this.dtEnd_EditValueChanged);
             // 
             // dtStart
             // 
@@ -738,6 +739,7 @@ namespace FenveTor
             new DevExpress.XtraEditors.Controls.EditorButton()});
             this.dtStart.Size = new System.Drawing.Size(130, 20);
             this.dtStart.TabIndex = 18;
+            this.dtStart.EditValueChanged += new System.EventHandler(this.dtStart_EditValueChanged);
             // 
             // timeEnd
             // 
@@ -748,6 +750,7 @@ namespace FenveTor
             new DevExpress.XtraEditors.Controls.EditorButton()});
             this.timeEnd.Size = new System.Drawing.Size(89, 20);
             this.timeEnd.TabIndex = 17;
+            this.timeEnd.EditValueChanged += new System.EventHandler(this.timeEnd_EditValueChanged);
             // 
             // timeStart
             // 
@@ -758,6 +761,7 @@ namespace FenveTor
             new DevExpress.XtraEditors.Controls.EditorButton()});
             this.timeStart.Size = new System.Drawing.Size(89, 20);
             this.timeStart.TabIndex = 16;
+            this.timeStart.EditValueChanged += new System.EventHandler(this.timeStart_EditValueChanged);
             // 
             // lblDateStart
             // 

@@ -51,7 +51,7 @@ namespace FenveTor
             this.GC_SaveDB.Dock = System.Windows.Forms.DockStyle.Fill;
             this.GC_SaveDB.Location = new System.Drawing.Point(0, 0);
             this.GC_SaveDB.Name = "GC_SaveDB";
-            this.GC_SaveDB.Size = new System.Drawing.Size(418, 180);
+            this.GC_SaveDB.Size = new System.Drawing.Size(480, 180);
             this.GC_SaveDB.TabIndex = 0;
             this.GC_SaveDB.Text = "Sauvegarde de la base de données:";
             // 
@@ -61,7 +61,7 @@ namespace FenveTor
             this.lbl_Question.Appearance.Options.UseFont = true;
             this.lbl_Question.Location = new System.Drawing.Point(21, 60);
             this.lbl_Question.Name = "lbl_Question";
-            this.lbl_Question.Size = new System.Drawing.Size(376, 16);
+            this.lbl_Question.Size = new System.Drawing.Size(438, 16);
             this.lbl_Question.TabIndex = 2;
             this.lbl_Question.Text = "Voulez-vous sauvegarder la base de données avant de quitter ?";
             // 
@@ -69,12 +69,12 @@ namespace FenveTor
             // 
             this.lbl_Dossier.Location = new System.Drawing.Point(21, 90);
             this.lbl_Dossier.Name = "lbl_Dossier";
-            this.lbl_Dossier.Size = new System.Drawing.Size(376, 13);
+            this.lbl_Dossier.Size = new System.Drawing.Size(438, 13);
             this.lbl_Dossier.TabIndex = 3;
             // 
             // btn_Sauvegarder
             // 
-            this.btn_Sauvegarder.Location = new System.Drawing.Point(283, 130);
+            this.btn_Sauvegarder.Location = new System.Drawing.Point(345, 130);
             this.btn_Sauvegarder.Name = "btn_Sauvegarder";
             this.btn_Sauvegarder.Size = new System.Drawing.Size(114, 32);
             this.btn_Sauvegarder.TabIndex = 0;
@@ -83,7 +83,7 @@ namespace FenveTor
             // 
             // btn_Fermer
             // 
-            this.btn_Fermer.Location = new System.Drawing.Point(163, 130);
+            this.btn_Fermer.Location = new System.Drawing.Point(225, 130);
             this.btn_Fermer.Name = "btn_Fermer";
             this.btn_Fermer.Size = new System.Drawing.Size(114, 32);
             this.btn_Fermer.TabIndex = 1;
@@ -94,7 +94,7 @@ namespace FenveTor
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(418, 180);
+            this.ClientSize = new System.Drawing.Size(480, 180);
             this.Controls.Add(this.GC_SaveDB);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;

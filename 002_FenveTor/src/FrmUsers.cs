@@ -282,7 +282,7 @@ namespace FenveTor
         }
 
         /// <summary>
-        /// Writes the changed rights rows of the user shown, as 1/0.
+        /// Writes the rights of the user shown, as 1/0, once one of them was changed.
         /// </summary>
         private void Enregistrer_Droits(bool IsFermeture)
         {
@@ -292,10 +292,15 @@ namespace FenveTor
                 if (Code_User == "" || !AllowEdit)
                     return;
 
+                if (Table_Droits.GetChanges(DataRowState.Modified) == null)
+                    return;
+
+                // The modules without a row yet are written too, so the user's rights are the
+                // ones shown: elsewhere a module without a row keeps its links and entries.
                 bool Valide = false;
                 foreach (DataRow Ligne in Table_Droits.Rows)
                 {
-                    if (Ligne.RowState != DataRowState.Modified)
+                    if (Ligne.RowState != DataRowState.Modified && Convert.ToBoolean(Ligne["Existe"]))
                         continue;
 
                     List<OleDbParameter> Valeurs = new List<OleDbParameter>();

@@ -22,6 +22,9 @@ namespace FenveTor.Tests
         /// <summary>Message boxes shown since the last Reset, text only.</summary>
         public static readonly List<string> Messages = new List<string>();
 
+        /// <summary>A question box whose text holds one of these gets No instead of Yes (until the next Reset).</summary>
+        public static readonly List<string> Refus = new List<string>();
+
         /// <summary>A new database from the seed, the registry settings, no pending answers.</summary>
         public static void Reset()
         {
@@ -32,6 +35,7 @@ namespace FenveTor.Tests
             File.Copy(Seed, BD, true);
             Answers.Clear();
             Messages.Clear();
+            Refus.Clear();
             string Dossiers = Path.Combine(Application.StartupPath, "Dossiers");
             if (Directory.Exists(Dossiers))
                 Directory.Delete(Dossiers, true);
@@ -76,7 +80,8 @@ namespace FenveTor.Tests
                 {
                     FieldInfo Texte = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                     Messages.Add(Texte == null ? f.Text : (string)Texte.GetValue(f));
-                    f.DialogResult = Messages.Last().Contains("?") ? DialogResult.Yes : DialogResult.OK;
+                    f.DialogResult = !Messages.Last().Contains("?") ? DialogResult.OK
+                        : Refus.Any(r => Messages.Last().Contains(r)) ? DialogResult.No : DialogResult.Yes;
                     f.Close();
                     continue;
                 }
@@ -126,6 +131,95 @@ namespace FenveTor.Tests
                 Application.DoEvents();
                 System.Threading.Thread.Sleep(10);
             }
+        }
+
+        static IEnumerable<Control> Descendants(Control Parent)
+        {
+            foreach (Control c in Parent.Controls)
+            {
+                yield return c;
+                foreach (Control d in Descendants(c))
+                    yield return d;
+            }
+        }
+
+        /// <summary>Clicks a toolbar item (a BarItem field of the form or page) as the user does: only a shown, enabled one.</summary>
+        public static void ClickItem(Control Owner, string Name)
+        {
+            FieldInfo Champ = null;
+            for (Type t = Owner.GetType(); t != null && Champ == null; t = t.BaseType)
+                Champ = t.GetField(Name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
+            if (Champ == null)
+                throw new InvalidOperationException(Name + " not found in " + Owner.Name);
+            DevExpress.XtraBars.BarItem Item = (DevExpress.XtraBars.BarItem)Champ.GetValue(Owner);
+            if (Item.Visibility == DevExpress.XtraBars.BarItemVisibility.Never || !Item.Enabled)
+                throw new InvalidOperationException(Name + " is not shown");
+            Item.PerformClick();
+            Pump();
+        }
+
+        /// <summary>Captions of the group headers and items a navigation bar shows.</summary>
+        public static List<string> NavShown(Control Parent)
+        {
+            return Descendants(Parent).Where(c => c is Button && c.Parent is DevExpress.XtraNavBar.NavBarControl).Select(c => c.Text).ToList();
+        }
+
+        /// <summary>Clicks the group header or item a navigation bar shows with this caption.</summary>
+        public static void ClickNav(Control Parent, string Caption)
+        {
+            Button b = Descendants(Parent).OfType<Button>().FirstOrDefault(c => c.Parent is DevExpress.XtraNavBar.NavBarControl && c.Text == Caption);
+            if (b == null)
+                throw new InvalidOperationException(Caption + " not shown in " + Parent.Name);
+            b.PerformClick();
+            Pump();
+        }
+
+        /// <summary>The next print preview window: its page text goes to the action, then it closes.</summary>
+        public static void WhenPreview(Action<string> act)
+        {
+            Answers.Add(f =>
+            {
+                if (f.GetType().Name != "PreviewForm") return false;
+                f.BeginInvoke((MethodInvoker)(() =>
+                {
+                    act(Descendants(f).First(c => c.GetType().Name == "PreviewPage").Text);
+                    f.Close();
+                }));
+                return true;
+            });
+        }
+
+        /// <summary>The next folder dialog (FolderBrowserDialog) is answered OK with this folder.</summary>
+        public static void WhenFolder(string Chemin)
+        {
+            Answers.Add(f =>
+            {
+                FieldInfo Owner = f.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance);
+                FolderBrowserDialog Dialog = Owner == null ? null : Owner.GetValue(f) as FolderBrowserDialog;
+                if (Dialog == null) return false;
+                f.BeginInvoke((MethodInvoker)(() =>
+                {
+                    Dialog.SelectedPath = Chemin;
+                    f.DialogResult = DialogResult.OK;
+                }));
+                return true;
+            });
+        }
+
+        /// <summary>The next open-file dialog: the file's path is typed in its name box, then Open.</summary>
+        public static void WhenFile(string Chemin)
+        {
+            Answers.Add(f =>
+            {
+                FieldInfo Owner = f.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance);
+                if (Owner == null || !(Owner.GetValue(f) is OpenFileDialog)) return false;
+                f.BeginInvoke((MethodInvoker)(() =>
+                {
+                    f.Controls.OfType<ComboBox>().Where(c => c.GetType() == typeof(ComboBox)).OrderBy(c => c.Top).First().Text = Chemin;
+                    f.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
+                }));
+                return true;
+            });
         }
     }
 }

@@ -107,12 +107,15 @@ namespace DevExpress.XtraBars
 
         /// <summary>
         /// The text shown on the item's strip items: its caption, or else its tool tip's first
-        /// line (the glyphs the program ships are blank placeholders).
+        /// line, or else its name without the "BBI_" prefix (the glyphs the program ships are blank
+        /// placeholders).
         /// </summary>
         private string ShownText()
         {
-            if (caption.Length > 0 || SuperTip == null || SuperTip.Items.Count == 0)
+            if (caption.Length > 0)
                 return caption;
+            if (SuperTip == null || SuperTip.Items.Count == 0)
+                return glyph != null && Name != null && Name.StartsWith("BBI_") ? Name.Substring(4) : caption;
             return SuperTip.Items[0].Text ?? "";
         }
 
@@ -247,8 +250,6 @@ namespace DevExpress.XtraBars
         public BarItem Item { get; private set; }
         public bool BeginGroup { get; set; }
         public BarItemPaintStyle PaintStyle { get; set; }
-
-        internal ToolStripItem StripItem { get { return stripItem; } }
 
         internal ToolStripItem AttachStripItem()
         {

@@ -19,6 +19,29 @@ namespace DevExpress.XtraBars
         }
 
         public BarManager Manager { get; internal set; }
+
+        /// <summary>A dock control that shows bars is as high as their strips.</summary>
+        internal void FitToBars()
+        {
+            int height = 0;
+            bool any = false;
+            foreach (Control control in Controls)
+            {
+                if (control is ToolStrip && !control.IsDisposed)
+                {
+                    any = true;
+                    height += control.Height;
+                }
+            }
+            if (any && Height != height)
+                Height = height;
+        }
+
+        protected override void OnLayout(LayoutEventArgs levent)
+        {
+            base.OnLayout(levent);
+            FitToBars();
+        }
     }
 
     public class BarManager : Component, ISupportInitialize
@@ -121,25 +144,11 @@ namespace DevExpress.XtraBars
                 // A control at the front of the z-order is docked last, so later rows go below.
                 dock.Controls.Add(strip);
                 strip.BringToFront();
-                strip.SizeChanged += delegate { FitDockControl(dock); };
             }
             foreach (BarDockControl dock in dockControls)
                 dock.ResumeLayout(true);
             foreach (BarDockControl dock in filled)
-                FitDockControl(dock);
-        }
-
-        /// <summary>A dock control is as high as the strips in it.</summary>
-        private static void FitDockControl(BarDockControl dock)
-        {
-            int height = 0;
-            foreach (Control control in dock.Controls)
-            {
-                if (control is ToolStrip && !control.IsDisposed)
-                    height += control.Height;
-            }
-            if (dock.Height != height)
-                dock.Height = height;
+                dock.FitToBars();
         }
 
         private BarDockControl FindDockControl(BarDockStyle style)

@@ -19,7 +19,7 @@ namespace DevExpress.XtraEditors
     /// </summary>
     public class BaseEdit : Control
     {
-        private static readonly ToolTip sharedToolTip = new ToolTip();
+        private static readonly ToolTip sharedToolTip = new ToolTip { ShowAlways = true };
         private RepositoryItem properties;
         private object editValue;
         private string toolTip;
@@ -49,10 +49,17 @@ namespace DevExpress.XtraEditors
         internal bool IsModified { get; set; }
         public object MenuManager { get; set; }
         public DefaultBoolean AllowHtmlTextInToolTip { get; set; }
-        public SuperToolTip SuperTip { get; set; }
+        /// <summary>Shown on hover, as ToolTip is (FrmImageActe names its blank act pictures only by it).</summary>
+        public SuperToolTip SuperTip
+        {
+            get { return superTip; }
+            set { superTip = value; if (string.IsNullOrEmpty(toolTip)) { sharedToolTip.SetToolTip(this, value == null ? null : value.ToString()); } }
+        }
         public bool ShowToolTips { get; set; } = true;
         public string ErrorText { get; set; }
         public BorderStyles BorderStyle { get; set; }
+
+        private SuperToolTip superTip;
 
         public string ToolTip
         {
@@ -96,8 +103,19 @@ namespace DevExpress.XtraEditors
         /// <summary>The settings changed: show them again.</summary>
         protected internal virtual void OnPropertiesChanged() { }
 
+        private bool opening;
+
+        /// <summary>Takes the value the grid opens the in-place editor with: no EditValueChanged, the user changed nothing.</summary>
+        internal void SetOpeningValue(object value)
+        {
+            opening = true;
+            try { EditValue = value; }
+            finally { opening = false; }
+        }
+
         protected virtual void OnEditValueChanged(EventArgs e)
         {
+            if (opening) { return; }
             EditValueChanged?.Invoke(this, e);
             properties.RaiseEditValueChanged(this, e);
         }

@@ -226,7 +226,8 @@ namespace DevExpress.XtraEditors
             List<Tuple<string, string, int>> cols = new List<Tuple<string, string, int>>();
             foreach (LookUpColumnInfo c in Properties.Columns)
             {
-                if (c.Visible) { cols.Add(Tuple.Create(c.FieldName, c.Caption ?? c.FieldName, c.Width * 4)); }
+                // Width 0 lets the column take the drop-down's width.
+                if (c.Visible) { cols.Add(Tuple.Create(c.FieldName, c.Caption ?? c.FieldName, c.Width > 0 ? c.Width * 4 : PopupWidth - 4)); }
             }
             return cols.Count > 0 ? cols : base.GetPopupColumns();
         }
@@ -313,6 +314,32 @@ namespace DevExpress.XtraEditors
             list.Size = new Size(PopupWidth, Math.Min(Math.Max(Properties.Items.Count, 1), 10) * (list.ItemHeight + 2) + 6);
             list.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter || e.KeyCode == Keys.Escape) { ClosePopup(); } };
             return list;
+        }
+    }
+
+    /// <summary>A colour: its button opens the colour dialog; EditValue is the ARGB value with StoreColorAsInteger, otherwise the Color.</summary>
+    public class ColorEdit : PopupBaseEdit
+    {
+        protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemColorEdit(); }
+
+        [Browsable(false)]
+        public new RepositoryItemColorEdit Properties { get { return (RepositoryItemColorEdit)base.Properties; } }
+
+        protected override bool IsTextEditable { get { return false; } }
+
+        public override void ShowPopup()
+        {
+            if (Properties.ReadOnly) { return; }
+            using (ColorDialog dialog = new ColorDialog())
+            {
+                object value = EditValue;
+                if (value is Color) { dialog.Color = (Color)value; }
+                else if (value != null && value != DBNull.Value) { dialog.Color = Color.FromArgb(Convert.ToInt32(value)); }
+                if (ShowPopupDialog(dialog) == DialogResult.OK)
+                {
+                    EditValue = Properties.StoreColorAsInteger ? (object)dialog.Color.ToArgb() : dialog.Color;
+                }
+            }
         }
     }
 

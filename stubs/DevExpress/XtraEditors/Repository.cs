@@ -216,7 +216,10 @@ namespace DevExpress.XtraEditors.Repository
         }
 
         internal string KeyMember { get { return valueMember != "" ? valueMember : displayMember; } }
-        internal string ShownMember { get { return displayMember != "" ? displayMember : valueMember; } }
+        internal string ShownMember { get { return displayMember != "" ? displayMember : valueMember != "" ? valueMember : DefaultShownMember(); } }
+
+        /// <summary>The field shown when neither member is set.</summary>
+        internal virtual string DefaultShownMember() { return ""; }
 
         public override string GetDisplayText(object editValue)
         {
@@ -274,6 +277,16 @@ namespace DevExpress.XtraEditors.Repository
             if (drv == null) { return; }
             int handle = v.GetRowHandle(drv.Row);
             if (handle >= 0) { v.FocusedRowHandle = handle; }
+        }
+
+        /// <summary>Without members a chosen row shows as its first shown column (FrmOrdonnancesTypes shows only Nom_Medicament).</summary>
+        internal override string DefaultShownMember()
+        {
+            foreach (DevExpress.XtraGrid.Columns.GridColumn c in View.Columns)
+            {
+                if (c.Visible) { return c.FieldName; }
+            }
+            return "";
         }
 
         protected override BaseEdit CreateEditorCore() { return new GridLookUpEdit(); }
@@ -377,6 +390,7 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemColorEdit : RepositoryItemPopupBase
     {
         public bool StoreColorAsInteger { get; set; }
+        protected override BaseEdit CreateEditorCore() { return new ColorEdit(); }
 
         public override string GetDisplayText(object editValue)
         {

@@ -19,7 +19,9 @@ namespace DevExpress.XtraEditors
 
         public CheckEdit()
         {
-            checkBox = new CheckBox { Dock = DockStyle.Fill, AutoSize = false, Text = Properties.Caption };
+            // The box is turned by OnClick, after Click is raised (the callers read Checked as it
+            // was before the click).
+            checkBox = new CheckBox { Dock = DockStyle.Fill, AutoSize = false, AutoCheck = false, Text = Properties.Caption };
             checkBox.CheckStateChanged += (s, e) =>
             {
                 if (updating) { return; }
@@ -85,7 +87,13 @@ namespace DevExpress.XtraEditors
         {
             if (checkBox == null) { return; }
             checkBox.Text = Properties.Caption;
-            checkBox.AutoCheck = !Properties.ReadOnly;
+        }
+
+        /// <summary>A click raises Click, then turns the box unless it is read-only.</summary>
+        protected override void OnClick(EventArgs e)
+        {
+            base.OnClick(e);
+            if (!Properties.ReadOnly && Enabled) { Checked = !Checked; }
         }
 
         protected override void OnGotFocus(EventArgs e)
@@ -229,6 +237,17 @@ namespace DevExpress.XtraEditors
         public new BorderStyles BorderStyle { get; set; }
         public string ToolTip { get; set; }
 
+        /// <summary>A font the code sets after the designer's Appearance.Font is the one shown.</summary>
+        public override Font Font
+        {
+            get { return base.Font; }
+            set
+            {
+                base.Font = value;
+                if (Appearance != null && Appearance.Options.UseFont) { Appearance.Font = value; }
+            }
+        }
+
         public LabelAutoSizeMode AutoSizeMode
         {
             get { return autoSizeMode; }
@@ -236,8 +255,21 @@ namespace DevExpress.XtraEditors
             {
                 autoSizeMode = value;
                 AutoSize = value != LabelAutoSizeMode.None && value != LabelAutoSizeMode.Vertical;
+                FitHeight();
             }
         }
+
+        /// <summary>Vertical: the width stays, the height follows the text wrapped in it (FrmFicheTraitement's lblNomActe).</summary>
+        private void FitHeight()
+        {
+            if (autoSizeMode != LabelAutoSizeMode.Vertical || Width <= 0) { return; }
+            int h = TextRenderer.MeasureText(Text ?? "", Font, new Size(Width, int.MaxValue), TextFormatFlags.WordBreak).Height;
+            if (Height != h) { Height = h; }
+        }
+
+        protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); FitHeight(); }
+        protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); FitHeight(); }
+        protected override void OnSizeChanged(EventArgs e) { base.OnSizeChanged(e); FitHeight(); }
 
         protected override void OnCreateControl()
         {
@@ -262,7 +294,7 @@ namespace DevExpress.XtraEditors
     /// <summary>A push button.</summary>
     public class SimpleButton : Button
     {
-        private static readonly ToolTip sharedToolTip = new ToolTip();
+        private static readonly ToolTip sharedToolTip = new ToolTip { ShowAlways = true };
         private string toolTip;
         private ImageLocation imageLocation;
 
@@ -274,7 +306,14 @@ namespace DevExpress.XtraEditors
 
         public AppearanceObject Appearance { get; private set; }
         public BorderStyles ButtonStyle { get; set; }
-        public SuperToolTip SuperTip { get; set; }
+        private SuperToolTip superTip;
+
+        /// <summary>Shown on hover, as ToolTip is (it names the buttons whose picture is a blank placeholder).</summary>
+        public SuperToolTip SuperTip
+        {
+            get { return superTip; }
+            set { superTip = value; if (string.IsNullOrEmpty(toolTip)) { sharedToolTip.SetToolTip(this, value == null ? null : value.ToString()); } }
+        }
 
         public ImageLocation ImageLocation
         {
@@ -334,6 +373,8 @@ namespace DevExpress.XtraEditors
         {
             Point p = PointToClient(Cursor.Position);
             if (DropDownControl != null && ShowArrowButton && p.X >= Width - 16 && ClientRectangle.Contains(p)) { return; }
+            // Without its arrow, the whole button opens the drop-down.
+            if (DropDownControl != null && !ShowArrowButton) { ShowDropDown(); return; }
             base.OnClick(e);
         }
 
@@ -400,6 +441,9 @@ namespace DevExpress.XtraEditors
 
         public AppearanceObject AppearanceCaption { get; private set; }
         public Image CaptionImage { get { return captionImage; } set { captionImage = value; Invalidate(); } }
+
+        /// <summary>Looks only: the group keeps the size its anchors give it (FrmDossier's anchored GC_Dossiers fills the maximized window).</summary>
+        public override bool AutoSize { get; set; }
 
         public bool ShowCaption
         {

@@ -312,8 +312,19 @@ namespace DevExpress.XtraEditors
 
         protected override ButtonPredefines DefaultButtonKind { get { return ButtonPredefines.Combo; } }
 
+        /// <summary>True while the drop-down, or a dialog that stands for it (ShowPopupDialog), is open.</summary>
         [Browsable(false)]
-        public bool IsPopupOpen { get { return dropDown != null && dropDown.Visible; } }
+        public bool IsPopupOpen { get { return popupDialogOpen || (dropDown != null && dropDown.Visible); } }
+
+        private bool popupDialogOpen;
+
+        /// <summary>Shows a dialog as the editor's drop-down: the editor stays open in its grid meanwhile.</summary>
+        protected DialogResult ShowPopupDialog(CommonDialog dialog)
+        {
+            popupDialogOpen = true;
+            try { return dialog.ShowDialog(FindForm()); }
+            finally { popupDialogOpen = false; }
+        }
 
         /// <summary>Opens the drop-down list under the editor.</summary>
         public virtual void ShowPopup()

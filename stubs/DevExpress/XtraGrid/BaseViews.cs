@@ -125,7 +125,8 @@ namespace DevExpress.XtraGrid.Views.Base
     {
         public const int InvalidRowHandle = int.MinValue;
         public const int NewItemRowHandle = int.MinValue + 1;
-        public const int AutoFilterRowHandle = int.MinValue + 2;
+        // The code compares with this value written out (FrmOrdonnancesTypes.cs:380, FrmFicheCommandes.cs:16, FrmBonCommand.cs:1098).
+        public const int AutoFilterRowHandle = -999997;
 
         private DataTable table;
         private DataView sourceView;
@@ -211,6 +212,8 @@ namespace DevExpress.XtraGrid.Views.Base
             foreach (DataColumn dc in table.Columns)
             {
                 GridColumn c = new GridColumn { FieldName = dc.ColumnName, Name = "col" + dc.ColumnName };
+                // A caption given to the data column (FrmActesNonFinis: "Tél. GSM") is the column's.
+                if (dc.Caption != dc.ColumnName) { c.Caption = dc.Caption; }
                 Columns.Add(c);
                 c.VisibleIndex = i++;
             }
@@ -462,6 +465,8 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             DataRow row = GetDataRow(rowHandle);
             if (row == null || fieldName == null) { return; }
+            // The program wrote the cell being edited (a look-up's handler puts the chosen name there): its value stays, the editor's is not posted over it.
+            if (activeEditor != null && !postingEditor && rowHandle == editorRowHandle && fieldName == editorColumn.FieldName) { editorCellSet = true; }
             if (rowHandle == focusedRowHandle) { BeginRowEdit(row); }
             if (!row.Table.Columns.Contains(fieldName))
             {
@@ -515,7 +520,9 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (column == null) { return ""; }
             object value = GetRowCellValue(rowHandle, column);
-            return GetDisplayText(rowHandle, column, value);
+            string text = GetDisplayText(rowHandle, column, value);
+            // A ticked check reads as the suite's French text, which the code compares with (FrmActesNonFinis.cs:512, FrmTaches.cs:549).
+            return text == "✔" ? "Coché" : text;
         }
 
         public string GetRowCellDisplayText(int rowHandle, string fieldName)
@@ -693,7 +700,7 @@ namespace DevExpress.XtraGrid.Views.Base
             return true;
         }
 
-        protected virtual void OnInvalidRow(ValidateRowEventArgs e)
+        private void OnInvalidRow(ValidateRowEventArgs e)
         {
             if (GridControl != null) { GridControl.ShowRowError(this, e.ErrorText); }
             OnDataChanged();
@@ -766,6 +773,8 @@ namespace DevExpress.XtraGrid.Views.Base
 
         private BaseEdit activeEditor;
         private object editorStartValue;
+        private bool editorCellSet;
+        private bool postingEditor;
         private int editorRowHandle;
         private GridColumn editorColumn;
         private bool editorLeft;
@@ -791,7 +800,8 @@ namespace DevExpress.XtraGrid.Views.Base
             editorRowHandle = handle;
             editorColumn = column;
             editorLeft = false;
-            editor.EditValue = handle == NewItemRowHandle && newRow == null ? null : GetRowCellValue(handle, column);
+            editorCellSet = false;
+            editor.SetOpeningValue(handle == NewItemRowHandle && newRow == null ? null : GetRowCellValue(handle, column));
             editor.IsModified = false;
             editor.Leave += Editor_Leave;
             editor.KeyDown += Editor_KeyDown;
@@ -828,6 +838,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (activeEditor == null) { return true; }
             activeEditor.DoValidate();
+            if (editorCellSet) { return true; }
             object value = activeEditor.EditValue;
             if (RepositoryItem.ValuesEqual(value, editorStartValue) && Equals(value == null ? null : value.GetType(), editorStartValue == null ? null : editorStartValue.GetType()))
             {
@@ -842,6 +853,7 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             try
             {
+                postingEditor = true;
                 SetRowCellValue(editorRowHandle, editorColumn, e.Value);
                 editorStartValue = e.Value;
             }
@@ -849,6 +861,10 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 activeEditor.ErrorText = ex.Message;
                 return false;
+            }
+            finally
+            {
+                postingEditor = false;
             }
             return true;
         }
@@ -985,7 +1001,31 @@ namespace DevExpress.XtraGrid.Views.Base
         protected void OnDataChanged()
         {
             if (updateCount > 0) { dataChangedWhileUpdating = true; return; }
+            UpdateTotalSummaries();
             if (GridControl != null) { GridControl.RefreshView(this); }
+        }
+
+        private bool calculatingSummaries;
+
+        /// <summary>The footer's summaries are computed again as soon as the data changes (CustomSummaryCalculate runs then, not only when the footer is drawn).</summary>
+        private void UpdateTotalSummaries()
+        {
+            DevExpress.XtraGrid.Views.Grid.GridView gv = this as DevExpress.XtraGrid.Views.Grid.GridView;
+            if (gv == null || !gv.OptionsView.ShowFooter || table == null || calculatingSummaries) { return; }
+            calculatingSummaries = true;
+            try
+            {
+                foreach (GridColumn c in Columns)
+                {
+                    if (c.SummaryItem.SummaryType == SummaryItemType.None) { continue; }
+                    try { CalculateSummary(c.SummaryItem); }
+                    catch (Exception) { }
+                }
+            }
+            finally
+            {
+                calculatingSummaries = false;
+            }
         }
 
         protected void OnLayoutChanged()

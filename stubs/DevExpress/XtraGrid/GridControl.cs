@@ -124,11 +124,40 @@ namespace DevExpress.XtraGrid
             ColumnView v = mainView as ColumnView;
             if (v == null) { return rows; }
             List<GridColumn> columns = v.GetVisibleColumns();
+            GridView gv = v as GridView;
             for (int i = 0; i < v.RowCount; i++)
             {
                 rows.Add(columns.ConvertAll(c => v.GetRowCellDisplayText(i, c)).ToArray());
+                if (gv == null || !gv.OptionsPrint.PrintDetails) { continue; }
+                // The expanded details print under their master row, one cell to the right: their captions, rows and footer.
+                for (int r = 0; gv.GetRelationName(i, r) != null; r++)
+                {
+                    GridView detail = gv.GetDetailView(i, r) as GridView;
+                    if (detail == null) { continue; }
+                    List<GridColumn> detailColumns = detail.GetVisibleColumns();
+                    List<string[]> detailRows = new List<string[]> { detailColumns.ConvertAll(c => c.Caption).ToArray() };
+                    for (int j = 0; j < detail.RowCount; j++) { detailRows.Add(detailColumns.ConvertAll(c => detail.GetRowCellDisplayText(j, c)).ToArray()); }
+                    string[] detailFooter = PrintFooter(detail, detailColumns);
+                    if (detailFooter != null) { detailRows.Add(detailFooter); }
+                    foreach (string[] d in detailRows)
+                    {
+                        List<string> shifted = new List<string> { "" };
+                        shifted.AddRange(d);
+                        rows.Add(shifted.ToArray());
+                    }
+                }
             }
+            string[] footer = PrintFooter(v, columns);
+            if (footer != null) { rows.Add(footer); }
             return rows;
+        }
+
+        /// <summary>The footer's summaries under their columns, when the view shows a footer with any.</summary>
+        private static string[] PrintFooter(ColumnView v, List<GridColumn> columns)
+        {
+            GridView gv = v as GridView;
+            if (gv == null || !gv.OptionsView.ShowFooter || !columns.Exists(c => c.SummaryItem.SummaryType != DevExpress.Data.SummaryItemType.None)) { return null; }
+            return columns.ConvertAll(c => c.SummaryItem.SummaryType == DevExpress.Data.SummaryItemType.None ? "" : c.SummaryItem.GetDisplayText(c.SummaryItem.SummaryValue)).ToArray();
         }
 
         #endregion

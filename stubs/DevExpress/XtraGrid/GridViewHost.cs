@@ -54,6 +54,11 @@ namespace DevExpress.XtraGrid
             dgv.CellValueNeeded += Dgv_CellValueNeeded;
             dgv.CellFormatting += Dgv_CellFormatting;
             dgv.CellErrorTextNeeded += Dgv_CellErrorTextNeeded;
+            dgv.CellToolTipTextNeeded += (s, e) =>
+            {
+                string error = CellError(e.RowIndex, e.ColumnIndex);
+                if (error != "") { e.ToolTipText = error; }
+            };
             dgv.RowValidating += Dgv_RowValidating;
             dgv.CurrentCellChanged += Dgv_CurrentCellChanged;
             dgv.CellMouseClick += Dgv_CellMouseClick;
@@ -78,14 +83,12 @@ namespace DevExpress.XtraGrid
         /// <summary>The grid or its editor lost the focus: once it is known where the focus went, see whether it left the grid.</summary>
         private void FocusMaybeLeft(object sender, EventArgs e)
         {
-            Console.WriteLine("FML " + sender.GetType().Name);
             if (IsHandleCreated) { BeginInvoke(new MethodInvoker(CheckFocusLeft)); }
         }
 
         /// <summary>The focus left the grid: the editor's value and the changed row are taken (ValidateRow).</summary>
         private void CheckFocusLeft()
         {
-            Console.WriteLine("CFL view " + (view != null) + " contains " + ContainsFocus + " editing " + (view != null && view.IsEditing));
             if (view == null || ContainsFocus) { return; }
             PopupBaseEdit popup = view.ActiveEditor as PopupBaseEdit;
             if (popup != null && popup.IsPopupOpen) { return; }
@@ -269,7 +272,12 @@ namespace DevExpress.XtraGrid
             if (gv == null) { return; }
             int handle = HandleAt(e.RowIndex);
             GridColumn column = ColumnAt(e.ColumnIndex);
-            if (handle == GridControl.AutoFilterRowHandle || handle == GridControl.NewItemRowHandle)
+            if (CellError(e.RowIndex, e.ColumnIndex) != "")
+            {
+                e.CellStyle.BackColor = Color.MistyRose;
+                e.CellStyle.SelectionBackColor = Color.IndianRed;
+            }
+            else if (handle == GridControl.AutoFilterRowHandle || handle == GridControl.NewItemRowHandle)
             {
                 e.CellStyle.BackColor = Color.FromArgb(245, 245, 250);
                 if (handle == GridControl.NewItemRowHandle && column == FirstColumn && gv.GetDataRow(handle) == null)
@@ -298,10 +306,15 @@ namespace DevExpress.XtraGrid
 
         private void Dgv_CellErrorTextNeeded(object sender, DataGridViewCellErrorTextNeededEventArgs e)
         {
-            if (view == null || !view.HasColumnErrors) { return; }
-            int handle = HandleAt(e.RowIndex);
-            if (handle != view.FocusedRowHandle) { return; }
-            e.ErrorText = view.GetColumnError(ColumnAt(e.ColumnIndex));
+            e.ErrorText = CellError(e.RowIndex, e.ColumnIndex);
+        }
+
+        /// <summary>The error set on a column (SetColumnError), shown on the focused row's cell.</summary>
+        private string CellError(int rowIndex, int columnIndex)
+        {
+            if (view == null || !view.HasColumnErrors || HandleAt(rowIndex) != view.FocusedRowHandle) { return ""; }
+            GridColumn column = ColumnAt(columnIndex);
+            return column == null ? "" : view.GetColumnError(column);
         }
 
         #endregion
@@ -336,7 +349,21 @@ namespace DevExpress.XtraGrid
         private void Dgv_RowValidating(object sender, DataGridViewCellCancelEventArgs e)
         {
             if (syncing || view == null) { return; }
-            if (!view.UpdateCurrentRow()) { e.Cancel = true; }
+            if (!view.UpdateCurrentRow())
+            {
+                e.Cancel = true;
+                // The row stays focused: show it selected again once the grid is done with the click.
+                if (IsHandleCreated) { BeginInvoke(new MethodInvoker(SelectFocusedRow)); }
+            }
+        }
+
+        private void SelectFocusedRow()
+        {
+            int index = view == null ? -1 : DisplayIndexOf(view.FocusedRowHandle);
+            if (index < 0 || index >= dgv.RowCount) { return; }
+            dgv.ClearSelection();
+            dgv.Rows[index].Selected = true;
+            dgv.Invalidate();
         }
 
         private void Dgv_CurrentCellChanged(object sender, EventArgs e)
@@ -378,14 +405,27 @@ namespace DevExpress.XtraGrid
             if (dgv.CanFocus) { dgv.Focus(); }
         }
 
+        /// <summary>The focused row did not validate: its error cells are marked and the first error is shown by the row.</summary>
         public void ShowRowError(string errorText)
         {
             dgv.Invalidate();
-            if (!string.IsNullOrEmpty(errorText) && dgv.IsHandleCreated)
+            if (string.IsNullOrEmpty(errorText) && view != null)
             {
-                new ToolTip().Show(errorText, dgv, 20, 20, 3000);
+                foreach (GridColumn c in view.GetVisibleColumns())
+                {
+                    errorText = view.GetColumnError(c);
+                    if (!string.IsNullOrEmpty(errorText)) { break; }
+                }
+            }
+            int index = view == null ? -1 : DisplayIndexOf(view.FocusedRowHandle);
+            if (!string.IsNullOrEmpty(errorText) && dgv.IsHandleCreated && index >= 0)
+            {
+                Rectangle r = dgv.GetRowDisplayRectangle(index, false);
+                rowErrorTip.Show(errorText, dgv, r.X + 24, r.Bottom + 2, 3000);
             }
         }
+
+        private readonly ToolTip rowErrorTip = new ToolTip();
 
         #endregion
 
@@ -413,6 +453,7 @@ namespace DevExpress.XtraGrid
             if (check != null && !check.Properties.ReadOnly)
             {
                 check.Checked = !check.Checked;
+                FocusGrid();
                 view.CloseEditor();
             }
         }
@@ -449,9 +490,22 @@ namespace DevExpress.XtraGrid
                 view.ShowEditor();
                 return view.IsEditing;
             }
+            if (e.KeyCode == Keys.F4 || (e.Alt && e.KeyCode == Keys.Down))
+            {
+                view.ShowEditor();
+                PopupBaseEdit popup = view.ActiveEditor as PopupBaseEdit;
+                if (popup != null) { popup.ShowPopup(); }
+                return view.IsEditing;
+            }
             if (e.KeyCode == Keys.Escape && view.IsRowModified)
             {
                 view.CancelUpdateCurrentRow();
+                return true;
+            }
+            if (e.KeyCode == Keys.Down && view.FocusedRowHandle == GridControl.NewItemRowHandle && view.IsRowModified && dgv.CurrentCell != null && dgv.CurrentCell.RowIndex == dgv.RowCount - 1)
+            {
+                // Leaving the row being added downwards adds it, even when no row follows it.
+                view.UpdateCurrentRow();
                 return true;
             }
             if (e.KeyCode == Keys.Up || e.KeyCode == Keys.Down || e.KeyCode == Keys.PageUp || e.KeyCode == Keys.PageDown || e.KeyCode == Keys.Home || e.KeyCode == Keys.End || e.KeyCode == Keys.Tab)
@@ -490,7 +544,6 @@ namespace DevExpress.XtraGrid
             edit.Bounds = new Rectangle(r.X, r.Y, r.Width, Math.Max(r.Height, edit is MemoEdit ? 60 : r.Height));
             dgv.Controls.Add(edit);
             edit.LostFocus += FocusMaybeLeft;
-            Console.WriteLine("PLACED " + edit.GetType().Name + " " + r);
             edit.BringToFront();
             if (edit.CanFocus) { edit.Focus(); }
             if (view is GridView && ((GridView)view).OptionsBehavior.AutoSelectAllInEditor) { edit.SelectAll(); }
@@ -500,9 +553,13 @@ namespace DevExpress.XtraGrid
         {
             if (edit == null) { return; }
             edit.LostFocus -= FocusMaybeLeft;
+            // An editor closed while it has the focus (a click on another cell of the row) leaves the focus in the grid.
+            bool focused = edit.ContainsFocus;
             if (dgv.Controls.Contains(edit)) { dgv.Controls.Remove(edit); }
+            if (focused) { FocusGrid(); }
             if (editor == edit) { editor = null; }
             dgv.Invalidate();
+            FocusMaybeLeft(this, EventArgs.Empty);
         }
 
         #endregion

@@ -77,6 +77,7 @@ namespace DevExpress.XtraNavBar
         private readonly NavPaneOptions optionsNavPane = new NavPaneOptions();
         private readonly UserLookAndFeel lookAndFeel = new UserLookAndFeel();
         private readonly List<Control> shown = new List<Control>();
+        private readonly ToolTip captions = new ToolTip();
         private NavBarGroup activeGroup;
         private int updateCount;
 
@@ -227,15 +228,37 @@ namespace DevExpress.XtraNavBar
             button.Tag = link;
             button.Image = item.LargeImage;
             button.ImageAlign = ContentAlignment.MiddleLeft;
-            button.TextImageRelation = TextImageRelation.ImageBeforeText;
+            // The text keeps clear of the image by the padding, so it can wrap on several lines.
+            button.TextImageRelation = TextImageRelation.Overlay;
             button.TextAlign = ContentAlignment.MiddleLeft;
             if (item.Appearance.Font != null)
                 button.Font = item.Appearance.Font;
             // High enough for the image and for the caption wrapped to the bar's width.
             int imageWidth = item.LargeImage != null ? item.LargeImage.Width + 8 : 0;
+            button.Padding = new Padding(imageWidth, 0, 0, 0);
             Size text = TextRenderer.MeasureText(item.Caption, button.Font,
                 new Size(Math.Max(20, ClientSize.Width - imageWidth - 16), int.MaxValue), TextFormatFlags.WordBreak);
             button.Height = Math.Max(Math.Max(28, text.Height + 12), item.LargeImage != null ? item.LargeImage.Height + 8 : 0);
+            if (imageWidth > 0 && ClientSize.Width - imageWidth - 16 < 40)
+            {
+                // Too narrow for the text beside the image (a collapsed pane): the caption goes
+                // under the image, in a font small enough for its longest word, and in a tooltip.
+                button.Padding = Padding.Empty;
+                button.TextImageRelation = TextImageRelation.ImageAboveText;
+                button.ImageAlign = ContentAlignment.TopCenter;
+                button.TextAlign = ContentAlignment.BottomCenter;
+                string mot = "";
+                foreach (string m in item.Caption.Split(' '))
+                    if (m.Length > mot.Length) mot = m;
+                float taille = button.Font.Size;
+                while (taille > 7 && TextRenderer.MeasureText(mot, new Font(button.Font.FontFamily, taille)).Width > ClientSize.Width - 4)
+                    taille -= 0.5f;
+                button.Font = new Font(button.Font.FontFamily, taille);
+                button.ForeColor = SystemColors.ControlText;
+                text = TextRenderer.MeasureText(item.Caption, button.Font, new Size(Math.Max(20, ClientSize.Width - 8), int.MaxValue), TextFormatFlags.WordBreak);
+                button.Height = item.LargeImage.Height + text.Height + 12;
+                captions.SetToolTip(button, item.Caption);
+            }
             button.Click += delegate { RaiseLinkClicked(link); };
             return button;
         }

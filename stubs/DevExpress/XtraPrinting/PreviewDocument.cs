@@ -157,10 +157,14 @@ namespace DevExpress.XtraPrinting
 
         private float[] Widths(Graphics g, float width)
         {
-            float[] widths = new float[headers.Length];
-            for (int c = 0; c < headers.Length; c++)
+            // A row may have more cells than the headers (a grid's details print one cell to the right).
+            int count = headers.Length;
+            foreach (string[] row in rows)
+                count = Math.Max(count, row.Length);
+            float[] widths = new float[count];
+            for (int c = 0; c < count; c++)
             {
-                widths[c] = g.MeasureString(headers[c] ?? "", headerFont).Width + 6;
+                widths[c] = c < headers.Length ? g.MeasureString(headers[c] ?? "", headerFont).Width + 6 : 6;
                 foreach (string[] row in rows)
                 {
                     if (c < row.Length)
@@ -349,6 +353,8 @@ namespace DevExpress.XtraPrinting
                 foreach (PreviewBlock block in document.Blocks)
                     height += block.Height(g, ContentWidth);
             }
+            // At least one page: A4 proportions.
+            height = Math.Max(height, document.PageWidth * 297f / 210f);
             Size = new Size(document.PageWidth, (int)Math.Ceiling(height));
         }
 

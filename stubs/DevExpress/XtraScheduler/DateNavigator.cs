@@ -1,7 +1,8 @@
 // Stand-in for the vendor's UI suite: only what FenveTor uses.
 // A month calendar drawn plainly. A click on a day selects it (and moves the linked scheduler to
 // it); the arrows of the header change the month. Linked to a scheduler, the selection is the dates
-// the scheduler shows. Each day cell goes through CustomDrawDayNumberCell first.
+// the scheduler shows; not linked, a drag from one day to another selects the days between. Each
+// day cell goes through CustomDrawDayNumberCell first.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -21,6 +22,7 @@ namespace DevExpress.XtraScheduler
 
         private SchedulerControl schedulerControl;
         private DateTime date = DateTime.Today;
+        private DateTime selectionEnd = DateTime.Today;
         private DateTime month = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
 
         public DateNavigator()
@@ -64,6 +66,7 @@ namespace DevExpress.XtraScheduler
             set
             {
                 date = value.Date;
+                selectionEnd = date;
                 month = new DateTime(date.Year, date.Month, 1);
                 if (schedulerControl != null)
                     schedulerControl.Start = date;
@@ -77,7 +80,7 @@ namespace DevExpress.XtraScheduler
             {
                 if (schedulerControl != null)
                     return schedulerControl.GetVisibleDays()[0];
-                return date;
+                return date < selectionEnd ? date : selectionEnd;
             }
         }
 
@@ -90,7 +93,7 @@ namespace DevExpress.XtraScheduler
                     List<DateTime> days = schedulerControl.GetVisibleDays();
                     return days[days.Count - 1];
                 }
-                return date;
+                return date > selectionEnd ? date : selectionEnd;
             }
         }
 
@@ -201,6 +204,23 @@ namespace DevExpress.XtraScheduler
                 }
             }
             base.OnMouseDown(e);
+        }
+
+        protected override void OnMouseMove(MouseEventArgs e)
+        {
+            if (e.Button == MouseButtons.Left && schedulerControl == null && e.Y >= HeaderHeight * 2)
+            {
+                for (int i = 0; i < 42; i++)
+                {
+                    if (GetCellBounds(i).Contains(e.Location) && selectionEnd != FirstCellDate.AddDays(i))
+                    {
+                        selectionEnd = FirstCellDate.AddDays(i);
+                        Invalidate();
+                        break;
+                    }
+                }
+            }
+            base.OnMouseMove(e);
         }
     }
 }

@@ -1,7 +1,8 @@
 // Stand-in for the vendor's UI suite: only what FenveTor uses.
 // The manager lists the MDI children of its MdiParent as pages (in the order they joined) and
-// shows them as a row of tabs above the MDI area: choosing a tab activates its child, activating
-// a child selects its tab, closing a child removes its page. Pages.Clear() closes the children.
+// shows them as a row of tab buttons above the MDI area (each child maximized in it): a click on
+// a tab activates its child, the active child's tab is shown pressed, closing a child removes its
+// page. Pages.Clear() closes the children.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -55,9 +56,8 @@ namespace DevExpress.XtraTabbedMdi
         private readonly XtraMdiTabPageCollection pages = new XtraMdiTabPageCollection();
         private Form mdiParent;
         private MdiClient client;
-        private TabControl tabs;
+        private ToolStrip tabs;
         private int initCount;
-        private bool syncing;
 
         public XtraTabbedMdiManager()
         {
@@ -124,11 +124,12 @@ namespace DevExpress.XtraTabbedMdi
             client = mdiClient;
             client.ControlAdded += OnChildAdded;
             client.ControlRemoved += OnChildRemoved;
-            tabs = new TabControl();
+            tabs = new ToolStrip();
             tabs.Dock = DockStyle.Top;
-            tabs.Height = 24;
+            tabs.GripStyle = ToolStripGripStyle.Hidden;
+            tabs.LayoutStyle = ToolStripLayoutStyle.Flow;
             tabs.TabStop = false;
-            tabs.SelectedIndexChanged += OnTabSelected;
+            tabs.Font = new System.Drawing.Font("Tahoma", 8.25f);
             mdiParent.Controls.Add(tabs);
             // Front of the z-order is docked last: the tabs go just inside the form's bars, and
             // the MDI area fills what is left.
@@ -159,6 +160,11 @@ namespace DevExpress.XtraTabbedMdi
             pages.List.Clear();
         }
 
+        private int IndexOf(object child)
+        {
+            return pages.List.FindIndex(delegate(XtraMdiTabPage page) { return page.MdiChild == child; });
+        }
+
         private void OnChildAdded(object sender, ControlEventArgs e)
         {
             AddPage(e.Control as Form);
@@ -167,70 +173,42 @@ namespace DevExpress.XtraTabbedMdi
         private void OnChildRemoved(object sender, ControlEventArgs e)
         {
             Form child = e.Control as Form;
-            int index = pages.List.FindIndex(delegate(XtraMdiTabPage page) { return page.MdiChild == child; });
+            int index = IndexOf(child);
             if (index < 0)
                 return;
             pages.List.RemoveAt(index);
             child.TextChanged -= OnChildTextChanged;
-            syncing = true;
-            try
-            {
-                tabs.TabPages.RemoveAt(index);
-            }
-            finally
-            {
-                syncing = false;
-            }
+            tabs.Items[index].Dispose();
         }
 
         private void AddPage(Form child)
         {
-            if (child == null || pages.List.Exists(delegate(XtraMdiTabPage page) { return page.MdiChild == child; }))
+            if (child == null || IndexOf(child) >= 0)
                 return;
             pages.List.Add(new XtraMdiTabPage(child));
             child.TextChanged += OnChildTextChanged;
             // A page fills the MDI area, as a tab does.
             child.WindowState = FormWindowState.Maximized;
-            syncing = true;
-            try
-            {
-                tabs.TabPages.Add(new TabPage(child.Text));
-            }
-            finally
-            {
-                syncing = false;
-            }
+            ToolStripButton tab = new ToolStripButton(child.Text);
+            tab.Click += delegate { child.Activate(); };
+            tabs.Items.Add(tab);
         }
 
         private void OnChildTextChanged(object sender, EventArgs e)
         {
-            int index = pages.List.FindIndex(delegate(XtraMdiTabPage page) { return page.MdiChild == sender; });
+            int index = IndexOf(sender);
             if (index >= 0)
-                tabs.TabPages[index].Text = ((Form)sender).Text;
+                tabs.Items[index].Text = ((Form)sender).Text;
         }
 
-        private void OnTabSelected(object sender, EventArgs e)
-        {
-            if (syncing || tabs.SelectedIndex < 0 || tabs.SelectedIndex >= pages.Count)
-                return;
-            pages[tabs.SelectedIndex].MdiChild.Activate();
-        }
-
+        /// <summary>The active child's tab is shown pressed.</summary>
         private void OnMdiChildActivate(object sender, EventArgs e)
         {
-            Form active = mdiParent.ActiveMdiChild;
-            int index = pages.List.FindIndex(delegate(XtraMdiTabPage page) { return page.MdiChild == active; });
-            if (index < 0 || tabs.SelectedIndex == index)
+            if (tabs == null)
                 return;
-            syncing = true;
-            try
-            {
-                tabs.SelectedIndex = index;
-            }
-            finally
-            {
-                syncing = false;
-            }
+            int index = IndexOf(mdiParent.ActiveMdiChild);
+            for (int i = 0; i < tabs.Items.Count; i++)
+                ((ToolStripButton)tabs.Items[i]).Checked = i == index;
         }
     }
 }

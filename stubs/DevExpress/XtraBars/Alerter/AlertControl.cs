@@ -1,7 +1,8 @@
 // Stand-in for the vendor's UI suite: only what FenveTor uses.
 // Show(owner, caption, text, image) opens a small window in the lower right corner of the
-// screen: BeforeFormShow is raised before it is shown, FormLoad when it loads and FormClosing
-// when it closes. It closes itself after a few seconds unless its pin button is down.
+// screen, above the alert windows already shown: BeforeFormShow is raised before it is shown,
+// FormLoad when it loads and FormClosing when it closes. It closes itself after a few seconds
+// unless its pin button is down.
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -93,7 +94,7 @@ namespace DevExpress.XtraBars.Alerter
             Label captionLabel = new Label();
             captionLabel.Text = caption;
             captionLabel.Font = new Font(Font, FontStyle.Bold);
-            captionLabel.Bounds = new Rectangle(52, 6, 200, 20);
+            captionLabel.Bounds = new Rectangle(52, 6, 175, 20);
             captionLabel.ForeColor = owner.AppearanceHotTrackedText.ForeColor.IsEmpty ? SystemColors.ControlText : owner.AppearanceHotTrackedText.ForeColor;
             if (owner.AppearanceHotTrackedText.Font != null)
                 captionLabel.Font = new Font(owner.AppearanceHotTrackedText.Font, FontStyle.Bold);
@@ -129,7 +130,13 @@ namespace DevExpress.XtraBars.Alerter
         protected override void OnLoad(EventArgs e)
         {
             Rectangle area = Screen.PrimaryScreen.WorkingArea;
-            Location = new Point(area.Right - Width - 8, area.Bottom - Height - 8);
+            int shown = 0;
+            foreach (Form f in Application.OpenForms)
+            {
+                if (f is AlertForm && f != this && f.Visible)
+                    shown++;
+            }
+            Location = new Point(area.Right - Width - 8, Math.Max(area.Top, area.Bottom - (Height + 8) * (shown + 1)));
             base.OnLoad(e);
             closeTimer.Enabled = !pin.Checked;
             owner.RaiseFormLoad(this);
