@@ -32,15 +32,17 @@ namespace FenveTor.Properties
 
             private static Stream Silence()
             {
-                // 0.1 s of silence, 8 kHz, 8 bits, mono (RIFF/WAVE).
-                int Donnees = 800;
+                // 0.1 s of silence, 8 kHz, 32-bit float, mono (RIFF/WAVE). Float rather than PCM:
+                // where there is no sound device, Mono's player spins on PCM data for ever, while it
+                // leaves float data unplayed.
+                int Donnees = 3200;
                 MemoryStream ms = new MemoryStream();
                 BinaryWriter w = new BinaryWriter(ms);
                 w.Write(new char[] { 'R', 'I', 'F', 'F' }); w.Write(36 + Donnees);
                 w.Write(new char[] { 'W', 'A', 'V', 'E', 'f', 'm', 't', ' ' }); w.Write(16);
-                w.Write((short)1); w.Write((short)1); w.Write(8000); w.Write(8000); w.Write((short)1); w.Write((short)8);
+                w.Write((short)3); w.Write((short)1); w.Write(8000); w.Write(32000); w.Write((short)4); w.Write((short)32);
                 w.Write(new char[] { 'd', 'a', 't', 'a' }); w.Write(Donnees);
-                for (int i = 0; i < Donnees; i++) w.Write((byte)128);
+                for (int i = 0; i < Donnees; i++) w.Write((byte)0);
                 ms.Position = 0;
                 return ms;
             }

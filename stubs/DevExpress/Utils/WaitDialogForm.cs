@@ -22,5 +22,14 @@ namespace DevExpress.Utils
             Show();
             Refresh();
         }
+
+        protected override void WndProc(ref Message m)
+        {
+            base.WndProc(ref m);
+            // Mono leaves a close request unanswered while a modal dialog outside this window is
+            // active (a window manager makes it so); Windows closes the window all the same.
+            if (m.Msg == 0x10 && !IsDisposed)
+                Dispose();
+        }
     }
 }

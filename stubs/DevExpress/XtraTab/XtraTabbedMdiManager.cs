@@ -135,6 +135,16 @@ namespace DevExpress.XtraTabbedMdi
             // the MDI area fills what is left.
             tabs.BringToFront();
             client.BringToFront();
+            // The controls the form lays over its MDI area (not docked: the chat panel) stay in
+            // front of it, in their order, as over an MDI client in Windows.
+            List<Control> over = new List<Control>();
+            foreach (Control control in mdiParent.Controls)
+            {
+                if (control.Dock == DockStyle.None && control != client)
+                    over.Add(control);
+            }
+            for (int i = over.Count - 1; i >= 0; i--)
+                over[i].BringToFront();
             foreach (Control child in client.Controls)
                 AddPage(child as Form);
         }
