@@ -1,196 +1,40 @@
-using System;
-using System.Data;
-using System.Data.OleDb;
-using System.Drawing;
-using System.Windows.Forms;
-using DevExpress.XtraBars;
-using DevExpress.XtraPrinting;
+using DevExpress.XtraGrid.Views.Grid;
 
 namespace FenveTor
 {
     /// <summary>
     /// History of the inventories recorded by the Inventaire page (one Inventaire row per saved
-    /// count, with its note), newest first, for a date range.
+    /// count, with its note).
     /// </summary>
-    public partial class FrmHistoryInventaire : UserControl
+    public class FrmHistoryInventaire : FrmHistoriquePeriode
     {
-        #region Déclarations
-
-        private ClsAccess MSAccess = new ClsAccess();
-        private ClsOutils MSOutils = new ClsOutils();
-        private TutorialFormBase FrmWaitDialog = new TutorialFormBase();
-
-        private DateTime DateDebut;
-        private DateTime DateFin;
-        private bool IsAdmin;
-        private string Message_Erreur = "";
-
-        #endregion
-
-        #region Constructeur
-
-        /// <summary>
-        /// InitialiserData sets the range (this year) the first load uses.
-        /// </summary>
-        public FrmHistoryInventaire(DataTable Table_Autorisations)
+        public FrmHistoryInventaire(System.Data.DataTable Table_Autorisations) : base(Table_Autorisations)
         {
-            InitializeComponent();
-            Message_Help();
-            AutorisationsLocal(Table_Autorisations);
-            InitialiserData();
-            Charger_Historique();
         }
 
-        #endregion
+        protected override string Titre { get { return "Historique des inventaires"; } }
 
-        #region Fonctions
+        protected override string Aide { get { return "Historique des inventaires."; } }
 
-        private void Message_Help()
+        private protected override OKCodeModForm Code_Module { get { return OKCodeModForm.Historique_Inventaire; } }
+
+        protected override string Requete
         {
-            try
+            get
             {
-                string Message = "Historique des inventaires.";
-                MSOutils.MessagePanelControl(PanelControl, Message, OKPanelImage.Help);
-            }
-            catch (Exception ex)
-            {
-                MSOutils.MessagePanelControl(PanelControl, ex.Message, OKPanelImage.Error);
-            }
-        }
-
-        private void InitialiserData()
-        {
-            try
-            {
-                DateDebut = new DateTime(DateTime.Now.Year, 1, 1);
-                DateFin = new DateTime(DateTime.Now.Year, 12, 31);
-                txtDateDebut.EditValue = DateDebut;
-                txtDateFin.EditValue = DateFin;
-            }
-            catch (Exception ex)
-            {
-                MSOutils.MessagePanelControl(PanelControl, ex.Message, OKPanelImage.Error);
-            }
-        }
-
-        private void Charger_Historique()
-        {
-            try
-            {
-                DataTable Table_Historique = new DataTable();
-                FrmWaitDialog.CreateWaitDialog("Historique des inventaires");
-                gridView1.Columns.Clear();
-
-                // The end bound is the day after DateFin, so the whole last day is included.
-                string Requete = "SELECT Inventaire.Code_Inv, Inventaire.Date_Inv AS [Date], Inventaire.Note_Inv AS Note, _Utilisateur.Nom_Session AS Session" +
+                return "SELECT Inventaire.Code_Inv, Inventaire.Date_Inv AS [Date], Inventaire.Note_Inv AS Note, _Utilisateur.Nom_Session AS Session" +
                     " FROM Inventaire LEFT JOIN _Utilisateur ON Inventaire.Code_Session = _Utilisateur.Code_Session" +
                     " WHERE Inventaire.Date_Inv >= ? AND Inventaire.Date_Inv < ? ORDER BY Inventaire.Date_Inv DESC";
-                Message_Erreur = MSAccess.LireDonnees(Requete, CommandType.Text, ref Table_Historique,
-                    new OleDbParameter("DateDebut", DateDebut.Date),
-                    new OleDbParameter("DateFin", DateFin.Date.AddDays(1)));
-                if (Message_Erreur != "")
-                {
-                    MSOutils.MessagePanelControl(PanelControl, Message_Erreur, OKPanelImage.Error);
-                    return;
-                }
-
-                GC_Historique.DataSource = Table_Historique;
-                gridView1.Columns["Code_Inv"].Visible = false;
-                gridView1.Columns["Session"].Visible = IsAdmin;
-
-                gridView1.OptionsView.ShowFooter = true;
-                gridView1.Columns["Date"].SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Count;
-                gridView1.Columns["Date"].SummaryItem.FieldName = "Code_Inv";
-                gridView1.Columns["Date"].SummaryItem.DisplayFormat = "Inventaire(s): {0}";
-
-                gridView1.Appearance.Row.Font = new Font("Arial", 10, FontStyle.Regular);
-                gridView1.OptionsView.RowAutoHeight = true;
-                gridView1.BestFitColumns();
-            }
-            catch (Exception ex)
-            {
-                MSOutils.MessagePanelControl(PanelControl, ex.Message, OKPanelImage.Error);
-            }
-            finally
-            {
-                FrmWaitDialog.CloseWaitDialog();
             }
         }
 
-        private void AutorisationsLocal(DataTable Autorisations)
+        protected override void Preparer_Colonnes(GridView Vue)
         {
-            try
-            {
-                IsAdmin = Convert.ToBoolean(Autorisations.Rows[0]["IsAdmin"].ToString());
-                BBI_Imprimer.Visibility = BarItemVisibility.Never;
-
-                string Code_Mod = StringEnum.GetStringValue(OKCodeModForm.Historique_Inventaire).ToString();
-                for (int i = 0; i < Autorisations.Rows.Count; i++)
-                {
-                    if (Autorisations.Rows[i]["Code_Mod"].ToString() == Code_Mod)
-                    {
-                        BBI_Imprimer.Visibility = Autorisations.Rows[i]["Imprimer"].ToString() == "1" ? BarItemVisibility.Always : BarItemVisibility.Never;
-                        break;
-                    }
-                }
-            }
-            catch (Exception ex)
-            {
-                MSOutils.MessagePanelControl(PanelControl, ex.Message, OKPanelImage.Error);
-            }
+            Vue.Columns["Code_Inv"].Visible = false;
+            Vue.Columns["Date"].SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Count;
+            Vue.Columns["Date"].SummaryItem.FieldName = "Code_Inv";
+            Vue.Columns["Date"].SummaryItem.DisplayFormat = "Inventaire(s): {0}";
+            Vue.OptionsView.RowAutoHeight = true;
         }
-
-        #endregion
-
-        #region Evénements
-
-        private void BBI_Rechercher_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            try
-            {
-                // Dates that do not parse throw here, before the reload, and the grid keeps its rows.
-                DateDebut = Convert.ToDateTime(txtDateDebut.EditValue);
-                DateFin = Convert.ToDateTime(txtDateFin.EditValue);
-                Message_Help();
-                Charger_Historique();
-            }
-            catch (Exception ex)
-            {
-                MSOutils.MessagePanelControl(PanelControl, ex.Message, OKPanelImage.Error);
-            }
-        }
-
-        private void BBI_Actualiser_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            try
-            {
-                Message_Help();
-                Charger_Historique();
-            }
-            catch (Exception ex)
-            {
-                MSOutils.MessagePanelControl(PanelControl, ex.Message, OKPanelImage.Error);
-            }
-        }
-
-        private void BBI_Imprimer_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            try
-            {
-                PrintableComponentLink Link = new PrintableComponentLink(PrintingSystem);
-                Link.Component = GC_Historique;
-                PageHeaderFooter Phf = Link.PageHeaderFooter as PageHeaderFooter;
-                Phf.Header.Content.Clear();
-                Phf.Header.Content.AddRange(new string[] { "Historique des inventaires", DateDebut.ToString("dd/MM/yyyy") + " - " + DateFin.ToString("dd/MM/yyyy"), DateTime.Now.ToLongDateString() });
-                Phf.Header.LineAlignment = BrickAlignment.Center;
-                Link.ShowPreviewDialog();
-            }
-            catch (Exception ex)
-            {
-                MSOutils.MessagePanelControl(PanelControl, ex.Message, OKPanelImage.Error);
-            }
-        }
-
-        #endregion
     }
 }

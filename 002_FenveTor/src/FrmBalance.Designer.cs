@@ -1,6 +1,6 @@
 namespace FenveTor
 {
-    partial class FrmHistoryStock
+    partial class FrmBalance
     {
         private System.ComponentModel.IContainer components = null;
 
@@ -36,11 +36,12 @@ namespace FenveTor
             this.barDockControlRight = new DevExpress.XtraBars.BarDockControl();
             this.PrintingSystem = new DevExpress.XtraPrinting.PrintingSystem(this.components);
             this.PC_Filtre = new DevExpress.XtraEditors.PanelControl();
+            this.lblNewSolde = new DevExpress.XtraEditors.LabelControl();
             this.txtDateFin = new DevExpress.XtraEditors.DateEdit();
             this.txtDateDebut = new DevExpress.XtraEditors.DateEdit();
             this.lblDateFin = new DevExpress.XtraEditors.LabelControl();
             this.lblDateDebut = new DevExpress.XtraEditors.LabelControl();
-            this.GC_Historique = new DevExpress.XtraGrid.GridControl();
+            this.GC_Balance = new DevExpress.XtraGrid.GridControl();
             this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
             ((System.ComponentModel.ISupportInitialize)(this.PanelControl)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.XPBarManager)).BeginInit();
@@ -51,7 +52,7 @@ namespace FenveTor
             ((System.ComponentModel.ISupportInitialize)(this.txtDateFin.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtDateDebut.Properties.VistaTimeProperties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtDateDebut.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.GC_Historique)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.GC_Balance)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView1)).BeginInit();
             this.SuspendLayout();
             // 
@@ -162,6 +163,7 @@ namespace FenveTor
             // 
             this.PC_Filtre.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)
             | System.Windows.Forms.AnchorStyles.Right)));
+            this.PC_Filtre.Controls.Add(this.lblNewSolde);
             this.PC_Filtre.Controls.Add(this.txtDateFin);
             this.PC_Filtre.Controls.Add(this.txtDateDebut);
             this.PC_Filtre.Controls.Add(this.lblDateFin);
@@ -170,6 +172,19 @@ namespace FenveTor
             this.PC_Filtre.Name = "PC_Filtre";
             this.PC_Filtre.Size = new System.Drawing.Size(666, 43);
             this.PC_Filtre.TabIndex = 38;
+            // 
+            // lblNewSolde
+            // 
+            this.lblNewSolde.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblNewSolde.Appearance.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblNewSolde.Appearance.ForeColor = System.Drawing.Color.DarkSlateBlue;
+            this.lblNewSolde.Appearance.Options.UseFont = true;
+            this.lblNewSolde.Appearance.Options.UseForeColor = true;
+            this.lblNewSolde.Location = new System.Drawing.Point(420, 13);
+            this.lblNewSolde.Name = "lblNewSolde";
+            this.lblNewSolde.Size = new System.Drawing.Size(100, 16);
+            this.lblNewSolde.TabIndex = 4;
+            this.lblNewSolde.Text = "Nouveau Solde:";
             // 
             // txtDateFin
             // 
@@ -227,17 +242,17 @@ namespace FenveTor
             this.lblDateDebut.TabIndex = 0;
             this.lblDateDebut.Text = "Date début:";
             // 
-            // GC_Historique
+            // GC_Balance
             // 
-            this.GC_Historique.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+            this.GC_Balance.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
             | System.Windows.Forms.AnchorStyles.Left)
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.GC_Historique.Location = new System.Drawing.Point(13, 47);
-            this.GC_Historique.MainView = this.gridView1;
-            this.GC_Historique.Name = "GC_Historique";
-            this.GC_Historique.Size = new System.Drawing.Size(666, 368);
-            this.GC_Historique.TabIndex = 37;
-            this.GC_Historique.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.GC_Balance.Location = new System.Drawing.Point(13, 47);
+            this.GC_Balance.MainView = this.gridView1;
+            this.GC_Balance.Name = "GC_Balance";
+            this.GC_Balance.Size = new System.Drawing.Size(666, 368);
+            this.GC_Balance.TabIndex = 37;
+            this.GC_Balance.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gridView1});
             // 
             // gridView1
@@ -245,7 +260,7 @@ namespace FenveTor
             this.gridView1.Appearance.OddRow.BackColor = System.Drawing.Color.FloralWhite;
             this.gridView1.Appearance.OddRow.Options.UseBackColor = true;
             this.gridView1.FocusRectStyle = DevExpress.XtraGrid.Views.Grid.DrawFocusRectStyle.None;
-            this.gridView1.GridControl = this.GC_Historique;
+            this.gridView1.GridControl = this.GC_Balance;
             this.gridView1.Name = "gridView1";
             this.gridView1.OptionsBehavior.Editable = false;
             this.gridView1.OptionsMenu.EnableColumnMenu = false;
@@ -257,19 +272,20 @@ namespace FenveTor
             this.gridView1.OptionsView.EnableAppearanceOddRow = true;
             this.gridView1.OptionsView.ShowAutoFilterRow = true;
             this.gridView1.OptionsView.ShowGroupPanel = false;
+            this.gridView1.ColumnFilterChanged += new System.EventHandler(this.gridView1_ColumnFilterChanged);
             // 
-            // FrmHistoryStock
+            // FrmBalance
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.PC_Filtre);
-            this.Controls.Add(this.GC_Historique);
+            this.Controls.Add(this.GC_Balance);
             this.Controls.Add(this.PanelControl);
             this.Controls.Add(this.barDockControlLeft);
             this.Controls.Add(this.barDockControlRight);
             this.Controls.Add(this.barDockControlBottom);
             this.Controls.Add(this.barDockControlTop);
-            this.Name = "FrmHistoryStock";
+            this.Name = "FrmBalance";
             this.Size = new System.Drawing.Size(692, 512);
             ((System.ComponentModel.ISupportInitialize)(this.PanelControl)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.XPBarManager)).EndInit();
@@ -281,7 +297,7 @@ namespace FenveTor
             ((System.ComponentModel.ISupportInitialize)(this.txtDateFin.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtDateDebut.Properties.VistaTimeProperties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtDateDebut.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.GC_Historique)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.GC_Balance)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView1)).EndInit();
             this.ResumeLayout(false);
 
@@ -301,11 +317,12 @@ namespace FenveTor
         private DevExpress.XtraBars.BarDockControl barDockControlRight;
         private DevExpress.XtraPrinting.PrintingSystem PrintingSystem;
         private DevExpress.XtraEditors.PanelControl PC_Filtre;
+        private DevExpress.XtraEditors.LabelControl lblNewSolde;
         private DevExpress.XtraEditors.DateEdit txtDateFin;
         private DevExpress.XtraEditors.DateEdit txtDateDebut;
         private DevExpress.XtraEditors.LabelControl lblDateFin;
         private DevExpress.XtraEditors.LabelControl lblDateDebut;
-        private DevExpress.XtraGrid.GridControl GC_Historique;
+        private DevExpress.XtraGrid.GridControl GC_Balance;
         private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
     }
 }

@@ -1,6 +1,6 @@
 namespace FenveTor
 {
-    partial class FrmHistoryInventaire
+    partial class FrmHistoriquePeriode
     {
         private System.ComponentModel.IContainer components = null;
 
@@ -258,7 +258,7 @@ namespace FenveTor
             this.gridView1.OptionsView.ShowAutoFilterRow = true;
             this.gridView1.OptionsView.ShowGroupPanel = false;
             // 
-            // FrmHistoryInventaire
+            // FrmHistoriquePeriode
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -269,7 +269,7 @@ namespace FenveTor
             this.Controls.Add(this.barDockControlRight);
             this.Controls.Add(this.barDockControlBottom);
             this.Controls.Add(this.barDockControlTop);
-            this.Name = "FrmHistoryInventaire";
+            this.Name = "FrmHistoriquePeriode";
             this.Size = new System.Drawing.Size(692, 512);
             ((System.ComponentModel.ISupportInitialize)(this.PanelControl)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.XPBarManager)).EndInit();
