@@ -763,9 +763,11 @@ namespace FenveTor
                 // The folder is named Nom_Prenom_Code, and Code_Pat itself is not cleaned. Only
                 // this folder name, not the full path, is then written to the Nom_Dossier column
                 // of Patients, and Code_Pat must be numeric for that UPDATE.
+                // An existing folder is reused whatever the case of its name, as on Windows, so a
+                // second call for the same patient only rewrites the column.
+                if (Directory.Exists(Path_Dir))
+                    NewFolder = Directory.GetDirectories(Path_Dir).Select(System.IO.Path.GetFileName).FirstOrDefault(d => string.Equals(d, NewFolder, StringComparison.OrdinalIgnoreCase)) ?? NewFolder;
                 string Path = Path_Dir + "/" + NewFolder;
-                // An existing folder is reused, so a second call for the same patient only
-                // rewrites the column.
                 if (!Directory.Exists(Path))
                 {
                     Directory.CreateDirectory(Path);

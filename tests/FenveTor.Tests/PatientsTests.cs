@@ -273,6 +273,37 @@ namespace FenveTor.Tests
             }
         }
 
+        /// <summary>An edit in the Patients form, then on the file's Contact page, keeps the folders made when the patient was added.</summary>
+        [Fact]
+        public void Modifier_GardeLesDossiersPhotosEtRadiosDuPatient()
+        {
+            Harness.Reset();
+            Executer("UPDATE Parametres SET Create_Dir_Photo_Auto = 1, Create_Dir_Radio_Auto = 1");
+            FrmFenveTor Frm = Harness.Start();
+            try
+            {
+                FrmPatients P = Ouvrir(Frm);
+                Ajouter(P, "Benali", "Karim");
+                using (Bitmap Image = new Bitmap(64, 64))
+                    Image.Save(Path.Combine(Dossiers, "Photos", "Benali_Karim_1", "face.bmp"));
+                Choisir(P, "BENALI");
+                Taper(P, "txt_TelGSM_Pat", "06 12 34 56 78");
+                Harness.Click(P, "Cmd_Enregistrer");
+                FrmDossier D = Dossier(P, "BENALI");
+                FrmPatients2 C = Page<FrmPatients2>(D, "Contact");
+                Taper(C, "txt_TelGSM_Pat", "06 55 44 33 22");
+                Harness.Click(C, "Cmd_Enregistrer");
+                Assert.Equal("0655443322|Benali_Karim_1|Benali_Karim_1", string.Join("|", Lire("SELECT TelGSM_Pat, Dossier_Photos, Dossier_Radios FROM Patients").Rows[0].ItemArray));
+                Assert.Equal(new[] { "Benali_Karim_1" }, Directory.GetDirectories(Path.Combine(Dossiers, "Photos")).Select(Path.GetFileName));
+                Assert.Equal(new[] { "Benali_Karim_1" }, Directory.GetDirectories(Path.Combine(Dossiers, "Radios")).Select(Path.GetFileName));
+                Assert.Equal("face.bmp", Champ<ListView>(Page<FrmPhotos>(D, "Photos"), "ListView_1").Items.Cast<ListViewItem>().Single().Text.Split('\n')[0]);
+            }
+            finally
+            {
+                Frm.Dispose();
+            }
+        }
+
         [Fact]
         public void Rechercher_AvecEtoile_FiltreLaListe_EtEffacerVideLaFiche()
         {
