@@ -87,9 +87,9 @@ namespace FenveTor
                 else
                 {
                     // Access reads a #...# date literal month first, so the cutoff is written as
-                    // MM/dd/yyyy. With DureVie = 30, only rows whose Date is more than 30 days
-                    // before today are listed.
-                    string DateEtat = DateTime.Now.AddDays(-DureVie).ToString("MM/dd/yyyy");
+                    // MM/dd/yyyy. With DureVie = 30, the rows whose Date is past or within the
+                    // next 30 days are listed.
+                    string DateEtat = DateTime.Now.AddDays(DureVie).ToString("MM/dd/yyyy");
 
                     SQL = "SELECT * FROM Req_EtatStock WHERE Date < #" + DateEtat + "#";
                 }

@@ -762,25 +762,28 @@ namespace FenveTor.Tests
             }
         }
 
-        /// <summary>J-STK-PEREMPTION: products whose shelf life (TO_Stock, 30 days) has run out; print.</summary>
+        /// <summary>J-STK-PEREMPTION: products past their expiry date or within the shelf life (TO_Stock, 30 days) of it; print.</summary>
         [Fact]
-        public void Peremptions_DureeDeVieDepassee_Impression()
+        public void Peremptions_PasseesOuProches_Impression()
         {
             Harness.Reset();
             Fiches();
-            Executer("UPDATE TP_Produits SET DatePeremption_Produit = '" + Jour(-40) + "' WHERE Libelle_Produit = 'Gants'");
-            Executer("UPDATE TP_Produits SET DatePeremption_Produit = '" + Jour(-10) + "' WHERE Libelle_Produit = 'Masques'");
+            Executer("UPDATE TP_Produits SET DatePeremption_Produit = '" + Jour(-45) + "' WHERE Libelle_Produit = 'Gants'");
+            Executer("UPDATE TP_Produits SET DatePeremption_Produit = '" + Jour(10) + "' WHERE Libelle_Produit = 'Masques'");
+            Executer("INSERT INTO TP_Produits (Libelle_Produit, Code_Rayon, Qte_Produit, DatePeremption_Produit) VALUES ('Fraises', 1, 4, '" + Jour(400) + "')");
             FrmFenveTor Frm = Harness.Start();
             try
             {
                 FrmEtatStock Etat = Module<FrmEtatStock>(Frm, "BBI_Stocks", null, "En Péremptions");
                 GridView V = Vue(Etat, "GC_Stock");
-                Assert.Equal(1, V.RowCount);
+                Assert.Equal(2, V.RowCount);
                 Assert.Equal("Gants|Consommables", Cellules(V, 0, "Libelle", "Rayon"));
+                Assert.Equal("Masques|Hygiène", Cellules(V, 1, "Libelle", "Rayon"));
                 string Apercu = Imprimer(Etat);
                 Assert.Contains("Stock en péremption", Apercu);
-                Assert.Contains("Gants\tConsommables\t" + DateTime.Today.AddDays(-40).ToString("dd/MM/yyyy"), Apercu);
-                Assert.DoesNotContain("Masques", Apercu);
+                Assert.Contains("Gants\tConsommables\t" + DateTime.Today.AddDays(-45).ToString("dd/MM/yyyy"), Apercu);
+                Assert.Contains("Masques\tHygiène\t" + DateTime.Today.AddDays(10).ToString("dd/MM/yyyy"), Apercu);
+                Assert.DoesNotContain("Fraises", Apercu);
                 Assert.Empty(Harness.Messages);
             }
             finally

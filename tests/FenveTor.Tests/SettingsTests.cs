@@ -622,19 +622,20 @@ namespace FenveTor.Tests
         public void OptionsStock_DureeDeVie_LesPeremptionsLaSuivent()
         {
             Harness.Reset();
-            Executer("INSERT INTO TP_Produits (Libelle_Produit, Qte_Produit, DatePeremption_Produit) VALUES ('Ciment', 3, '" + Aujourdhui(-40) + "')");
+            Executer("INSERT INTO TP_Produits (Libelle_Produit, Qte_Produit, DatePeremption_Produit) VALUES ('Ciment', 3, '" + Aujourdhui(-5) + "')");
+            Executer("INSERT INTO TP_Produits (Libelle_Produit, Qte_Produit, DatePeremption_Produit) VALUES ('Plâtre', 2, '" + Aujourdhui(10) + "')");
             FrmFenveTor Frm = Harness.Start();
             try
             {
                 Func<int> Peremptions = () => ((GridView)Harness.Find<GridControl>(Module<FrmEtatStock>(Frm, "BBI_Stocks", null, "En Péremptions"), "GC_Stock").MainView).RowCount;
-                Assert.Equal(1, Peremptions());
+                Assert.Equal(2, Peremptions());
                 Parametres(Frm, "lblParametres_Stock", Page =>
                 {
                     Assert.Equal(30m, Option<SpinEdit>(Page, "0").Value);
-                    Option<SpinEdit>(Page, "0").Value = 60;
+                    Option<SpinEdit>(Page, "0").Value = 5;
                 });
-                Assert.Equal("60", Valeur("SELECT Valeur FROM TO_Stock"));
-                Assert.Equal(0, Peremptions());
+                Assert.Equal("5", Valeur("SELECT Valeur FROM TO_Stock"));
+                Assert.Equal(1, Peremptions());
             }
             finally
             {
