@@ -314,9 +314,10 @@ namespace FenveTor
         {
             try
             {
-                // Ends as the Code_Boite of the last row written, whether it was updated or
-                // inserted.
+                // The Code_Boite of the row written, whether it was updated or inserted; 0 for a
+                // row left as it was.
                 int NC = 0;
+                int Total = 0;
                 string Code_Eve;
                 string Date;
                 string Actif;
@@ -335,6 +336,7 @@ namespace FenveTor
 
                 for (int i = 0; i < gridView1.RowCount; i++)
                 {
+                    NC = 0;
                     Code_Eve = gridView1.GetRowCellValue(i, "Code_Eve").ToString();
                     Sexe = gridView1.GetRowCellValue(i, "Sexe").ToString();
                     Situation = gridView1.GetRowCellValue(i, "Situation").ToString();
@@ -362,8 +364,8 @@ namespace FenveTor
                         else
                         {
                             // The outbox rows of an updated event are removed here and rebuilt by
-                            // Create_BoiteEnvoi after the loop. If the removal fails, it shows its
-                            // own error but does not set Erreur, so the save continues.
+                            // Create_BoiteEnvoi below. If the removal fails, it shows its own error
+                            // but does not set Erreur, so the save continues.
                             Delete_BoiteEnvoi(NC);
                             Boo_Save = true;
                         }
@@ -392,25 +394,26 @@ namespace FenveTor
                                 Boo_Save = true;
                         }
                     }
+                    if (NC == 0)
+                        continue;
+                    // Each row written fills the outbox with the patients of its own criteria.
+                    // On success the result is the patient count as a string. Any text longer
+                    // than five characters is taken to be the error message instead.
+                    Message_Erreur = Create_BoiteEnvoi(NC, Sexe, Situation, Etat).ToString();
+                    if (Message_Erreur.Length > 5)
+                    {
+                        Erreur = true;
+                        break;
+                    }
+                    Total += Convert.ToInt32(Message_Erreur);
                 }
                 if (!Erreur)
                 {
                     gridView1.RefreshData();
                     if (Boo_Save)
                     {
-                        // One outbox fill runs per save. It uses NC from the last row written, and
-                        // Sexe, Situation and Etat as the loop left them, which come from the last
-                        // grid row read.
-                        Message_Erreur = Create_BoiteEnvoi(NC, Sexe, Situation, Etat).ToString();
-                        // On success the result is the patient count as a string. Any text longer
-                        // than five characters is taken to be the error message instead.
-                        if (Message_Erreur.Length > 5)
-                            Erreur = true;
-                        else
-                        {
-                            MSOutils.MessagePanelControl(PanelControl, "Mise à jour des données avec succès. Les messages dans la Boite d'envoi est : " + Message_Erreur + ".", OKPanelImage.Information);
-                            Charger_Evenements();
-                        }
+                        MSOutils.MessagePanelControl(PanelControl, "Mise à jour des données avec succès. Les messages dans la Boite d'envoi est : " + Total + ".", OKPanelImage.Information);
+                        Charger_Evenements();
                     }
                 }
                 if (Erreur)

@@ -309,6 +309,45 @@ namespace FenveTor.Tests
             }
         }
 
+        /// <summary>Each campaign a save writes, added beside another or changed before another, fills the outbox with its own patients.</summary>
+        [Fact]
+        public void SMSEvenements_ChaqueCampagneEnregistree_RemplitSaPropreBoite()
+        {
+            Harness.Reset();
+            Executer("INSERT INTO TP_Evenements (Code_Eve, Nom_Eve, Message_Eve) VALUES (3, 'Promotion', 'Promotion [Nom]')");
+            Executer("INSERT INTO TP_Evenements (Code_Eve, Nom_Eve, Message_Eve) VALUES (4, 'Aïd', 'Aïd moubarak [Nom]')");
+            Executer("INSERT INTO Patients (Nom_Pat, Sexe, TelGSM_Pat, Archiver) VALUES ('BERRADA', 2, '0612345678', 'N')");
+            Executer("INSERT INTO Patients (Nom_Pat, Sexe, TelGSM_Pat, Archiver) VALUES ('TAZI', 1, '0623456789', 'N')");
+            FrmFenveTor Frm = Harness.Start();
+            try
+            {
+                FrmSMSBoiteEnvoi Page = Ouvrir<FrmSMSBoiteEnvoi>(Frm, "SMS", "Evénements");
+                GridView Vue = Champ<GridView>(Page, "gridView1");
+                Func<int, string> Boite = Code => string.Join(",", Lire("SELECT P.Nom_Pat FROM BoiteEnvoi AS B INNER JOIN Patients AS P ON P.Code_Pat = B.Code_Patient WHERE B.Code_Boite = " + Code + " ORDER BY P.Nom_Pat").Rows.Cast<DataRow>().Select(r => r[0]));
+                Choisir(Vue, GridControl.NewItemRowHandle, "Evénement", 0);
+                Assert.True(NouvelleLigne(Vue, "Sexe", "Féminin", "Situation", "Toutes", "Etat", "Actif", "Date", DateTime.Today));
+                Choisir(Vue, GridControl.NewItemRowHandle, "Evénement", 1);
+                Assert.True(NouvelleLigne(Vue, "Sexe", "Masculin", "Situation", "Toutes", "Etat", "Actif", "Date", DateTime.Today));
+                Harness.ClickItem(Page, "BBI_Enregistrer");
+                Assert.Contains("Boite d'envoi est : 2.", Panneau(Page));
+                Assert.Equal("BERRADA", Boite(1));
+                Assert.Equal("TAZI", Boite(2));
+
+                Assert.Equal(1, Convert.ToInt32(Vue.GetRowCellValue(0, "Code_Boite")));
+                Vue.FocusedRowHandle = 0;
+                Vue.SetRowCellValue(0, "Sexe", "Tous");
+                Assert.True(Vue.UpdateCurrentRow());
+                Harness.ClickItem(Page, "BBI_Enregistrer");
+                Assert.Contains("Boite d'envoi est : 2.", Panneau(Page));
+                Assert.Equal("BERRADA,TAZI", Boite(1));
+                Assert.Equal("TAZI", Boite(2));
+            }
+            finally
+            {
+                Frm.Dispose();
+            }
+        }
+
         [Fact]
         public void ActesNonFinis_RappelParSMS_MarqueLesActesAlertes()
         {
