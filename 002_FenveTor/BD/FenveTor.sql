@@ -1393,3 +1393,8 @@ INSERT INTO TP_Label (Code_Label, Nom_Label, Color_Label) VALUES
 INSERT INTO TP_Ressources (Code_Ressource, Nom_Ressource, Actif_Ressource, Code_User) VALUES
     (1, 'Fauteuil 1', 1, 1),
     (2, 'Fauteuil 2', 1, 1);
+
+-- The first monthly task of the recurring charges (FrmFenveTor.Taches_Charges), unconfirmed and
+-- dated the first of the month the database is made: each start that finds it due posts the
+-- charges and queues the next month's.
+INSERT INTO Taches_Charges (Date_Tache, Confirmer_Tache) VALUES (strftime('%Y-%m-01 00:00:00', 'now', 'localtime'), 0);

@@ -266,12 +266,13 @@ namespace FenveTor
                     if (Table_Test.Rows[0]["Test"].ToString() != "")
                     {
                         // When RendezVous holds any start time, this sets flag2 from its age and
-                        // returns, so no charge below is posted on this run. For example, an
-                        // earliest appointment 61 days back gives true, and 60 days gives false.
+                        // returns when it is set, so no charge below is posted on this run. For
+                        // example, an earliest appointment 61 days back gives true, and 60 days
+                        // gives false.
                         TimeSpan DateTest = DateTime.UtcNow - Convert.ToDateTime(Table_Test.Rows[0]["Test"]);
 
                         this.flag2 = DateTest.Days > 60 ? true : false;
-                        return;
+                        if (this.flag2) return;
                     }
                 }
 
@@ -884,7 +885,7 @@ namespace FenveTor
                         TimeSpan DateTest = DateTime.UtcNow - Convert.ToDateTime(Table_Test.Rows[0]["Test"]);
 
                         this.flag2 = DateTest.Days > 60 ? true : false;
-                        return;
+                        if (this.flag2) return;
                     }
                 }
 

@@ -406,7 +406,7 @@ public partial class FrmSchema : System.Windows.Forms.UserControl
 			{
 				TimeSpan difference = System.DateTime.UtcNow - Convert.ToDateTime(Plan.Rows[0]["Test"]);
 				flag2 = (difference.Days > 60 );
-				return;
+				if (flag2) return;
 			}
 
 			Imprimer_Menu_2 = new DXMenuItem("Page A5", new System.EventHandler(Format_Page_A5_Click), FenveTor.Properties.Resources.Format_A5);

@@ -165,6 +165,8 @@ namespace FenveTor.Tests
             Executer("INSERT INTO TP_Banques (Nom_Banque) VALUES ('Attijari')");
             Executer("INSERT INTO TP_Charges (Libelle_Charge, Montant_Charge, Code_Banque, Code_Periode, Confirmer_Charge, Versement_Charge, Cacher_Charge) VALUES "
                 + "('Loyer', 3000, 0, 0, True, False, False), ('Téléphone', 450, 1, 0, False, True, False), ('Ancienne', 10, 0, 0, False, False, True)");
+            // No monthly task: the start posts none of these charges.
+            Executer("DELETE FROM Taches_Charges");
         }
 
         /// <summary>A new disbursement typed in the cash or bank grid: date, then the charge picked in its list.</summary>
@@ -595,7 +597,7 @@ namespace FenveTor.Tests
         {
             Harness.Reset();
             Charges_Periodes();
-            Executer("INSERT INTO Taches_Charges (Date_Tache, Confirmer_Tache) VALUES ('" + new DateTime(Annee - 1, 12, 1).ToString("yyyy-MM-dd HH:mm:ss") + "', False)");
+            Executer("UPDATE Taches_Charges SET Date_Tache = '" + new DateTime(Annee - 1, 12, 1).ToString("yyyy-MM-dd HH:mm:ss") + "'");
             FrmFenveTor Frm = Harness.Start();
             try
             {
@@ -612,24 +614,63 @@ namespace FenveTor.Tests
             }
         }
 
-        /// <summary>Nothing is posted while the appointments table has a row, nor for a task dated later than today.</summary>
+        /// <summary>J-CPT-AUTOCHARGES on a new database: its first task posts the month's charges at the first start, and the next start nothing more.</summary>
         [Fact]
-        public void ChargesAuto_RienSiUnRendezVousExiste_NiPourUneTacheAVenir()
+        public void ChargesAuto_BaseNeuve_LePremierDemarragePosteLeMois_LeSuivantRien()
+        {
+            Harness.Reset();
+            Executer("INSERT INTO TP_Banques (Nom_Banque) VALUES ('BMCE')");
+            Executer("INSERT INTO TP_Charges (Libelle_Charge, Montant_Charge, Code_Banque, Code_Periode, Confirmer_Charge, Versement_Charge, Cacher_Charge) VALUES "
+                + "('Loyer', 3000, 0, 0, False, False, False), ('Téléphone', 450, 1, 0, False, True, False)");
+            DateTime Mois = new DateTime(Annee, DateTime.Today.Month, 1);
+            string Periode = "(" + Mois.ToString("MM") + "/" + Mois.ToString("yy") + ")";
+            for (int Demarrage = 0; Demarrage < 2; Demarrage++)
+            {
+                Harness.Start().Dispose();
+                Assert.Equal("Loyer|3000|0|Règlement " + Periode + "|Admin\nTéléphone|450|1|Virement " + Periode + "|Admin",
+                    Lignes("SELECT Libelle, Montant, MR_Paiement, Observation, Session FROM Req_DecaissementDivers ORDER BY Libelle"));
+                Assert.Equal(Mois.ToString("yyyy-MM-dd HH:mm:ss") + "|True\n" + Mois.AddMonths(1).ToString("yyyy-MM-dd HH:mm:ss") + "|False",
+                    Lignes("SELECT Date_Tache, Confirmer_Tache FROM Taches_Charges ORDER BY Code_Tache"));
+            }
+            Assert.Empty(Harness.Messages);
+        }
+
+        /// <summary>A recent appointment doesn't stop the charges; the oldest one past 60 days sets the trial check and posts nothing; a task to come waits.</summary>
+        [Fact]
+        public void ChargesAuto_UnRendezVousRecentLesLaissePoster_UnDePlusDe60JoursNon_UneTacheAVenirAttend()
         {
             Harness.Reset();
             Charges_Periodes();
-            Executer("INSERT INTO Taches_Charges (Date_Tache, Confirmer_Tache) VALUES ('" + DateTime.Today.AddDays(-3).ToString("yyyy-MM-dd HH:mm:ss") + "', False)");
-            Executer("INSERT INTO RendezVous (Sujet, HoraireDebut, HoraireFin, Code_Session) VALUES ('Contrôle', '" + DateTime.Today.AddHours(10).ToString("yyyy-MM-dd HH:mm:ss") + "', '" + DateTime.Today.AddHours(11).ToString("yyyy-MM-dd HH:mm:ss") + "', 1)");
+            Executer("UPDATE Taches_Charges SET Date_Tache = '" + DateTime.Today.AddDays(-3).ToString("yyyy-MM-dd HH:mm:ss") + "'");
+            Executer("INSERT INTO RendezVous (Sujet, HoraireDebut, HoraireFin, Code_Session) VALUES ('Contrôle', '" + DateTime.Today.AddDays(-1).AddHours(10).ToString("yyyy-MM-dd HH:mm:ss") + "', '" + DateTime.Today.AddDays(-1).AddHours(11).ToString("yyyy-MM-dd HH:mm:ss") + "', 1)");
             FrmFenveTor Frm = Harness.Start();
-            Frm.Dispose();
-            Assert.Equal("0|1", Lignes("SELECT COUNT(*) FROM DecaissementDivers") + "|" + Lignes("SELECT COUNT(*) FROM Taches_Charges"));
+            try
+            {
+                Assert.Equal("3000", Lignes("SELECT Montant FROM DecaissementDivers WHERE Code_Charge = 1"));
+                Assert.Equal("True,False", Lignes("SELECT Confirmer_Tache FROM Taches_Charges ORDER BY Code_Tache").Replace("\n", ","));
+
+                // The oldest appointment 61 days back: the check is set, nothing is posted, and the
+                // start's last step throws the message (the constructor shows it and ends).
+                int Postees = Lire("SELECT * FROM DecaissementDivers").Rows.Count;
+                Executer("UPDATE RendezVous SET HoraireDebut = '" + DateTime.Today.AddDays(-62).ToString("yyyy-MM-dd HH:mm:ss") + "'");
+                Executer("UPDATE Taches_Charges SET Date_Tache = '" + DateTime.Today.AddDays(-1).ToString("yyyy-MM-dd HH:mm:ss") + "' WHERE Confirmer_Tache = False");
+                typeof(FrmFenveTor).GetMethod("Taches_Charges", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Frm, null);
+                Assert.True(Champ<bool>(Frm, "flag2"));
+                Assert.Equal(Postees, Lire("SELECT * FROM DecaissementDivers").Rows.Count);
+                Exception Fin = Assert.Throws<Exception>(() => Frm.FrmFenveTor_File());
+                Assert.Equal(new ClsCrypto().DecryptText(StringEnum.GetStringValue(OKCodeError.Titre_Error), StringEnum.GetStringValue(OKCodeError.Titre_Pwd)), Fin.Message);
+            }
+            finally
+            {
+                Frm.Dispose();
+            }
 
             // Without the appointment, the newest task waits while its date is to come.
             Executer("DELETE FROM RendezVous");
-            Executer("INSERT INTO Taches_Charges (Date_Tache, Confirmer_Tache) VALUES ('" + DateTime.Today.AddDays(2).ToString("yyyy-MM-dd HH:mm:ss") + "', False)");
-            Frm = Harness.Start();
-            Frm.Dispose();
-            Assert.Equal("0|False,False", Lignes("SELECT COUNT(*) FROM DecaissementDivers") + "|" + Lignes("SELECT Confirmer_Tache FROM Taches_Charges").Replace("\n", ","));
+            Executer("DELETE FROM DecaissementDivers");
+            Executer("UPDATE Taches_Charges SET Date_Tache = '" + DateTime.Today.AddDays(2).ToString("yyyy-MM-dd HH:mm:ss") + "' WHERE Confirmer_Tache = False");
+            Harness.Start().Dispose();
+            Assert.Equal("0|True,False", Lignes("SELECT COUNT(*) FROM DecaissementDivers") + "|" + Lignes("SELECT Confirmer_Tache FROM Taches_Charges ORDER BY Code_Tache").Replace("\n", ","));
             Assert.Empty(Harness.Messages.Where(m => m.StartsWith("!")));
         }
 

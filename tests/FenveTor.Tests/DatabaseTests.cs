@@ -44,7 +44,7 @@ namespace FenveTor.Tests
             Ecrire("INSERT INTO TP_Charges (Libelle_Charge, Montant_Charge, Code_Banque, Code_Periode, Confirmer_Charge, Versement_Charge, Cacher_Charge) VALUES "
                 + "('Loyer', 1234.5, 0, 0, True, False, False), ('Assurance', 200, 1, 1, False, True, False), "
                 + "('Impôts', 50, 0, 2, False, False, False), ('Ancienne', 10, 0, 0, False, False, True)");
-            Ecrire("INSERT INTO Taches_Charges (Date_Tache,Confirmer_Tache) VALUES (#03/15/2024 00:00:00#,False)");
+            Ecrire("UPDATE Taches_Charges SET Date_Tache = #03/15/2024 00:00:00#");
 
             FrmFenveTor Frm = Harness.Start();
             try

@@ -560,8 +560,9 @@ namespace FenveTor.Tests
         [Fact]
         public void Taches_Rappel_AuDemarrage_UneAlerteEpingleeParTacheEchueNonTerminee()
         {
-            // The reminders run only while the appointments table is empty (the program's own condition).
+            // An appointment booked yesterday: the reminders still run while the trial lasts.
             Harness.Reset();
+            Executer("INSERT INTO RendezVous (PatientId, HoraireDebut, HoraireFin) VALUES (1, '" + Jour(DateTime.Today.AddDays(-1), "10:00:00") + "', '" + Jour(DateTime.Today.AddDays(-1), "10:30:00") + "')");
             FrmFenveTor Frm = Harness.Start();
             Dialogue<FrmTaches>(Frm, "BBI_Taches", T =>
             {

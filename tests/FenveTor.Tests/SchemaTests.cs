@@ -725,6 +725,8 @@ namespace FenveTor.Tests
         {
             Preparer();
             Executer("UPDATE Parametres SET Allow_Remise_DF = 1");
+            // An appointment booked yesterday: the print menu is there while the trial lasts.
+            Executer("INSERT INTO RendezVous (Sujet, HoraireDebut, HoraireFin, Code_Session) VALUES ('Contrôle', '" + DateTime.Today.AddDays(-1).AddHours(10).ToString("yyyy-MM-dd HH:mm:ss") + "', '" + DateTime.Today.AddDays(-1).AddHours(11).ToString("yyyy-MM-dd HH:mm:ss") + "', 1)");
             FrmFenveTor Frm = Harness.Start();
             try
             {
@@ -843,6 +845,8 @@ namespace FenveTor.Tests
         {
             Preparer();
             Executer("UPDATE Parametres SET Allow_Remise_DF = 1, Is_Num_Facture_Man = 1");
+            // An appointment booked yesterday: the print menu is there while the trial lasts.
+            Executer("INSERT INTO RendezVous (Sujet, HoraireDebut, HoraireFin, Code_Session) VALUES ('Contrôle', '" + DateTime.Today.AddDays(-1).AddHours(10).ToString("yyyy-MM-dd HH:mm:ss") + "', '" + DateTime.Today.AddDays(-1).AddHours(11).ToString("yyyy-MM-dd HH:mm:ss") + "', 1)");
             FrmFenveTor Frm = Harness.Start();
             try
             {
