@@ -531,6 +531,45 @@ namespace FenveTor.Tests
             }
         }
 
+        /// <summary>The name typed in a patient box, then Enter: the box's own list for what was typed.</summary>
+        static string Chercher(LookUpEdit Patients, string Texte)
+        {
+            TextBox Boite = Tous(Patients).OfType<TextBox>().First();
+            Boite.Text = Texte;
+            Appeler(Boite, "OnKeyDown", new KeyEventArgs(Keys.Enter));
+            Harness.Pump();
+            return string.Join(",", ((DataTable)Patients.Properties.DataSource).Rows.Cast<DataRow>().Select(r => r["Patient"]));
+        }
+
+        [Fact]
+        public void Search_PatientName_FindsWhatWasTyped_InTheBookingDialogAndTheLeftPanel()
+        {
+            Harness.Reset();
+            Ecrire("INSERT INTO Patients (Nom_Pat, Prenom_Pat, Archiver) VALUES ('BENALI', 'Leïla', 'N'), ('MOREAU', 'Pierre', 'N'), ('ALAMI', 'Sara', 'N')");
+            FrmFenveTor Frm;
+            SchedulerControl Sc;
+            FrmCalendar Cal = Ouvrir(out Frm, out Sc);
+            try
+            {
+                string Dialogue = null;
+                Reserver(Sc, Jour.AddHours(9), null, "Contrôle", Rv =>
+                {
+                    LookUpEdit Patients = Harness.Find<LookUpEdit>(Rv, "cbo_Patients");
+                    Dialogue = Chercher(Patients, "ben");
+                    Patients.EditValue = 1;
+                });
+                Assert.Equal("BENALI Leïla", Dialogue);
+                LookUpEdit Panneau = Harness.Find<LookUpEdit>(Cal, "cbo_Patients");
+                Assert.Equal("BENALI Leïla", Chercher(Panneau, "ben"));
+                Assert.Equal("", Chercher(Panneau, "zz"));
+                Assert.Equal("MOREAU Pierre", Chercher(Panneau, "*ore*"));
+            }
+            finally
+            {
+                Frm.Dispose();
+            }
+        }
+
         [Fact]
         public void OpenFile_F1AndMenu_OpenThePatientFile()
         {

@@ -1,5 +1,6 @@
 // Stand-in for the vendor's UI suite: only what FenveTor uses.
 // Namespaces the code imports without taking a type from them.
+using System;
 using System.Drawing;
 
 namespace DevExpress.Utils.Drawing
@@ -82,7 +83,20 @@ namespace DevExpress.LookAndFeel
     {
         public LookAndFeelStyle Style { get; set; }
         public bool UseDefaultLookAndFeel { get; set; } = true;
-        public string SkinName { get; set; }
+        private string skinName;
+
+        /// <summary>Raised when the skin changes, so that a control using it paints again.</summary>
+        public event EventHandler StyleChanged;
+
+        public string SkinName
+        {
+            get { return skinName; }
+            set
+            {
+                skinName = value;
+                if (StyleChanged != null) { StyleChanged(this, EventArgs.Empty); }
+            }
+        }
         public UserLookAndFeel ParentLookAndFeel { get; set; }
     }
 }

@@ -146,10 +146,11 @@ namespace DevExpress.XtraEditors
             if (!typing && textBox != null) { UpdateDisplayText(); }
         }
 
+        /// <summary>The program's KeyDown reads the typed text before Enter takes it.</summary>
         protected override void OnInnerKeyDown(KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Enter) { DoValidate(); }
             base.OnInnerKeyDown(e);
+            if (e.KeyCode == Keys.Enter) { DoValidate(); }
         }
 
         protected override void AcceptPopupItem(int index)

@@ -96,6 +96,7 @@ namespace DevExpress.XtraScheduler
             OptionsCustomization = new SchedulerOptionsCustomization();
             OptionsView = new SchedulerOptionsView();
             LookAndFeel = new UserLookAndFeel();
+            LookAndFeel.StyleChanged += delegate { Invalidate(); };
             PrintStyles = new SchedulerPrintStyleCollection();
             scrollBar.Dock = DockStyle.Right;
             scrollBar.ValueChanged += OnScrollBarValueChanged;

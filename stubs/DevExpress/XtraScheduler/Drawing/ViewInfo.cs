@@ -89,6 +89,15 @@ namespace DevExpress.XtraScheduler.Drawing
         private static readonly Color OffTimeColor = Color.FromArgb(243, 243, 237);
         private static readonly Color OtherMonthColor = Color.FromArgb(236, 236, 236);
 
+        // The plain colours of each skin the program offers: headers, work time, off time.
+        private static readonly Dictionary<string, Color[]> SkinColors = new Dictionary<string, Color[]>
+        {
+            { "Black", new[] { Color.FromArgb(150, 150, 150), Color.FromArgb(232, 232, 232), Color.FromArgb(200, 200, 200) } },
+            { "Blue", new[] { Color.FromArgb(185, 208, 242), Color.White, Color.FromArgb(222, 233, 250) } },
+            { "Lilian", new[] { Color.FromArgb(214, 198, 236), Color.FromArgb(252, 250, 255), Color.FromArgb(238, 230, 248) } },
+            { "Caramel", new[] { Color.FromArgb(226, 200, 158), Color.FromArgb(255, 251, 242), Color.FromArgb(243, 229, 204) } }
+        };
+
         private readonly SchedulerViewBase view;
         private readonly List<SelectableIntervalViewInfo> cells = new List<SelectableIntervalViewInfo>();
         private readonly List<AppointmentViewInfo> appointments = new List<AppointmentViewInfo>();
@@ -484,6 +493,9 @@ namespace DevExpress.XtraScheduler.Drawing
             SchedulerControl control = view.Control;
             TimeInterval selection = control.SelectedIntervalCore;
             Resource selectedResource = control.SelectedResource;
+            Color[] skin;
+            if (control.LookAndFeel.SkinName == null || !SkinColors.TryGetValue(control.LookAndFeel.SkinName, out skin))
+                skin = new[] { HeaderColor, Color.White, OffTimeColor };
             using (Pen gridPen = new Pen(GridLineColor))
             using (Font small = new Font(font.FontFamily, Math.Max(6f, font.Size - 1.5f)))
             using (StringFormat center = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center, Trimming = StringTrimming.EllipsisCharacter })
@@ -493,7 +505,7 @@ namespace DevExpress.XtraScheduler.Drawing
                 {
                     Color back = cell.IsAllDayArea ? Color.FromArgb(238, 238, 242)
                         : cell.IsOtherMonth ? OtherMonthColor
-                        : cell.IsWorkTime ? Color.White : OffTimeColor;
+                        : cell.IsWorkTime ? skin[1] : skin[2];
                     if (SameResource(cell.Resource, selectedResource) && !cell.IsAllDayArea
                         && selection.IntersectsWith(cell.Interval.Start, cell.Interval.End))
                         back = SelectionColor;
@@ -510,7 +522,7 @@ namespace DevExpress.XtraScheduler.Drawing
                 }
                 foreach (KeyValuePair<Rectangle, string> header in headers)
                 {
-                    Color back = todayHeaders.Contains(header.Key) ? TodayHeaderColor : HeaderColor;
+                    Color back = todayHeaders.Contains(header.Key) ? TodayHeaderColor : skin[0];
                     using (SolidBrush brush = new SolidBrush(back))
                         g.FillRectangle(brush, header.Key);
                     g.DrawRectangle(Pens.Silver, header.Key.X, header.Key.Y, header.Key.Width - 1, header.Key.Height - 1);
