@@ -713,8 +713,8 @@ namespace FenveTor
         {
             try
             {
-                FrmAbout Frm = new FrmAbout();
-                Frm.ShowDialog();
+                using (FrmAbout Frm = new FrmAbout())
+                    Frm.ShowDialog();
 
 
             }

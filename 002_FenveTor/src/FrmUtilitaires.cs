@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraNavBar;
@@ -152,9 +153,10 @@ namespace FenveTor
                     return;
                 }
 
-                // The previous screen is removed before the new one is added, so the panel hosts
-                // at most one screen.
-                GC_Utilitaires.Controls.Clear();
+                // The previous screen is disposed, which removes it, before the new one is added,
+                // so the panel hosts at most one screen.
+                foreach (Control Ecran in GC_Utilitaires.Controls.Cast<Control>().ToList())
+                    Ecran.Dispose();
                 GC_Utilitaires.Visible = true;
 
                 switch (Titre)

@@ -741,6 +741,54 @@ namespace FenveTor.Tests
             }
         }
 
+        /// <summary>The About box, and each page the Cabinet module takes away, is disposed by the program: with collections forced between the steps, nothing is left to the finalizer and the program keeps running.</summary>
+        [Fact]
+        public void APropos_EtPagesDuCabinet_LibereesParLeProgramme_QuiContinueApresLesCollectes()
+        {
+            Harness.Reset();
+            Action Collecter = () => { GC.Collect(); GC.WaitForPendingFinalizers(); Harness.Pump(); };
+            string Path_ = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", Path.Combine(Application.StartupPath, "Dossiers"));
+            FrmFenveTor Frm = Harness.Start();
+            try
+            {
+                FrmAbout Apropos = null;
+                Harness.When<FrmAbout>(A =>
+                {
+                    Apropos = A;
+                    LinkLabel Lien = Harness.Find<LinkLabel>(A, "linkSite");
+                    Appeler(Lien, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(Lien.Links[0]));
+                    A.Close();
+                });
+                Harness.ClickItem(Frm, "BBI_About");
+                Assert.True(Apropos.IsDisposed);
+                Collecter();
+
+                Harness.ClickItem(Frm, "BBI_Cabinet");
+                FrmUtilitaires U = Frm.MdiChildren.OfType<FrmUtilitaires>().Single();
+                Control Zone = Harness.Find<Control>(U, "GC_Utilitaires");
+                List<Control> Pages = new List<Control>();
+                foreach (string Entree in new[] { "Suivi", "Historique", "Suivi", "Historique" })
+                {
+                    Harness.ClickNav(U, Entree);
+                    Pages.Add(Zone.Controls[0]);
+                    Collecter();
+                }
+                Harness.ClickNav(U, "Base de données");
+                Harness.ClickNav(U, "Compacter");
+                Collecter();
+                Assert.True(Pages.Take(3).All(p => p.IsDisposed));
+                Assert.Equal("Compactage la base de données avec succès", Harness.Messages.Last());
+                Assert.False(Frm.IsDisposed);
+                Assert.DoesNotContain(Harness.Messages, m => m.StartsWith("!"));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", Path_);
+                Frm.Dispose();
+            }
+        }
+
         #endregion
     }
 }
