@@ -109,9 +109,14 @@ namespace System.Data.OleDb
             }
         }
 
+        // The SQLite command is disposed here: Mono.Data.Sqlite then disposes it with its reader when
+        // that one closes, so none of its statements is left to the finalizer.
         protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior)
         {
-            return CommandeSqlite().ExecuteReader(behavior);
+            using (SqliteCommand commande = CommandeSqlite())
+            {
+                return commande.ExecuteReader(behavior);
+            }
         }
 
         private SqliteCommand CommandeSqlite()

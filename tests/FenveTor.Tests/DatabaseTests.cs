@@ -195,6 +195,40 @@ namespace FenveTor.Tests
             Assert.Equal(10m, Avant.Rows.Cast<DataRow>().Single()["Montant"]);
         }
 
+        [System.Runtime.InteropServices.DllImport("libc")]
+        static extern int readlink(string Lien, byte[] Cible, int Taille);
+
+        /// <summary>The file an open descriptor of /proc/self/fd stands for.</summary>
+        static string Fichier_Ouvert(string Lien)
+        {
+            byte[] Cible = new byte[4096];
+            int n = readlink(Lien, Cible, Cible.Length);
+            return n < 0 ? "" : System.Text.Encoding.UTF8.GetString(Cible, 0, n);
+        }
+
+        /// <summary>Many reads and writes, good and failing, with collections forced between them: nothing of SQLite is left to the finalizer, which aborted the program.</summary>
+        [Fact]
+        public void ReadsAndWrites_WithCollectionsBetween_LeaveNothingToTheFinalizer()
+        {
+            Harness.Reset();
+            for (int i = 1; i <= 150; i++)
+            {
+                Ecrire("INSERT INTO TP_Villes (Nom_Ville) VALUES ('Ville " + i + "')");
+                Assert.Equal("Ville " + i, Lire("SELECT Nom_Ville FROM TP_Villes ORDER BY Code_Ville DESC").Rows[0][0]);
+                int Nombre = 0;
+                Assert.Equal("", new ClsAccess().LireDonnees("SELECT COUNT(*) FROM TP_Villes", CommandType.Text, ref Nombre));
+                Assert.Equal(i, Nombre);
+                DataTable Rien = new DataTable();
+                Assert.NotEqual("", new ClsAccess().LireDonnees("SELECT * FROM Inconnue", CommandType.Text, ref Rien));
+                Assert.NotEqual("", new ClsAccess().MAJDonnees("UPDATE Inconnue SET x = 1", CommandType.Text));
+                // Every connection is closed for good: none stays open on the file, waiting for
+                // the finalizer to release a statement.
+                Assert.DoesNotContain(Directory.GetFiles("/proc/self/fd").Select(Fichier_Ouvert), f => f.EndsWith("/BD/FenveTor.mdb"));
+                GC.Collect();
+                GC.WaitForPendingFinalizers();
+            }
+        }
+
         [Fact]
         public void SaveAndCompact_LeaveDatabasesTheProgramOpens()
         {
