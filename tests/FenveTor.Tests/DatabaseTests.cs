@@ -213,6 +213,8 @@ namespace FenveTor.Tests
             Harness.Reset();
             for (int i = 1; i <= 150; i++)
             {
+                GC.Collect();
+                GC.WaitForPendingFinalizers();
                 Ecrire("INSERT INTO TP_Villes (Nom_Ville) VALUES ('Ville " + i + "')");
                 Assert.Equal("Ville " + i, Lire("SELECT Nom_Ville FROM TP_Villes ORDER BY Code_Ville DESC").Rows[0][0]);
                 int Nombre = 0;
@@ -224,8 +226,6 @@ namespace FenveTor.Tests
                 // Every connection is closed for good: none stays open on the file, waiting for
                 // the finalizer to release a statement.
                 Assert.DoesNotContain(Directory.GetFiles("/proc/self/fd").Select(Fichier_Ouvert), f => f.EndsWith("/BD/FenveTor.mdb"));
-                GC.Collect();
-                GC.WaitForPendingFinalizers();
             }
         }
 
