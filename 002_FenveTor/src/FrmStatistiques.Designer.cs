@@ -211,7 +211,6 @@ namespace FenveTor
             this.GC_Options.Name = "GC_Options";
             this.GC_Options.Size = new System.Drawing.Size(548, 572);
             this.GC_Options.TabIndex = 19;
-            this.GC_Options.Visible = false;
             // 
             // NBI_Acte_Session
             // 

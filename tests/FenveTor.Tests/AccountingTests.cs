@@ -720,6 +720,42 @@ namespace FenveTor.Tests
             }
         }
 
+        /// <summary>In a 1280 x 1024 window, the Recettes, Actes and Stock pages show their lists inside it, the year box its checked year, and a mode picked in its drop-down redraws the chart.</summary>
+        [Fact]
+        public void Statistiques_ListesDansLaFenetre_AnneeAffichee_ModeChoisiDansLaListe()
+        {
+            Harness.Reset();
+            Paiements();
+            FrmFenveTor Frm = Harness.Start();
+            try
+            {
+                Frm.Size = new System.Drawing.Size(1280, 1024);
+                Harness.Pump();
+                foreach (string Entree in new[] { "Actes", "Stock", "Recettes" })
+                {
+                    FrmStatistiquesBar Page = Page<FrmStatistiquesBar>(Frm, "BBI_Statistiques", null, Entree);
+                    Form M = Page.FindForm();
+                    Control Groupe = Harness.Find<Control>(M, "GC_Options");
+                    Control Filtre = Harness.Find<Control>(Page, "chk_Filtre");
+                    // The list is inside the group that holds the page, and the group inside the window.
+                    Assert.True(Groupe.RectangleToScreen(Groupe.ClientRectangle).Contains(Filtre.RectangleToScreen(Filtre.ClientRectangle)), Entree + ": " + Groupe.Bounds);
+                    Assert.True(M.ClientRectangle.Contains(Groupe.Bounds), Entree + ": " + Groupe.Bounds);
+                    Assert.Equal(Annee.ToString(), Harness.Find<Control>(Page, "chk_Annee").Text);
+                }
+                FrmStatistiquesBar Recettes = Tous(Frm.ActiveMdiChild).OfType<FrmStatistiquesBar>().Single();
+                CheckedComboBoxEdit Modes = Champ<CheckedComboBoxEdit>(Recettes, "chk_Filtre");
+                Modes.ShowPopup();
+                Application.OpenForms.Cast<Form>().SelectMany(Tous).OfType<CheckedListBox>().Single().SetItemChecked(1, true);
+                Harness.Pump();
+                Assert.Equal("Chèque", Modes.Text);
+                Assert.Equal(Annee + ": Chèque=1000", Series(Recettes));
+            }
+            finally
+            {
+                Frm.Dispose();
+            }
+        }
+
         /// <summary>J-STA-ACTES: the acts counted one per tooth, per act marked for statistics; with sub-acts, the acts filed under it.</summary>
         [Fact]
         public void Statistiques_Actes_ParDent_EtSousActes()

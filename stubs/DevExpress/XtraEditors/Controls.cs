@@ -144,7 +144,14 @@ namespace DevExpress.XtraEditors.Controls
     public class CheckedListBoxItemCollection : List<CheckedListBoxItem>
     {
         public void Add(object value) { base.Add(new CheckedListBoxItem(value, null, false)); }
-        public void Add(object value, bool isChecked) { base.Add(new CheckedListBoxItem(value, null, isChecked)); }
+        public void Add(object value, bool isChecked)
+        {
+            base.Add(new CheckedListBoxItem(value, null, isChecked));
+            if (isChecked && CheckedItemAdded != null) { CheckedItemAdded(this, EventArgs.Empty); }
+        }
+
+        /// <summary>Raised when an item is added checked: the combo's text and value follow it.</summary>
+        internal event EventHandler CheckedItemAdded;
         internal void Add(object value, string description) { base.Add(new CheckedListBoxItem(value, description, false)); }
     }
 }

@@ -266,6 +266,7 @@ namespace DevExpress.XtraEditors
         public CheckedComboBoxEdit()
         {
             SetEditValueCore("", true);
+            Properties.Items.CheckedItemAdded += delegate { RefreshEditValue(); };
         }
 
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemCheckedComboBoxEdit(); }
