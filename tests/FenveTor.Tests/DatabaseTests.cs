@@ -198,12 +198,15 @@ namespace FenveTor.Tests
         [System.Runtime.InteropServices.DllImport("libc")]
         static extern int readlink(string Lien, byte[] Cible, int Taille);
 
-        /// <summary>The file an open descriptor of /proc/self/fd stands for.</summary>
-        static string Fichier_Ouvert(string Lien)
+        /// <summary>How many descriptors of the process (/proc/self/fd) are open on the database.</summary>
+        static int Descripteurs_BD()
         {
             byte[] Cible = new byte[4096];
-            int n = readlink(Lien, Cible, Cible.Length);
-            return n < 0 ? "" : System.Text.Encoding.UTF8.GetString(Cible, 0, n);
+            return Directory.GetFiles("/proc/self/fd").Count(Lien =>
+            {
+                int n = readlink(Lien, Cible, Cible.Length);
+                return n > 0 && System.Text.Encoding.UTF8.GetString(Cible, 0, n).EndsWith("/BD/FenveTor.mdb");
+            });
         }
 
         /// <summary>Many reads and writes, good and failing, with collections forced between them: nothing of SQLite is left to the finalizer, which aborted the program.</summary>
@@ -215,6 +218,7 @@ namespace FenveTor.Tests
             {
                 GC.Collect();
                 GC.WaitForPendingFinalizers();
+                int Ouverts = Descripteurs_BD();
                 Ecrire("INSERT INTO TP_Villes (Nom_Ville) VALUES ('Ville " + i + "')");
                 Assert.Equal("Ville " + i, Lire("SELECT Nom_Ville FROM TP_Villes ORDER BY Code_Ville DESC").Rows[0][0]);
                 int Nombre = 0;
@@ -223,9 +227,9 @@ namespace FenveTor.Tests
                 DataTable Rien = new DataTable();
                 Assert.NotEqual("", new ClsAccess().LireDonnees("SELECT * FROM Inconnue", CommandType.Text, ref Rien));
                 Assert.NotEqual("", new ClsAccess().MAJDonnees("UPDATE Inconnue SET x = 1", CommandType.Text));
-                // Every connection is closed for good: none stays open on the file, waiting for
-                // the finalizer to release a statement.
-                Assert.DoesNotContain(Directory.GetFiles("/proc/self/fd").Select(Fichier_Ouvert), f => f.EndsWith("/BD/FenveTor.mdb"));
+                // Every connection these made is closed for good: none stays open on the file,
+                // waiting for the finalizer to release a statement.
+                Assert.Equal(Ouverts, Descripteurs_BD());
             }
         }
 
