@@ -756,6 +756,48 @@ namespace FenveTor.Tests
             }
         }
 
+        /// <summary>A check list stays open while its items are clicked, and closes when the user clicks outside it or goes to another page.</summary>
+        [Fact]
+        public void Statistiques_ListeCochee_SeFermeAuClicAilleursEtAuChangementDePage()
+        {
+            Harness.Reset();
+            Paiements();
+            FrmFenveTor Frm = Harness.Start();
+            try
+            {
+                FrmStatistiquesBar Recettes = Page<FrmStatistiquesBar>(Frm, "BBI_Statistiques", null, "Recettes");
+                CheckedComboBoxEdit Modes = Champ<CheckedComboBoxEdit>(Recettes, "chk_Filtre");
+                Func<CheckedListBox> Liste = () => Application.OpenForms.Cast<Form>().SelectMany(Tous).OfType<CheckedListBox>().SingleOrDefault(l => l.Visible);
+                // A click on an item puts the focus in the list.
+                Modes.ShowPopup();
+                Liste().Focus();
+                Liste().SetItemChecked(0, true);
+                Liste().SetItemChecked(1, true);
+                Harness.Pump();
+                Assert.NotNull(Liste());
+                Assert.Equal(Annee + ": Espèces=1400, Chèque=1000", Series(Recettes));
+                Graphique(Recettes).Focus();
+                Harness.Pump();
+                Assert.Null(Liste());
+
+                Modes.ShowPopup();
+                Liste().Focus();
+                Liste().SetItemChecked(2, true);
+                Harness.Pump();
+                Assert.NotNull(Liste());
+                Button Actes = Tous(Frm.ActiveMdiChild).OfType<Button>().Last(b => b.Parent is DevExpress.XtraNavBar.NavBarControl && b.Text == "Actes");
+                Actes.Focus();
+                Actes.PerformClick();
+                Harness.Pump();
+                Assert.Null(Liste());
+                Assert.Equal(" Statistiques - Actes:", Harness.Find<Control>(Frm.ActiveMdiChild, "GC_Options").Text);
+            }
+            finally
+            {
+                Frm.Dispose();
+            }
+        }
+
         /// <summary>J-STA-ACTES: the acts counted one per tooth, per act marked for statistics; with sub-acts, the acts filed under it.</summary>
         [Fact]
         public void Statistiques_Actes_ParDent_EtSousActes()

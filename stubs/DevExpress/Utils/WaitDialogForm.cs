@@ -1,5 +1,6 @@
 // Stand-in for the vendor's UI suite: only what FenveTor uses.
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace DevExpress.Utils
@@ -8,6 +9,7 @@ namespace DevExpress.Utils
     public class WaitDialogForm : Form
     {
         private readonly Label label;
+        private readonly Control focused;
 
         public WaitDialogForm(string caption, string title)
         {
@@ -19,6 +21,8 @@ namespace DevExpress.Utils
             Text = title;
             label = new Label { Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleCenter, Text = caption };
             Controls.Add(label);
+            focused = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.ContainsFocus);
+            while (focused != null && focused.Controls.Cast<Control>().Any(c => c.ContainsFocus)) { focused = focused.Controls.Cast<Control>().First(c => c.ContainsFocus); }
             Show();
             Refresh();
         }
@@ -30,6 +34,13 @@ namespace DevExpress.Utils
             // active (a window manager makes it so); Windows closes the window all the same.
             if (m.Msg == 0x10 && !IsDisposed)
                 Dispose();
+        }
+
+        /// <summary>Gives the focus back to the control that had it, as Windows does when the window goes (Mono without a window manager doesn't).</summary>
+        protected override void Dispose(bool disposing)
+        {
+            base.Dispose(disposing);
+            if (disposing && focused != null && !focused.IsDisposed && focused.CanFocus) { focused.Focus(); }
         }
     }
 }

@@ -339,6 +339,7 @@ namespace DevExpress.XtraEditors
             dropDown.Controls.Add(content);
             Form owner = FindForm();
             if (owner != null) { dropDown.Owner = owner; }
+            content.LostFocus += delegate { CloseIfFocusLeft(); };
             dropDown.Show();
             if (textBox.CanFocus) { textBox.Focus(); }
         }
@@ -370,7 +371,18 @@ namespace DevExpress.XtraEditors
         protected override void OnLostFocus(EventArgs e)
         {
             base.OnLostFocus(e);
-            // Leaving the editor closes its drop-down, unless the focus went into the drop-down itself.
+            CloseIfFocusLeft();
+        }
+
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            base.OnVisibleChanged(e);
+            if (!Visible) { ClosePopup(); }
+        }
+
+        /// <summary>Leaving the editor or its drop-down closes the drop-down, unless the focus went into the other.</summary>
+        private void CloseIfFocusLeft()
+        {
             if (dropDown != null && IsHandleCreated)
             {
                 BeginInvoke(new MethodInvoker(() =>
