@@ -21,8 +21,8 @@ namespace DevExpress.Utils
             Text = title;
             label = new Label { Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleCenter, Text = caption };
             Controls.Add(label);
-            focused = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.ContainsFocus);
-            while (focused != null && focused.Controls.Cast<Control>().Any(c => c.ContainsFocus)) { focused = focused.Controls.Cast<Control>().First(c => c.ContainsFocus); }
+            for (Control c = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.ContainsFocus); c != null; c = c.Controls.Cast<Control>().FirstOrDefault(x => x.ContainsFocus))
+                focused = c;
             Show();
             Refresh();
         }
