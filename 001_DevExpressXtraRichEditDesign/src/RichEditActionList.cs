@@ -211,10 +211,11 @@ namespace DevExpress.XtraRichEdit.Design {
 				return null;
 			if(containers.Count == 1)
 				return containers[0];
-			SelectBarManagerForm form = new SelectBarManagerForm();
-			form.BarContainerCollection.AddRange(containers);
-			form.ShowDialog();
-			return form.SelectedContainer;
+			using(SelectBarManagerForm form = new SelectBarManagerForm()) {
+				form.BarContainerCollection.AddRange(containers);
+				form.ShowDialog();
+				return form.SelectedContainer;
+			}
 		}
 		bool IsExistBarContainer() {
 			IComponent component = ((ComponentDesigner)Designer).Component;
