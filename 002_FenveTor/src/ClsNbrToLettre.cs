@@ -76,7 +76,7 @@ namespace FenveTor
             int IndexPuissance;
 
             // These are the last three digits: 1234567 leaves 567.
-            Reste = Nombre - Convert.ToInt32(Convert.ToInt32(Nombre) / 1000) * 1000;
+            Reste = Nombre - Convert.ToInt64(Convert.ToInt64(Nombre) / 1000) * 1000;
 
             Exposant = "";
             //Fct Conv les Centaines
@@ -89,9 +89,9 @@ namespace FenveTor
             for (IndexPuissance = 1; IndexPuissance <= 4; IndexPuissance++)
             {
                 // Integer division drops the group already handled: 1234567 becomes 1234, then 1.
-                Quotient = Convert.ToDouble(Convert.ToInt32(Quotient) / 1000);
+                Quotient = Convert.ToDouble(Convert.ToInt64(Quotient) / 1000);
 
-                Reste = Quotient - Convert.ToInt32(Quotient / 1000.0) * 1000;
+                Reste = Quotient - Convert.ToInt64(Math.Truncate(Quotient / 1000.0)) * 1000;
                 strReste = ConvNumCent(Convert.ToInt32(Reste));
 
                 Puis[1] = "mille";
