@@ -22,9 +22,9 @@ namespace FenveTor
 
             try
             {
-                // The key is opened writable even for reading, so a user without write rights on
-                // it gets an error box and an empty result.
-                RegistryKey subKey = rk.OpenSubKey(CheminKey, true);
+                // The key is opened read-only, so a user without write rights on it can still
+                // read it.
+                using (RegistryKey subKey = rk.OpenSubKey(CheminKey, false))
 
                 if (subKey != null)
                 {
@@ -65,7 +65,7 @@ namespace FenveTor
 
             try
             {
-                RegistryKey subKey = rk.OpenSubKey(CheminKey, true);
+                using (RegistryKey subKey = rk.OpenSubKey(CheminKey, false))
 
                 if (subKey != null)
                 {
@@ -101,11 +101,12 @@ namespace FenveTor
             RegistryKey rk = Registry.LocalMachine;
 
             RegistrySecurity rs = new RegistrySecurity();
+            RegistryKey subKey = null;
             try
             {
                 string User = Environment.UserDomainName + "\\" +
                                                     Environment.UserName;    //Utilisateur
-                RegistryKey subKey = rk.OpenSubKey(CheminKey, true);    //Ouvre cle
+                subKey = rk.OpenSubKey(CheminKey, true);    //Ouvre cle
                 RegistrySecurity rsx = new RegistrySecurity();
 
                 //Donne les droits à l'utilisateur (Mono ne sait pas nommer le compte)
@@ -120,7 +121,7 @@ namespace FenveTor
                 {
                     // The access rule in rs applies only when the key is created here; a key that
                     // already exists keeps its rights.
-                    rk.CreateSubKey(CheminKey, RegistryKeyPermissionCheck.ReadWriteSubTree, rs);
+                    rk.CreateSubKey(CheminKey, RegistryKeyPermissionCheck.ReadWriteSubTree, rs).Close();
                     // The key returned by CreateSubKey is not kept, so it is opened again for
                     // writing.
                     subKey = rk.OpenSubKey(CheminKey, true);
@@ -137,6 +138,8 @@ namespace FenveTor
             }
             finally
             {
+                if (subKey != null)
+                    subKey.Close();
                 rk.Close();
                 rk = null;
             }
