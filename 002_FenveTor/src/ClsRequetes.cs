@@ -114,7 +114,7 @@ namespace FenveTor
                   field += Cb.Name.Substring(4) + ",";
                   if (Cb.Tag.ToString() == "T")
                   {
-                     value += "NULL,";
+                     value += (Cb_Val == "-1" ? "NULL" : ("'" + Cb_Val.Replace("'", "''") + "'")) + ",";
                   }else
                   value += Cb_Val + ",";
                }
