@@ -179,9 +179,9 @@ namespace FenveTor
                         strTemp = iMessage.Replace("[Civilité]", DTContacts.Rows[Compteur]["Civilité"].ToString());
                         strTemp = strTemp.Replace("[Nom]", DTContacts.Rows[Compteur]["Nom_Pat"].ToString());
                         strTemp = strTemp.Replace("[Prénom]", DTContacts.Rows[Compteur]["Prenom_Pat"].ToString());
-                        strTemp = strTemp.Replace("[Date]", Convert.ToDateTime(DTContacts.Rows[Compteur]["Date"]).ToString("dddd dd MMMM yyyy"));
+                        strTemp = strTemp.Replace("[Date]", DTContacts.Rows[Compteur]["Date"].ToString() == "" ? "" : Convert.ToDateTime(DTContacts.Rows[Compteur]["Date"]).ToString("dddd dd MMMM yyyy"));
                         // Gives the time with an "h" separator: 14:30 becomes "14h30".
-                        strTemp = strTemp.Replace("[Heure]", Convert.ToDateTime(DTContacts.Rows[Compteur]["Date"]).ToString("HH:mm")).Replace(":", "h");
+                        strTemp = strTemp.Replace("[Heure]", DTContacts.Rows[Compteur]["Date"].ToString() == "" ? "" : Convert.ToDateTime(DTContacts.Rows[Compteur]["Date"]).ToString("HH:mm").Replace(":", "h"));
                         strTemp = strTemp.Replace("[Age]", iAge);
 
                         DTContacts.Rows[Compteur]["Message"] = strTemp;
