@@ -452,39 +452,45 @@ namespace FenveTor
 					"WHERE Cacher_Four = False " +
 					"ORDER BY Nom_Four", this.cbo_Fournissuers);
 
+				this.Text_Qte.MaxValue = 1000;
+				this.Text_Qte.MinValue = 1;
+				this.Text_Qte.IsFloatValue = false ;
+				this.Text_Qte.Leave -= new EventHandler(Text_Qte_Leave);
+				this.Text_Qte.Leave += new EventHandler(Text_Qte_Leave);
+			
+			
+			this.Text_Prix_HT.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+			this.Text_Prix_HT.Mask.EditMask = @"#######0.00";      
+			this.Text_Prix_HT.Leave -= new EventHandler(Text_Prix_HT_Leave);
+			this.Text_Prix_HT.Leave += new EventHandler(Text_Prix_HT_Leave);
+						
+			this.Text_Prix_TTC.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+			this.Text_Prix_TTC.Mask.EditMask = @"#######0.00";
+			this.Text_Prix_TTC.Leave -= new EventHandler(Text_Prix_TTC_Leave);
+			this.Text_Prix_TTC.Leave += new EventHandler(Text_Prix_TTC_Leave);
+			
+			this.Text_Remise_HT.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+			this.Text_Remise_HT.Mask.EditMask = @"#0.00";
+			this.Text_Remise_HT.Leave -= new EventHandler(Text_Remise_HT_Leave);
+			this.Text_Remise_HT.Leave += new EventHandler(Text_Remise_HT_Leave);
+			
+			this.Text_Remise_TTC.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+			this.Text_Remise_TTC.Mask.EditMask = @"#0.00";
+			this.Text_Remise_TTC.Leave -= new EventHandler(Text_Remise_TTC_Leave);
+			this.Text_Remise_TTC.Leave += new EventHandler(Text_Remise_TTC_Leave);
+
+			
+			this.Text_TVA.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+			this.Text_TVA.Mask.EditMask = @"#0.00";
+			this.Text_TVA.Leave -= new EventHandler(Text_TVA_Leave);
+			this.Text_TVA.Leave += new EventHandler(Text_TVA_Leave);
+
 				if (Message_Erreur != "")
 				{
 					MSOutils.MessagePanelControl(this.PanelControl, Message_Erreur, OKPanelImage.Error);
 
 					return;
 				}
-
-				this.Text_Qte.MaxValue = 1000;
-				this.Text_Qte.MinValue = 1;
-				this.Text_Qte.IsFloatValue = false ;
-				this.Text_Qte.Leave += new EventHandler(Text_Qte_Leave);
-			
-			
-			this.Text_Prix_HT.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
-			this.Text_Prix_HT.Mask.EditMask = @"#######0.00";      
-			this.Text_Prix_HT.Leave += new EventHandler(Text_Prix_HT_Leave);
-						
-			this.Text_Prix_TTC.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
-			this.Text_Prix_TTC.Mask.EditMask = @"#######0.00";
-			this.Text_Prix_TTC.Leave += new EventHandler(Text_Prix_TTC_Leave);
-			
-			this.Text_Remise_HT.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
-			this.Text_Remise_HT.Mask.EditMask = @"#0.00";
-			this.Text_Remise_HT.Leave += new EventHandler(Text_Remise_HT_Leave);
-			
-			this.Text_Remise_TTC.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
-			this.Text_Remise_TTC.Mask.EditMask = @"#0.00";
-			this.Text_Remise_TTC.Leave += new EventHandler(Text_Remise_TTC_Leave);
-
-			
-			this.Text_TVA.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
-			this.Text_TVA.Mask.EditMask = @"#0.00";
-			this.Text_TVA.Leave += new EventHandler(Text_TVA_Leave);
 
 			}
 			catch(Exception ex)
@@ -712,7 +718,7 @@ namespace FenveTor
 				FrmSaveDialog.CreateSaveDialog("Bons de Commande");
                 
 						
-				this.gridView1_CustomSummaryCalculate(sender, null);
+				this.gridView1.UpdateTotalSummary();
 
 				this.gridView1.ActiveFilter.Clear();
 				
@@ -1022,6 +1028,7 @@ namespace FenveTor
 				this.cbo_Produits.View.OptionsMenu.EnableFooterMenu = false;
 				this.cbo_Produits.View.OptionsMenu.EnableGroupPanelMenu = false;                
 													
+				this.cbo_Produits.EditValueChanged -= new EventHandler(cbo_Produits_EditValueChanged);
 				this.cbo_Produits.EditValueChanged += new EventHandler(cbo_Produits_EditValueChanged);	
 
 			}

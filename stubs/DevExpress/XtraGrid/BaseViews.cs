@@ -1001,14 +1001,14 @@ namespace DevExpress.XtraGrid.Views.Base
         protected void OnDataChanged()
         {
             if (updateCount > 0) { dataChangedWhileUpdating = true; return; }
-            UpdateTotalSummaries();
+            UpdateTotalSummary();
             if (GridControl != null) { GridControl.RefreshView(this); }
         }
 
         private bool calculatingSummaries;
 
         /// <summary>The footer's summaries are computed again as soon as the data changes (CustomSummaryCalculate runs then, not only when the footer is drawn).</summary>
-        private void UpdateTotalSummaries()
+        public void UpdateTotalSummary()
         {
             DevExpress.XtraGrid.Views.Grid.GridView gv = this as DevExpress.XtraGrid.Views.Grid.GridView;
             if (gv == null || !gv.OptionsView.ShowFooter || table == null || calculatingSummaries) { return; }
