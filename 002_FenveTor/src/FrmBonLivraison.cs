@@ -374,11 +374,18 @@ namespace FenveTor
                         {
                             // The order's lines are deleted before the order itself, so no line is
                             // left pointing at a removed order.
-                            MSAccess.MAJDonnees("DELETE FROM BonCommandes_Ext WHERE Code_BonCmd = " + Numero_BonC.ToString(CultureInfo.InvariantCulture), CommandType.Text);
-                            MSAccess.MAJDonnees("DELETE FROM BonCommandes WHERE Code = " + Numero_BonC.ToString(CultureInfo.InvariantCulture), CommandType.Text);
-                        }
+                            Message_Erreur = MSAccess.MAJDonnees("DELETE FROM BonCommandes_Ext WHERE Code_BonCmd = " + Numero_BonC.ToString(CultureInfo.InvariantCulture), CommandType.Text);
+                            if (Message_Erreur == "")
+                                Message_Erreur = MSAccess.MAJDonnees("DELETE FROM BonCommandes WHERE Code = " + Numero_BonC.ToString(CultureInfo.InvariantCulture), CommandType.Text);
 
-                        View.DeleteRow(View.FocusedRowHandle);
+                            if (Message_Erreur != "")
+                            {
+                                MSOutils.MessagePanelControl(this.PanelControl, Message_Erreur, OKPanelImage.Error);
+                                return;
+                            }
+
+                            View.DeleteRow(View.FocusedRowHandle);
+                        }
                     }
                 }
             }
@@ -394,9 +401,11 @@ namespace FenveTor
             {
                 // An empty code opens the form for a new order. The list reloads after the dialog
                 // closes, whatever its outcome.
-                FrmBonCommand fmBcs = new FrmBonCommand(Table_Autorisation, "");
-                fmBcs.Text = " Nouveau bon livraison:";
-                fmBcs.ShowDialog();
+                using (FrmBonCommand fmBcs = new FrmBonCommand(Table_Autorisation, ""))
+                {
+                    fmBcs.Text = " Nouveau bon livraison:";
+                    fmBcs.ShowDialog();
+                }
                 ChargerBonsReception();
             }
             catch (Exception ex)
@@ -414,9 +423,11 @@ namespace FenveTor
                 // An empty code or a missing edit right makes the double click do nothing.
                 if (Code_BC != "" && AllowEdit == true)
                 {
-                    FrmBonCommand fmBcs = new FrmBonCommand(Table_Autorisation, Code_BC);
-                    fmBcs.Text = " Modifier le bon livraison:";
-                    fmBcs.ShowDialog();
+                    using (FrmBonCommand fmBcs = new FrmBonCommand(Table_Autorisation, Code_BC))
+                    {
+                        fmBcs.Text = " Modifier le bon livraison:";
+                        fmBcs.ShowDialog();
+                    }
                     ChargerBonsReception();
                 }
             }
