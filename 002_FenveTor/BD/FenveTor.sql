@@ -261,7 +261,7 @@ CREATE TABLE TP_Label (
     Color_Label INT DEFAULT -1
 );
 
--- Chairs: Code_Ressource runs 1, 2... (ResourceId - 1 indexes the list);
+-- Chairs: Code_Ressource runs 1, 2... (FrmCalendar looks a chair up by its code);
 -- Code_User is the practitioner alerted for that chair.
 CREATE TABLE TP_Ressources (
     Code_Ressource  INTEGER PRIMARY KEY AUTOINCREMENT,

@@ -439,7 +439,6 @@ namespace FenveTor
             string subject = "";
             string description = "";
             string date_debut = "";
-            string date_debut2 = "";
             string date_fin = "";
             string id_resource = "";
             string id_patient = "";
@@ -475,7 +474,6 @@ namespace FenveTor
                         subject = source["Sujet"].ToString().Trim().Replace("'", "''");
                         description = (source["Description"].ToString().Trim().Replace("'", "''"));
                         date_debut = Convert.ToDateTime(source["HoraireDebut"]).ToString("MM/dd/yyyy HH:mm:ss");
-                        date_debut2 = Convert.ToDateTime(source["HoraireDebut"]).ToString("dd/MM/yyyy HH:mm:ss");
                         date_fin = Convert.ToDateTime(source["HoraireFin"]).ToString("MM/dd/yyyy HH:mm:ss");
                         id_resource = ((source["ResourceId"].ToString()) == "" ? "1" : source["ResourceId"].ToString());
                         id_patient = ((source["PatientId"].ToString()) == "" ? "0" : source["PatientId"].ToString());
@@ -501,12 +499,13 @@ namespace FenveTor
                         Num_Patient = Convert.ToByte(id_patient);
                         Actif_RDV = (status == "4" ? "0" : "1");
 
-                        DateTime Date_Debut = Convert.ToDateTime(date_debut2.ToString());
+                        DateTime Date_Debut = Convert.ToDateTime(source["HoraireDebut"]);
                         Date_RDV = Date_Debut.Year.ToString("0000") + Date_Debut.Month.ToString("00") + Date_Debut.Day.ToString("00") + Date_Debut.Hour.ToString("00") + Date_Debut.Minute.ToString("00") + Date_Debut.Second.ToString("00");
                         Nom_Traitement = ((UserInterfaceObject)SchedulerStorage.Appointments.Labels[(int)Convert.ToByte(label)]).DisplayName.ToString();
                         if (SchedulerStorage.Resources.Items.Count > 0)
                         {
-                            Nom_Ressource = HttpUtility.UrlEncode(SchedulerStorage.Resources.Items[Convert.ToByte(id_resource) - 1].Caption.ToString());
+                            DataRow[] Ressource = Table_Ressources.Select("Code_Ressource = " + Convert.ToByte(id_resource));
+                            Nom_Ressource = Ressource.Length > 0 ? HttpUtility.UrlEncode(Ressource[0]["Nom_Ressource"].ToString()) : "";
                         }
                         else
                         {
