@@ -49,7 +49,7 @@ namespace FenveTor
         private void ctrXPCalendar_EditAppointmentFormShowing(object sender, AppointmentFormEventArgs e)
         {
             // The refresh timer is paused so a reload cannot swap the storage rows while the edit
-            // form is open. The finally below turns it back on.
+            // form is open. The finally below, or either early return, turns it back on.
             Time_Refresh.Enabled = false;
             Appointment apt = e.Appointment;
             // Holiday check comes before the lock check, so its message is shown even when the day
@@ -59,12 +59,13 @@ namespace FenveTor
             if (IsDay > ((short)0))
             {
                 MessageBox.Show(NomFete, System.Windows.Forms.Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                if (IsDay == 1) { e.Handled = true; return; }
+                if (IsDay == 1) { e.Handled = true; Time_Refresh.Enabled = true; return; }
             }
             short IsLock = IsLockday(apt.Start);
             if (IsLock > ((short)0))
             {
                 e.Handled = true;
+                Time_Refresh.Enabled = true;
                 return;
             }
             // Compute yields DBNull when no treatment row has this label, so the form gets an
@@ -96,7 +97,8 @@ namespace FenveTor
             try
             {
                     // Flags this computer's row as updated before the first fetch.
-                    MSAccess.MAJDonnees("UPDATE TF_Computer SET [IsUpdate] = True WHERE Code_Computer = " + Id_Computer, CommandType.Text);
+                    Message_Erreur = MSAccess.MAJDonnees("UPDATE TF_Computer SET [IsUpdate] = True WHERE Code_Computer = " + Id_Computer, CommandType.Text);
+                    if (Message_Erreur != "") { System.Windows.Forms.MessageBox.Show(Message_Erreur, System.Windows.Forms.Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Hand); }
                 // The handler is attached before RefreshData, so the first load already goes
                 // through SchedulerStorage_FetchAppointments.
                 SchedulerStorage.FetchAppointments += new FetchAppointmentsEventHandler(SchedulerStorage_FetchAppointments);
@@ -162,7 +164,7 @@ namespace FenveTor
                     String End_Date = "#" + nend.ToString("MM/dd/yyyy") + "#";
                     // Three cases are kept: the appointment starts inside the range, ends inside
                     // it, or starts before and ends after it.
-                    Filter = "(((RendezVous.HoraireDebut)>=" + Start_Date + " And (RendezVous.HoraireDebut)<=" + End_Date + ") AND ([Hide]= False )) OR (([Hide] = False ) AND ((RendezVous.HoraireFin)>=" + Start_Date + " And (RendezVous.HoraireFin)<=" + End_Date + ")) OR (((RendezVous.HoraireDebut)<" + Start_Date + ") AND ((RendezVous.HoraireFin)>" + End_Date + "))";
+                    Filter = "(((RendezVous.HoraireDebut)>=" + Start_Date + " And (RendezVous.HoraireDebut)<=" + End_Date + ") AND ([Hide]= False )) OR (([Hide] = False ) AND ((RendezVous.HoraireFin)>=" + Start_Date + " And (RendezVous.HoraireFin)<=" + End_Date + ")) OR (((RendezVous.HoraireDebut)<" + Start_Date + ") AND ((RendezVous.HoraireFin)>" + End_Date + ") AND ([Hide] = False ))";
                     // LEFT JOIN keeps appointments with no patient; their PatientId and
                     // PatientName come back null. TraitementId is a constant '0' column so its
                     // custom field mapping has a source.
@@ -570,6 +572,7 @@ namespace FenveTor
                 format.Alignment = System.Drawing.StringAlignment.Far;
                 format.LineAlignment = System.Drawing.StringAlignment.Center;
                 e.Cache.DrawString(e.Date.Day.ToString(), e.Style.Font, System.Drawing.Brushes.White, e.Bounds, format);
+                format.Dispose();
                 // Handled stops the default number from being drawn over the red cell.
                 e.Handled = true;
             }
