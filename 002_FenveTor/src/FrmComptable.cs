@@ -87,9 +87,15 @@ namespace FenveTor
         {
             try
             {
-                // Only one view is hosted at a time: the previous one is removed before the new
-                // one is added.
+                // Only one view is hosted at a time: the previous one is removed and disposed before
+                // the new one is added.
+                Control[] anciens = new Control[GC_Comptable.Controls.Count];
+                GC_Comptable.Controls.CopyTo(anciens, 0);
                 GC_Comptable.Controls.Clear();
+                foreach (Control ancien in anciens)
+                {
+                    ancien.Dispose();
+                }
                 GC_Comptable.Visible = true;
                 // Dispatch depends on the group Caption text. Renaming "Caisse", "Banque" or
                 // "Cabinet" in the designer silently stops that group from opening anything.
