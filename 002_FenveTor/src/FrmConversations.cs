@@ -126,8 +126,8 @@ namespace FenveTor
                 case "Utilisateurs":
                     {
                         // Tag holds the Code_Session text set in InitCtrlParametres.
-                        // Convert.ToInt16 throws above 32767.
-                        this.Code_Reader = Convert.ToInt16(e.Link.Item.Tag);
+                        // Convert.ToInt32 reads it into the int Code_Reader.
+                        this.Code_Reader = Convert.ToInt32(e.Link.Item.Tag);
                         // The caption includes the computer name, for example "Login
                         // [Nom_Computer]".
                         this.Nom_Reader = e.Link.Item.Caption;
