@@ -154,6 +154,14 @@ namespace FenveTor
                 }
                 Invoke(ChangeTextDelegate, new object[] { lblStatus, "Status: " + Message_Erreur });
             }
+            catch (ThreadAbortException)
+            {
+                throw;
+            }
+            catch (Exception ex)
+            {
+                Invoke(ChangeTextDelegate, new object[] { lblStatus, "Status: " + ex.Message });
+            }
             finally
             {
                 // Runs on every exit, including the abort raised when the form closes mid-run, so
