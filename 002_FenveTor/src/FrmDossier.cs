@@ -178,7 +178,7 @@ namespace FenveTor
                             }
                         }
 
-                        if (Code_Maladie != "" || Retenir_Maladie != "")
+                        if (Buffer_Maladie != "" || Retenir_Maladie != "")
                         {
                             this.Timer_Alerte.Enabled = true;
                             GC_Dossiers.CaptionImage = FenveTor.Properties.Resources.Alerte2_32;
@@ -207,8 +207,10 @@ namespace FenveTor
         private void CtrlDossier_LinkClicked (object sender, NavBarLinkEventArgs e)
         {
             String DossierPatient = "";
-            // Only one sub-form is shown at a time. The previous one is removed before the new one
-            // is added.
+            // Only one sub-form is shown at a time. The previous one is disposed, which removes it,
+            // before the new one is added.
+            for (int i = GC_Dossiers.Controls.Count - 1; i >= 0; i--)
+                GC_Dossiers.Controls[i].Dispose();
             GC_Dossiers.Controls.Clear();
             // This restores the alert that the periodontal view turns off.
             if (Buffer_Maladie != "")
@@ -301,7 +303,7 @@ namespace FenveTor
 
                         // The message branches below check the base path first, then the patient's
                         // folder, then whether the path is a network path.
-                        if (Directory.Exists(DossierPatient) && DossierPatient.Length > 3)
+                        if (Dossier_Photo != "" && Directory.Exists(DossierPatient) && DossierPatient.Length > 3)
                         {
                             FrmPhotos Frm5 = new FrmPhotos(DossierPatient);
                             GC_Dossiers.Controls.Add(Frm5);
@@ -326,7 +328,7 @@ namespace FenveTor
                         else
                             DossierPatient = Url_Dossier_Radio + "\\" + Dossier_Radio;
 
-                        if (Directory.Exists(DossierPatient) && DossierPatient.Length > 3)
+                        if (Dossier_Radio != "" && Directory.Exists(DossierPatient) && DossierPatient.Length > 3)
                         {
                             // X-rays use the same viewer as photos, pointed at the X-ray folder.
                             FrmPhotos Frm6 = new FrmPhotos(DossierPatient);
