@@ -90,6 +90,7 @@ namespace FenveTor
                 // "31/12" day first.
                 DateDebut = Convert.ToDateTime("01/01/" + DateTime.Now.Year).ToString("MM/dd/yyyy 00:00");
                 DateFin = Convert.ToDateTime("31/12/" + DateTime.Now.Year).ToString("MM/dd/yyyy 23:59");
+                DateLastSolde = Convert.ToDateTime(DateLastSolde2).ToString("MM/dd/yyyy 23:59:59");
 
                 //Charger Banques
                 Message_Erreur = MSOutils.ChargerLookUpEdit("SELECT Code_Banque AS Code,Nom_Banque AS Nom FROM TP_Banques WHERE Cacher_Banque = false" + " ORDER BY Nom_Banque", cboBanques);
@@ -280,10 +281,10 @@ namespace FenveTor
                 DateDebut = Convert.ToDateTime(txtDateDebut.Text).ToString("MM/dd/yyyy 00:00");
                 DateFin = Convert.ToDateTime(txtDateFin.Text).ToString("MM/dd/yyyy 23:59");
            
-                // DateLastSolde is the day before the start date in MM/dd/yyyy for the query.
+                // DateLastSolde is the end of the day before the start date in MM/dd/yyyy for the query.
                 // DateLastSolde2 is the same day in dd/MM/yyyy for the Date cell of the opening
                 // row.
-                DateLastSolde = Convert.ToDateTime(txtDateDebut.Text).AddDays(-1).ToString("MM/dd/yyyy");
+                DateLastSolde = Convert.ToDateTime(txtDateDebut.Text).AddDays(-1).ToString("MM/dd/yyyy 23:59:59");
                 DateLastSolde2 = Convert.ToDateTime(txtDateDebut.Text).AddDays(-1).ToString("dd/MM/yyyy");
 
                 if (txtNumCheque.Text.Trim() != "")
