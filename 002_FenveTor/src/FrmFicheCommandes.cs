@@ -342,6 +342,7 @@ namespace FenveTor
                     if (CP == DBNull.Value) edit.EditValue = null;
                     else edit.EditValue = (int)Convert.ToInt16(CP);
 
+                    edit.Leave -= new EventHandler(cbo_Patients_EditValueChanged);
                     edit.Leave += new EventHandler(cbo_Patients_EditValueChanged);
                 }
                 else if (View.FocusedColumn.FieldName == "Fournisseur" && View.ActiveEditor is LookUpEdit)
@@ -350,6 +351,7 @@ namespace FenveTor
                     if (CL == DBNull.Value) edit.EditValue = null;
                     else edit.EditValue = (int)Convert.ToInt16(CL);
 
+                    edit.Leave -= new EventHandler(cbo_Fournisseur_EditValueChanged);
                     edit.Leave += new EventHandler(cbo_Fournisseur_EditValueChanged);
                 }
             }
@@ -368,6 +370,7 @@ namespace FenveTor
                 if (e.Column.FieldName == "Patient" && IsRowCellEdit && e.RowHandle != NewItemRowHandle)
                 {
                     e.RepositoryItem = cbo_Patients;
+                    CP = View.GetRowCellValue(e.RowHandle, View.Columns["Code_Patient"]);
                 }
 
                 else if (e.Column.FieldName == "Fournisseur" && IsRowCellEdit && e.RowHandle != NewItemRowHandle)
@@ -411,6 +414,7 @@ namespace FenveTor
                     cbo_Patients.View.OptionsMenu.EnableFooterMenu = false;
                     cbo_Patients.View.OptionsMenu.EnableGroupPanelMenu = false;
 
+                    cbo_Patients.EditValueChanged -= new EventHandler(cbo_Patients_EditValueChanged);
                     cbo_Patients.EditValueChanged += new EventHandler(cbo_Patients_EditValueChanged);
                 }
                 else { MSOutils.MessagePanelControl(PanelControl, Message_Erreur, OKPanelImage.Error); }
