@@ -59,6 +59,7 @@ namespace FenveTor
                 Date_Reception = Date_Reception == "" ? "NULL" : "'" + Date_Reception + "'";
                 MSAccess.MAJDonnees("INSERT INTO Protheses (Code_Labo,Code_Patient,Travaux_Prothese,Note_Prothese,Date_Envoi,Date_Reception,Code_Session) VALUES (" + CodeLabo + " , " + Code_Patient + " , '" + Travaux + "' , '" + Obs + "' , '" + Date_Envoi + "' , " + Date_Reception + " , " + Code_Session + ")", CommandType.Text);
                 FrmSchema.Charger_Protheses();
+                FrmSchema.Initialiser_Champs();
 
                 Close();
             }
@@ -68,7 +69,6 @@ namespace FenveTor
             }
             finally
             {
-                FrmSchema.Initialiser_Champs();
                 Cursor.Current = Cursors.Default;
             }
         }
@@ -77,9 +77,11 @@ namespace FenveTor
         {
             try
             {
-                FrmParametres FenetreParametres = new FrmParametres(Table_Autorisation, true);
-                FenetreParametres.lblPatient_Laboratoires_LinkClicked(null, null);
-                FenetreParametres.ShowDialog();
+                using (FrmParametres FenetreParametres = new FrmParametres(Table_Autorisation, true))
+                {
+                    FenetreParametres.lblPatient_Laboratoires_LinkClicked(null, null);
+                    FenetreParametres.ShowDialog();
+                }
                 Liste_Laboratoires();
             }
             catch (Exception ex)
