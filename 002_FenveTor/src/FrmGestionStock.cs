@@ -223,8 +223,9 @@ namespace FenveTor
 
         /// <summary>
         /// Saves only rows whose Qté is above 0 and whose DataRow is Modified. Each row gets an
-        /// INSERT into GestionStock and then a stock decrement. The first failure stops the loop,
-        /// and rows written before it stay written.
+        /// INSERT into GestionStock and then a stock decrement, rows hidden by the filter too. The
+        /// first failure stops the loop; rows written before it stay written and are marked
+        /// unchanged, so saving again does not write them twice.
         /// </summary>
         private void Enregistrer_Donnees()
         {
@@ -236,19 +237,20 @@ namespace FenveTor
                 bool Save = false;
                 MSAccess.SelectBaseDonnees();
 
-                for (int i = 0; i < gridView1.RowCount; i++)
+                DataTable Table_Stock = (DataTable)GC_Stock.DataSource;
+                for (int i = 0; i < Table_Stock.Rows.Count; i++)
                 {
-                    if (Convert.ToInt16(gridView1.GetRowCellValue(i, "Qté").ToString()) > 0)
+                    DataRow row = Table_Stock.Rows[i];
+                    if (row.RowState == DataRowState.Modified)
                     {
-                        DataRow row = gridView1.GetDataRow(i);
-                        if (row.RowState == DataRowState.Modified)
+                        if (Convert.ToInt16(row["Qté"].ToString()) > 0)
                         {
                             Date = txtDate.Text.ToString().Replace("'", "''");
                             // Passing the code through Int64 and the quantity through Int16 means
                             // only digits reach the SQL text. The date is embedded with its quotes
                             // doubled.
-                            Code = Convert.ToInt64(gridView1.GetRowCellValue(i, "Code")).ToString();
-                            Qte = Convert.ToInt16(gridView1.GetRowCellValue(i, "Qté").ToString()).ToString();
+                            Code = Convert.ToInt64(row["Code"]).ToString();
+                            Qte = Convert.ToInt16(row["Qté"].ToString()).ToString();
 
                             Message_Erreur = MSAccess.MAJDonnees2("INSERT INTO GestionStock (Code_Produit,Qte_Produit,Date_Stock,Code_Session) VALUES ( " + Code + " , " + Qte + " , '" + Date + "' , " + Code_Session + ")", CommandType.Text);
 
@@ -266,6 +268,7 @@ namespace FenveTor
                                 return;
                             }
 
+                            row.AcceptChanges();
                             Save = true;
                         }
                     }
@@ -368,9 +371,11 @@ namespace FenveTor
         {
             try
             {
-                FrmParametres FM = new FrmParametres(Table_Autorisation,true);
-                FM.lblAchat_Produit_LinkClicked(null, null);
-                FM.ShowDialog();
+                using (FrmParametres FM = new FrmParametres(Table_Autorisation,true))
+                {
+                    FM.lblAchat_Produit_LinkClicked(null, null);
+                    FM.ShowDialog();
+                }
                 InitialiserData();
             }
             catch (Exception ex)
