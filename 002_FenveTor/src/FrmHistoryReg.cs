@@ -515,8 +515,9 @@ namespace FenveTor {
                 // Both texts are parsed with the current culture. Text that doesn't parse throws
                 // before the reload, so the grid keeps its current rows and the panel shows the
                 // error.
-                this.DateDebut = System.Convert.ToDateTime(this.txtDateDebut.Text).ToString("MM/dd/yyyy 00:00");
+                string debut = System.Convert.ToDateTime(this.txtDateDebut.Text).ToString("MM/dd/yyyy 00:00");
                 this.DateFin = System.Convert.ToDateTime(this.txtDateFin.Text).ToString("MM/dd/yyyy 23:59");                
+                this.DateDebut = debut;
                 this.Charger_Liste_Reglements();
             }
             catch (Exception ex) {
