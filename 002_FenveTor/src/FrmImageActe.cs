@@ -48,6 +48,7 @@ namespace FenveTor
             {
                 FrmListeActes FrmListeNomActe = new FrmListeActes(this, TDActes);
                 FrmListeNomActe.ShowDialog();
+                FrmListeNomActe.Dispose();
                 // Whatever Code_Acte_Select and Nom_Acte_Select hold once the dialog closes is
                 // passed on: 0 and "" if never set.
                 FrmSchema.Images_Acte_Click(Code_Acte_Select, Nom_Acte_Select, Code_Image );
