@@ -243,6 +243,7 @@ namespace FenveTor
                     else
                         editor.EditValue = (int)Convert.ToInt16(CR);
 
+                    editor.Leave -= new System.EventHandler(cbo_Rayons_EditValueChanged);
                     editor.Leave += new System.EventHandler(cbo_Rayons_EditValueChanged);
                 }
             }
@@ -315,17 +316,18 @@ namespace FenveTor
                 MSAccess.SelectBaseDonnees();
 
                 bool Enregistrer_Inventaire = false;
-                for (int rows = 0; rows < gridView1.RowCount; rows++)
+                DataTable Table_Stock = (DataTable)GC_Stock.DataSource;
+                for (int rows = 0; rows < Table_Stock.Rows.Count; rows++)
                 {
-                    DataRow Row = gridView1.GetDataRow(rows);
+                    DataRow Row = Table_Stock.Rows[rows];
 
                     if (Row.RowState == DataRowState.Modified)
                     {
-                        string Libelle_Produit = gridView1.GetRowCellValue(rows, "Libelle").ToString().Replace("'", "''").ToString();
-                        string Code_Produit = gridView1.GetRowCellValue(rows, "Code_Produit").ToString();
-                        string Code_Rayon = gridView1.GetRowCellValue(rows, "Code_Rayon").ToString();
-                        string Date_Peremption = gridView1.GetRowCellValue(rows, "Péremption").ToString();
-                        string Stock_Produit = gridView1.GetRowCellValue(rows, "Qté").ToString();
+                        string Libelle_Produit = Row["Libelle"].ToString().Replace("'", "''").ToString();
+                        string Code_Produit = Row["Code_Produit"].ToString();
+                        string Code_Rayon = Row["Code_Rayon"].ToString();
+                        string Date_Peremption = Row["Péremption"].ToString();
+                        string Stock_Produit = Row["Qté"].ToString();
 
                         //A.Donnees utilisateurs
                         Date_Peremption = (Date_Peremption.Trim() != "") ? "'" + Date_Peremption + "'" : "NULL";
@@ -371,6 +373,7 @@ namespace FenveTor
 
                 if (Enregistrer_Inventaire)
                 {
+                    Table_Stock.AcceptChanges();
                     MSOutils.MessagePanelControl(PanelControl, "Mise à jour des données avec succès", OKPanelImage.Information);
                 }
 
