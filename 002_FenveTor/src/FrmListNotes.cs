@@ -223,6 +223,7 @@ namespace FenveTor
 
                 Boolean Valide = false;
                 Boolean Echec = false;
+                Boolean Ajout = false;
 
                 for (int i = 0; i < gridView1.RowCount; i++)
                 {
@@ -257,11 +258,15 @@ namespace FenveTor
                         else
                         {
                             Valide = true;
-
-                            //raffraichir le dataview
-                            InitialiserData();
+                            Ajout = true;
                         }
                     }
+                }
+
+                if (Ajout == true)
+                {
+                    //raffraichir le dataview
+                    InitialiserData();
                 }
 
                 if (Echec == true)
