@@ -194,9 +194,22 @@ namespace FenveTor
                     return false;
                 }
 
-                MSAccess.LireDonnees(@"SELECT * FROM Patients WHERE Nom_Pat = '" +
+                // Si le téléphone du patient est vide
+                if (TelPatient_Requis && txt_TEL_Patient.Text.Trim().Replace(" ", "") == "")
+                {
+                    MSOutils.MessagePanelControl(PanelControl, "Le champ [Téléphone] est obligatoire", OKPanelImage.Error);
+                    return false;
+                }
+
+                Message_Erreur = MSAccess.LireDonnees(@"SELECT * FROM Patients WHERE Nom_Pat = '" +
                     txt_Nom_Pat.Text.Trim().Replace("'", "''") + @"' AND Prenom_Pat = '" +
                     txt_Prenom_Pat.Text.Trim().Replace("'", "''") + @"'", CommandType.Text, ref Table_RDV);
+
+                if (Message_Erreur != "")
+                {
+                    MSOutils.MessagePanelControl(PanelControl, Message_Erreur, OKPanelImage.Error);
+                    return false;
+                }
 
                 if (Table_RDV.Rows.Count > 0)
                 {
@@ -207,6 +220,7 @@ namespace FenveTor
             catch (Exception ex)
             {
                 MSOutils.MessagePanelControl(PanelControl, ex.Message, OKPanelImage.Error);
+                return false;
             }
             return true;
         }
