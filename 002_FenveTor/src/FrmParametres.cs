@@ -2057,7 +2057,11 @@ namespace FenveTor
 		{
 			try
 			{
+				Control[] Pages = new Control[GC_Form.Controls.Count];
+				GC_Form.Controls.CopyTo(Pages, 0);
 				GC_Form.Controls.Clear();
+				foreach (Control Page in Pages)
+					Page.Dispose();
 				// 911 puts the 24-pixel close image near the right edge of the 945-wide client
 				// area, just right of GC_Form, which spans 6 to 939. Changing the form width or
 				// GC_Form's size means changing both numbers together.
