@@ -142,7 +142,7 @@ namespace FenveTor
                     {
                         DevExpress.XtraEditors.CheckedComboBoxEdit chk_Temp = new DevExpress.XtraEditors.CheckedComboBoxEdit();
                         chk_Temp = (DevExpress.XtraEditors.CheckedComboBoxEdit)item;
-                        string c = chk_Temp.EditValue.ToString().Trim();
+                        string c = Convert.ToString(chk_Temp.EditValue).Trim();
                         if (c != "") s = s + chk_Temp.Name.Substring(4) + " LIKE '" + c.Replace("'", "''") + "' AND ";
                     }
 
@@ -427,7 +427,7 @@ namespace FenveTor
                         DevExpress.XtraEditors.CheckedComboBoxEdit chk_Temp = new DevExpress.XtraEditors.CheckedComboBoxEdit();
                         chk_Temp = (DevExpress.XtraEditors.CheckedComboBoxEdit)item;
                         f = f + chk_Temp.Name.Substring(4) + ",";
-                        v = v + "'" + chk_Temp.EditValue.ToString().Replace("'", "''") + "',";
+                        v = v + "'" + Convert.ToString(chk_Temp.EditValue).Replace("'", "''") + "',";
                     }
                     else if (item.GetType() == typeof (DevExpress.XtraEditors.CheckEdit))
                     {
