@@ -491,6 +491,7 @@ namespace FenveTor
 
                     //  Create the thumbnail.
                     Image imgNewPhoto = imgPhoto.GetThumbnailImage(thumbnailWidth, thumbnailHeight, myCallback, System.IntPtr.Zero);
+                    imgPhoto.Dispose();
                     Image_Patient.Image = imgNewPhoto;
 
                     thisFormat = ImageFormat.Jpeg;
@@ -639,7 +640,7 @@ namespace FenveTor
                     }
                     else
                     {
-                        MSAccess.MAJDonnees("DELETE FROM Patients WHERE Code_Pat <= 100 AND Code_Pat = " + Code_Patient, CommandType.Text);
+                        Message_Erreur = MSAccess.MAJDonnees("DELETE FROM Patients WHERE Code_Pat <= 100 AND Code_Pat = " + Code_Patient, CommandType.Text);
                         if (Message_Erreur != "")
                         {
                             MSOutils.MessagePanelControl(PC_Message, Message_Erreur, OKPanelImage.Error);
