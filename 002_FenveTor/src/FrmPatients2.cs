@@ -1636,6 +1636,8 @@ namespace FenveTor
                               
                     MSOutils.MessagePanelControl(PC_Message, "Mise à jour des données avec sucèss", OKPanelImage.Information);
                 }
+                else
+                { MSOutils.MessagePanelControl(PC_Message, Message_Erreur, OKPanelImage.Error); }
             }
             catch (Exception X)
             { MSOutils.MessagePanelControl(PC_Message, X.Message, OKPanelImage.Error); }
@@ -1714,7 +1716,7 @@ namespace FenveTor
                 return true;
             }
             catch (Exception X)
-            { MSOutils.MessagePanelControl(PC_Message, X.Message, OKPanelImage.Error); return true; }
+            { MSOutils.MessagePanelControl(PC_Message, X.Message, OKPanelImage.Error); return false; }
         }
 
         private bool ValidMail(string mail_address)
@@ -2175,7 +2177,7 @@ namespace FenveTor
             {
                 string Requete = @"Select Code_Ville AS Code, Nom_Ville AS Nom FROM TP_Villes WHERE Cacher_Ville = False ORDER BY Nom_Ville";
                 MSOutils.ChargerLookUpEdit(Requete, txt_Ville_Pat);
-                txt_Code_Mutuelle.Properties.ValidateOnEnterKey = true;
+                txt_Ville_Pat.Properties.ValidateOnEnterKey = true;
             }
             catch (Exception X)
             { MSOutils.MessagePanelControl(PC_Message, X.Message, OKPanelImage.Error); }
@@ -2187,7 +2189,7 @@ namespace FenveTor
             {
                 string Requete = @"Select Code_Contact AS Code, Nom_Contact AS Nom FROM TP_Contacts WHERE Cacher_Contact = False ORDER BY Nom_Contact";
                 MSOutils.ChargerLookUpEdit(Requete, txt_Code_Dentiste);
-                txt_Code_Mutuelle.Properties.ValidateOnEnterKey = true;
+                txt_Code_Dentiste.Properties.ValidateOnEnterKey = true;
             }
             catch (Exception X)
             { MSOutils.MessagePanelControl(PC_Message, X.Message, OKPanelImage.Error); }
@@ -2199,7 +2201,7 @@ namespace FenveTor
             {
                 string Requete = @"Select Code_Profession AS Code, Nom_Profession AS Nom FROM TP_Professions WHERE Cacher_Profession = False ORDER BY Nom_Profession";
                 MSOutils.ChargerLookUpEdit(Requete, txt_Profession);
-                txt_Code_Mutuelle.Properties.ValidateOnEnterKey = true;
+                txt_Profession.Properties.ValidateOnEnterKey = true;
             }
             catch (Exception X)
             { MSOutils.MessagePanelControl(PC_Message, X.Message, OKPanelImage.Error); }
@@ -2211,7 +2213,7 @@ namespace FenveTor
             {
                 string Requete = @"Select Code_Motif AS Code, Nom_Motif AS Nom FROM TP_Motifs_Fermeture WHERE Cacher_Motif = False ORDER BY Nom_Motif";
                 MSOutils.ChargerLookUpEdit(Requete, txt_Code_Motif);
-                txt_Code_Mutuelle.Properties.ValidateOnEnterKey = true;
+                txt_Code_Motif.Properties.ValidateOnEnterKey = true;
             }
             catch (Exception X)
             { MSOutils.MessagePanelControl(PC_Message, X.Message, OKPanelImage.Error); }
@@ -2223,7 +2225,7 @@ namespace FenveTor
             {
                 string Requete = @"Select Code_Note AS Code, Nom_Note AS Nom FROM TP_Notes WHERE Cacher_Note = False ORDER BY Nom_Note";
                 MSOutils.ChargerLookUpEdit(Requete, txt_Code_Note);
-                txt_Code_Mutuelle.Properties.ValidateOnEnterKey = true;
+                txt_Code_Note.Properties.ValidateOnEnterKey = true;
             }
             catch (Exception X)
             { MSOutils.MessagePanelControl(PC_Message, X.Message, OKPanelImage.Error); }
@@ -2235,7 +2237,7 @@ namespace FenveTor
             {
                 string Requete = @"Select Code_Maladie AS Code, Nom_Maladie AS Nom FROM TP_Maladies WHERE Cacher_Maladie = False ORDER BY Nom_Maladie";
                 MSOutils.ChargerCheckedComboBoxEdit(Requete, txt_Code_Maladie);
-                txt_Code_Mutuelle.Properties.ValidateOnEnterKey = true;
+                txt_Code_Maladie.Properties.ValidateOnEnterKey = true;
             }
             catch (Exception X)
             { MSOutils.MessagePanelControl(PC_Message, X.Message, OKPanelImage.Error); }
@@ -2252,6 +2254,7 @@ namespace FenveTor
                 FrmParametres Frm = new FrmParametres(Table_Autorisation, false);
                 Frm.lblPatient_Contact_LinkClicked(null, null);
                 Frm.ShowDialog();
+                Frm.Dispose();
                 Liste_Dentistes();
             }
             catch (Exception X)
@@ -2265,6 +2268,7 @@ namespace FenveTor
                 FrmParametres Frm = new FrmParametres(Table_Autorisation, false);
                 Frm.lblPatient_Ville_LinkClicked(null, null);
                 Frm.ShowDialog();
+                Frm.Dispose();
                 Liste_Villes();
             }
             catch (Exception X)
@@ -2278,6 +2282,7 @@ namespace FenveTor
                 FrmParametres Frm = new FrmParametres(Table_Autorisation, false);
                 Frm.lblPatient_Mut_LinkClicked(null, null);
                 Frm.ShowDialog();
+                Frm.Dispose();
                 Liste_Assurances();
             }
             catch (Exception X)
@@ -2291,6 +2296,7 @@ namespace FenveTor
                 FrmParametres Frm = new FrmParametres(Table_Autorisation, false);
                 Frm.lblPatient_Maladie_LinkClicked(null, null);
                 Frm.ShowDialog();
+                Frm.Dispose();
                 Liste_Maladies();
             }
             catch (Exception X)
@@ -2304,6 +2310,7 @@ namespace FenveTor
                 FrmParametres Frm = new FrmParametres(Table_Autorisation, false);
                 Frm.lblPatient_Prof_LinkClicked(null, null);
                 Frm.ShowDialog();
+                Frm.Dispose();
                 Liste_Professions();
             }
             catch (Exception X)
@@ -2396,22 +2403,10 @@ namespace FenveTor
 
                 string FolderImg;
                 
-                if (Image_Patient.Image != null)
-                {
-                    Image_Patient.Image.Dispose();
-                    Image_Patient.Image = null;
-                }
-
                 if (IsDossierLocal)
                 { FolderImg = Dossier_Photo + @"\Protrait"; }
                 else
                 { FolderImg = Url_Dossier_Photo + @"\" + Dossier_Photo + @"\Protrait"; }
-
-                if (Directory.Exists(FolderImg))
-                {
-                    if (File.Exists(FolderImg + @"\Photo_Thumb.bmp"))
-                    { File.Delete(FolderImg + @"\Photo_Thumb.bmp"); }
-                }
 
                 string FileName = "";
                 if (IsDossierLocal)
@@ -2422,10 +2417,23 @@ namespace FenveTor
                 if (FileName == "")
                 { return; }
 
+                if (Image_Patient.Image != null)
+                {
+                    Image_Patient.Image.Dispose();
+                    Image_Patient.Image = null;
+                }
+
+                if (Directory.Exists(FolderImg))
+                {
+                    if (File.Exists(FolderImg + @"\Photo_Thumb.bmp"))
+                    { File.Delete(FolderImg + @"\Photo_Thumb.bmp"); }
+                }
+
                 ImageFormat format = null;
                 Image Img = Image.FromFile(FileName);
                 Image Img2 = Img.GetThumbnailImage(60, 60, null, IntPtr.Zero); //Creation d'une petite image (60x60)                
                 Image_Patient.Image = Img2;
+                Img.Dispose();
                 format = ImageFormat.Jpeg;
                 //Ceration de dossier si inexistant
                 if (!Directory.Exists(FolderImg))
@@ -2494,6 +2502,7 @@ namespace FenveTor
                 FrmParametres Frm = new FrmParametres(Table_Autorisation, false);
                 Frm.lblPatient_Motif_Open_LinkClicked(null, null);
                 Frm.ShowDialog();
+                Frm.Dispose();
                 Liste_Motifs_Ouverture();
             }
             catch (Exception X)
