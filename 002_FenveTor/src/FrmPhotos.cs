@@ -53,14 +53,10 @@ namespace FenveTor
             try
             {
                 DataTable dtb_Param = new DataTable();
-                string[] Img_URL = new string[1000];
-                string[] Img_Name = new string[1000];
-                string[] Img_Date = new string[1000];
-
                 //Choisir le mode d'affichage d'image dans le contrôle ListView
                 ListView_1.View = System.Windows.Forms.View.LargeIcon;
 
-                short i = 0;
+                int i = 0;
 
                 Image tphoto = null;
 
@@ -72,16 +68,20 @@ namespace FenveTor
 
                 //Lire les fichiers existants
                 string[] strTab = System.IO.Directory.GetFiles(Url);
+                string[] Img_URL = new string[strTab.Length];
+                string[] Img_Name = new string[strTab.Length];
+                string[] Img_Date = new string[strTab.Length];
                 foreach (string dir in strTab)
                 {
                     picinf = new System.IO.FileInfo(dir);
-                    // The extension is lower-cased and includes its dot, so the file is listed
-                    // when that text appears anywhere in Ext_Images.
-                    if (true == myext.Contains(picinf.Extension.ToLower()))
+                    // The extension is lower-cased and includes its dot; a file without one is
+                    // skipped, any other is listed when that text appears anywhere in Ext_Images.
+                    if (picinf.Extension.Length > 0 && true == myext.Contains(picinf.Extension.ToLower()))
                     {
                         tphoto = Image.FromFile(picinf.FullName);
                         // Every thumbnail is scaled to 90 by 90, whatever the photo's proportions.
                         ImageList_1.Images.Add(tphoto.GetThumbnailImage(thumbWidth, thumbHeight, null, IntPtr.Zero));
+                        tphoto.Dispose();
                         Img_URL[i] = picinf.FullName.ToString();
                         Img_Name[i] = picinf.Name.ToString();
                         Img_Date[i] = picinf.CreationTime.ToString("dd/MM/yyyy");
@@ -129,7 +129,9 @@ namespace FenveTor
             // In single-view mode, either mouse button shows the photo in Picture_1.
             if (eOKColImage == OKColImage.Column_1)
             {
+                Image ancienne = Picture_1.Image;
                 Picture_1.Image = Image.FromFile(chemin);
+                if (ancienne != null) ancienne.Dispose();
                 lbl_Picture1.Text = titre;
                 // Tag holds the path for Picture_Zoom, which does nothing while Tag is empty.
                 Picture_1.Tag = chemin;
@@ -139,14 +141,18 @@ namespace FenveTor
                 //Affichage dans colonne 1 sur un click gauche
                 if (e.Button == System.Windows.Forms.MouseButtons.Left)
                 {
+                    Image ancienne1 = Picture_1.Image;
                     Picture_1.Image = System.Drawing.Image.FromFile(chemin);
+                    if (ancienne1 != null) ancienne1.Dispose();
                     lbl_Picture1.Text = titre;
                     Picture_1.Tag = chemin;
                 }
                 //Affichage dans colonne 2 sur un click droit
                 else if (e.Button == System.Windows.Forms.MouseButtons.Right)
                 {
+                    Image ancienne2 = Picture_2.Image;
                     Picture_2.Image = System.Drawing.Image.FromFile(chemin);
+                    if (ancienne2 != null) ancienne2.Dispose();
                     lbl_Picture2.Left = Picture_2.Left + 6;
                     lbl_Picture2.Text = titre;
                     Picture_2.Tag = chemin;
@@ -241,10 +247,10 @@ namespace FenveTor
             {
                 //2 Affichages
                 Picture_2.Visible = true;
-                lbl_Picture2.Left = Picture_2.Left + 6;
                 Picture_1.Left = btn_Accueil.Left + 10;
                 Picture_1.Width = (btn_Accueil.Width / 2) - 10;
                 Picture_2.Left = (btn_Accueil.Width / 2) + 15;
+                lbl_Picture2.Left = Picture_2.Left + 6;
                 Picture_2.Width = (btn_Accueil.Width / 2) - 16;
             }
             return;
