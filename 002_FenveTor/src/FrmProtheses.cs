@@ -387,6 +387,7 @@ namespace FenveTor
                         edit.EditValue = (int)Convert.ToInt16(CP);    
                     }
 
+                    edit.Leave -= new EventHandler(cbo_Patients_EditValueChanged);
                     edit.Leave += new EventHandler(cbo_Patients_EditValueChanged);
                 }
                 else
@@ -404,6 +405,7 @@ namespace FenveTor
                             edit.EditValue = (int)Convert.ToInt16(CL);    
                         }
 
+                        edit.Leave -= new EventHandler(cbo_Laboratoire_EditValueChanged);
                         edit.Leave += new EventHandler(cbo_Laboratoire_EditValueChanged);
                     }
             }
@@ -425,6 +427,7 @@ namespace FenveTor
                 if (e.Column.FieldName == "Patient" && IsRowCellEdit && e.RowHandle != GridControl.AutoFilterRowHandle)
                 {
                     e.RepositoryItem = cbo_Patients;
+                    CP = View.GetRowCellValue(e.RowHandle, View.Columns["Code_Patient"]);
                 }
                 else
                     if (e.Column.FieldName == "Laboratoire")
@@ -470,6 +473,7 @@ namespace FenveTor
                 cbo_Patients.View.OptionsMenu.EnableFooterMenu = false;
                 cbo_Patients.View.OptionsMenu.EnableGroupPanelMenu = false;
                 
+                cbo_Patients.EditValueChanged -= new EventHandler(cbo_Patients_EditValueChanged);
                 cbo_Patients.EditValueChanged += new EventHandler(cbo_Patients_EditValueChanged);
             }
             catch (Exception Ex)
@@ -559,9 +563,11 @@ namespace FenveTor
         {
             try
             {
-                FrmParametres FrmParams = new FrmParametres(Table_Autorisation, true);
-                FrmParams.lblPatient_Laboratoires_LinkClicked(null, null);
-                FrmParams.ShowDialog();
+                using (FrmParametres FrmParams = new FrmParametres(Table_Autorisation, true))
+                {
+                    FrmParams.lblPatient_Laboratoires_LinkClicked(null, null);
+                    FrmParams.ShowDialog();
+                }
             }
             catch (Exception Ex)
             {
