@@ -194,7 +194,7 @@ namespace FenveTor
                         GView.SetRowCellValue(GView.FocusedRowHandle, GView.Columns["MR_Four"], Value);
                         GView.SetRowCellValue(GView.FocusedRowHandle, GView.Columns["Mode"], Text);
 
-                        if (Value == "1")
+                        if (Value != "1")
                         {
                             GView.SetRowCellValue(GView.FocusedRowHandle, GView.Columns["Code_Banque"], null);
                             GView.SetRowCellValue(GView.FocusedRowHandle, GView.Columns["Banque"], "");
@@ -218,6 +218,7 @@ namespace FenveTor
             try
             {
                 GridView view = sender as GridView;
+                Code_MasterRow = view.SourceRowHandle;
                 if (view.FocusedColumn.FieldName == "Banque" && view.ActiveEditor is LookUpEdit)
                 {
                     LookUpEdit edit = (LookUpEdit)view.ActiveEditor;
@@ -230,6 +231,7 @@ namespace FenveTor
                         edit.EditValue = (int)Convert.ToInt16(CB);
                     }
 
+                    edit.Leave -= new EventHandler(cbo_Banques_EditValueChanged);
                     edit.Leave += new EventHandler(cbo_Banques_EditValueChanged);
                 }else if (view.FocusedColumn.FieldName == "Mode" && view.ActiveEditor is LookUpEdit)
                 {
@@ -242,6 +244,7 @@ namespace FenveTor
                     {
                         edit.EditValue = MR;
                     }
+                    edit.Leave -= new EventHandler(cbo_ModeReg_EditValueChanged);
                     edit.Leave += new EventHandler(cbo_ModeReg_EditValueChanged);
                 }
             }
@@ -491,7 +494,7 @@ namespace FenveTor
                         //---
                         if (IsFirst1 == true)
                         {
-                            gridView1.SetRowCellValue(gridView1.FocusedRowHandle, gridView1.Columns["Montant"], Montant_Total);
+                            gridView1.SetRowCellValue(view.SourceRowHandle, gridView1.Columns["Montant"], Montant_Total);
                         }
                         //---
                         IsFirst1 = false;
@@ -575,7 +578,7 @@ namespace FenveTor
             try
             {
                 ColumnView view = sender as ColumnView;
-                view.SetRowCellValue(view.FocusedRowHandle, gridView1.Columns["Etat"], 1);
+                view.SetRowCellValue(e.RowHandle, gridView1.Columns["Etat"], 1);
                 e.Allow = true;
             }
             catch (Exception ex)
@@ -627,8 +630,7 @@ namespace FenveTor
         {
             try
             {
-                GridView Master = (GridView)gridView1;
-                GridView GView = (GridView)Master.GetDetailView(this.Code_MasterRow, 0);
+                GridView GView = (GridView)sender;
 
                 GView.SetRowCellValue(e.RowHandle, GView.Columns["Confirmer"], false);
                 GView.SetRowCellValue(e.RowHandle, GView.Columns["Remise"], 0);
@@ -745,9 +747,9 @@ namespace FenveTor
                 //--
                 cbo_BL.View.Columns.Clear();
                 //--
-                if (gridView1.FocusedRowHandle >= 0)
+                if (Code_MasterRow >= 0)
                 {
-                    Code_Fournisseur = gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "Code_Four").ToString();
+                    Code_Fournisseur = gridView1.GetRowCellValue(Code_MasterRow, "Code_Four").ToString();
                 }
                 //--
                 SQLWhere = (Code_Fournisseur != "") ? "WHERE Code_Four = " + Code_Fournisseur : "";
@@ -764,6 +766,7 @@ namespace FenveTor
                 cbo_BL.View.OptionsMenu.EnableColumnMenu = false;
                 cbo_BL.View.OptionsMenu.EnableFooterMenu = false;
                 cbo_BL.View.OptionsMenu.EnableGroupPanelMenu = false;
+                cbo_BL.EditValueChanged -= new EventHandler(cbo_BL_EditValueChanged);
                 cbo_BL.EditValueChanged += new EventHandler(cbo_BL_EditValueChanged);
             }
             catch (Exception ex)

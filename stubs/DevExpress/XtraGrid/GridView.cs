@@ -159,6 +159,9 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         private readonly Dictionary<DataRow, Dictionary<int, GridView>> detailViews = new Dictionary<DataRow, Dictionary<int, GridView>>();
 
+        /// <summary>For a detail view, the handle of its master row.</summary>
+        public int SourceRowHandle { get; private set; }
+
         public GridView()
         {
             OptionsView = new GridOptionsView();
@@ -389,6 +392,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 view.LevelTemplate = template;
             }
             view.ParentView = this;
+            view.SourceRowHandle = rowHandle;
             view.AttachToGrid(GridControl);
             return view;
         }
