@@ -144,6 +144,7 @@ namespace FenveTor {
                 cbo_Charges.View.OptionsMenu.EnableFooterMenu = false;
                 cbo_Charges.View.OptionsMenu.EnableGroupPanelMenu = false;
 
+                cbo_Charges.EditValueChanged -=new EventHandler(cbo_Charges_EditValueChanged);
                 cbo_Charges.EditValueChanged +=new EventHandler(cbo_Charges_EditValueChanged);
                 
             } catch (Exception ex) {
@@ -292,6 +293,7 @@ namespace FenveTor {
                             edit.EditValue = (int)Convert.ToInt16(this.CB);
                         }
             
+                        edit.Leave -=new EventHandler(cbo_Banques_EditValueChanged);
                         edit.Leave +=new EventHandler(cbo_Banques_EditValueChanged);
                     }
                 }
@@ -394,7 +396,7 @@ namespace FenveTor {
             try {
                 int Id;
                 string Date_Operation, Montant, Motif, MR_Paiement, Code_Charge, Code_Banque, Num_Cheque,Confirmer,Virement;
-                bool Enreg =false, Erreur =false;
+                bool Enreg =false, Erreur =false, Ajout =false;
 
                 txtDateDebut.Focus();
                 Cursor.Current = Cursors.WaitCursor;
@@ -434,9 +436,12 @@ namespace FenveTor {
                              break;
                          }
 
-                         Charger_Balance();
+                         Ajout = true;
                      }
                 }
+
+                if(Ajout)
+                    Charger_Balance();
 
 
                 if(Erreur) {
@@ -519,6 +524,7 @@ namespace FenveTor {
                 FrmParametres Frm = new FrmParametres(Table_Autorisation,true);
                 Frm.lblCharge_Comp_LinkClicked(null,null);
                 Frm.ShowDialog();
+                Frm.Dispose();
                 
                 Charger_Charges();
             } catch (Exception ex) {
@@ -588,7 +594,7 @@ namespace FenveTor {
                         gridView1.OptionsView.NewItemRowPosition = (this.AllowAdd) ? NewItemRowPosition.Top : NewItemRowPosition.None;
                         gridView1.OptionsBehavior.Editable = (this.AllowAdd || this.AllowEdit) ? true : false;
 
-                        BBI_Supprimer.Visibility = (Autorisations.Rows[i]["Consulter"].ToString() == "1") ? BarItemVisibility.Always : BarItemVisibility.Never;
+                        BBI_Supprimer.Visibility = (this.AllowDelete) ? BarItemVisibility.Always : BarItemVisibility.Never;
                         BBI_Imprimer.Visibility  = (Autorisations.Rows[i]["Imprimer"].ToString() == "1")  ? BarItemVisibility.Always : BarItemVisibility.Never;
 
                     } else if(Autorisations.Rows[i]["Code_Mod"].ToString() == StringEnum.GetStringValue(OKCodeModForm.Charges).ToString()) {
