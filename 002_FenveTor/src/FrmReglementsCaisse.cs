@@ -477,6 +477,7 @@ namespace FenveTor
                     cbo_Charges.View.OptionsMenu.EnableColumnMenu = false;
                     cbo_Charges.View.OptionsMenu.EnableFooterMenu = false;
                     cbo_Charges.View.OptionsMenu.EnableGroupPanelMenu = false;                    
+                    cbo_Charges.EditValueChanged -= new EventHandler(cbo_Charges_EditValueChanged);
                     cbo_Charges.EditValueChanged += new EventHandler(cbo_Charges_EditValueChanged);
                }
                else
@@ -860,9 +861,11 @@ namespace FenveTor
         {
             try
             {
-                FrmParametres FrmParamChg = new FrmParametres(Table_Autorisation, true);
-                FrmParamChg.lblCharge_Comp_LinkClicked(null, null);
-                FrmParamChg.ShowDialog();
+                using (FrmParametres FrmParamChg = new FrmParametres(Table_Autorisation, true))
+                {
+                    FrmParamChg.lblCharge_Comp_LinkClicked(null, null);
+                    FrmParamChg.ShowDialog();
+                }
                 Charger_Charges();                
             }
             catch (Exception Ex)
@@ -943,7 +946,7 @@ namespace FenveTor
                         gridView1.OptionsView.NewItemRowPosition = AllowAdd == true ? DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Top : DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.None;
                         gridView1.OptionsBehavior.Editable = AllowAdd == true || AllowEdit == true ? true : false;
 
-                        BBI_Supprimer.Visibility = Autorisations.Rows[i]["Consulter"].ToString() == "1" ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
+                        BBI_Supprimer.Visibility = AllowDelete == true ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
                         BBI_Imprimer.Visibility = Autorisations.Rows[i]["Imprimer"].ToString() == "1" ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
                     }
                     else if (Autorisations.Rows[i]["Code_Mod"].ToString() == StringEnum.GetStringValue(OKCodeModForm.Charges).ToString())
