@@ -495,7 +495,9 @@ namespace FenveTor
                 string Sql = "SELECT Code_Pat AS [Code],Patient " +
                                 "FROM Req_Liste_Patients " +
                                 "WHERE Archiver = 'N' AND Patient Like '"+Filtre+"'";
-                MSAccess.LireDonnees(Sql, CommandType.Text, ref Table);
+                Message_Erreur = MSAccess.LireDonnees(Sql, CommandType.Text, ref Table);
+                if (Message_Erreur != "")
+                    MSOutils.MessagePanelControl(PanelControl, Message_Erreur, OKPanelImage.Error);
 
                 cbo_Patients.Properties.DataSource = Table;
 
@@ -566,8 +568,8 @@ namespace FenveTor
         {
             try
             {
-                FrmNewContact frNew = new FrmNewContact(this);
-                frNew.ShowDialog();
+                using (FrmNewContact frNew = new FrmNewContact(this))
+                    frNew.ShowDialog();
             }
             catch (Exception er)
             {
