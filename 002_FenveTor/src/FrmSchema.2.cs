@@ -473,11 +473,13 @@ namespace FenveTor
                     if (TabControl_Liste.SelectedTabPage == TabPage_Devis)
                     {
                         Ajouter_New_Devis(cbo_ListeActe_N3.EditValue.ToString());
+                        B_ListeActe_N3 = true;
                         cbo_ListeActe_N3.EditValue = -1;
                     }
                     else if (TabControl_Liste.SelectedTabPage == TabPage_Facture)
                     {
                         Ajouter_New_Facture(cbo_ListeActe_N3.EditValue.ToString());
+                        B_ListeActe_N3 = true;
                         cbo_ListeActe_N3.EditValue = -1;
                     }
                     else if ( nbrActe > 0 )
