@@ -341,8 +341,8 @@ namespace FenveTor
                         Montant = Nombre_Sql(Montant);
                         if (Allow_Remise)
                         {
-                            double Total = System.Convert.ToDouble(MontantStart) - System.Convert.ToDouble(MontantRemise);
-                            Montant = Total.ToString();
+                            double Total = System.Convert.ToDouble(MontantStart, CultureInfo.InvariantCulture) - System.Convert.ToDouble(MontantRemise, CultureInfo.InvariantCulture);
+                            Montant = Total.ToString("R", CultureInfo.InvariantCulture);
                         }
 
                        
@@ -381,12 +381,12 @@ namespace FenveTor
 
                            
 
-                        gridView1.Columns["Date"].SortOrder = DevExpress.Data.ColumnSortOrder.Descending;
                         FlagUpdate = true;
                     }
                 }
                 if (FlagUpdate)
                 {
+                    gridView1.Columns["Date"].SortOrder = DevExpress.Data.ColumnSortOrder.Descending;
                     MSOutils.MessagePanelControl(PC_Message, "Mise à jour des données avec succès", OKPanelImage.Information);
                     Charger_Traitements(true);
                     Charger_Reglements();
@@ -483,7 +483,7 @@ namespace FenveTor
                 gridView1.Columns["AF"].Visible = true;
                 gridView1.Columns["MA"].Visible = Allow_Mutuelle_Accord;
                 gridView1.Columns["MR"].Visible = Allow_Mutuelle_Remplir;
-                gridView1.Columns["Session"].Visible = true;
+                gridView1.Columns["Session"].Visible = IsAdmin ? true : false;
 
                 gridView1.LayoutChanged();
                 Cursor.Current = Cursors.Default;
@@ -527,13 +527,13 @@ namespace FenveTor
 
                 Message_Erreur = MSAccess.MAJDonnees("DELETE FROM Traitements WHERE Code_Traitement = " + Code_Traitement, CommandType.Text);
 
-                Update_Patients_Image_Acte(Code_Traitement, Date_Acte, Num_Dent, "", "0");
-
                 if (Message_Erreur != "")
                 {
                     MSOutils.MessagePanelControl(PC_Message, Message_Erreur, OKPanelImage.Error);
                     return;
                 }
+
+                Update_Patients_Image_Acte(Code_Traitement, Date_Acte, Num_Dent, "", "0");
                 Charger_Traitements(true);
                 Charger_Reglements();
 
