@@ -253,7 +253,7 @@ namespace FenveTor
                         }
                     }
                     Datecotation = Convert.ToDateTime(DateTime.Now.ToString("dd/MM/yyyy"));
-                    if (Code_Plan > 0)
+                    if (Table_New_Plan.Columns.Contains("Code_Plan"))
                         Table_New_Plan.Rows.Add(Code_Plan, Datecotation, NomActe, txt_Num_Dent.Text.ToString(), Prixe, Cotation);
                     else
                         Table_New_Plan.Rows.Add(Datecotation, NomActe, txt_Num_Dent.Text.ToString(), Prixe, Cotation);
