@@ -87,6 +87,7 @@ namespace FenveTor
                 {
                     DevExpress.XtraEditors.LookUpEdit EE = (DevExpress.XtraEditors.LookUpEdit)View.ActiveEditor;
                     if (CL == DBNull.Value) { EE.EditValue = null; } else { EE.EditValue = (int)Convert.ToInt16(CL); }
+                    EE.Leave -= new System.EventHandler(cbo_Laboratoire_EditValueChanged);
                     EE.Leave += new System.EventHandler(cbo_Laboratoire_EditValueChanged);
                 }
             }
@@ -172,7 +173,7 @@ namespace FenveTor
                         }
                     }
                     Date_Acte = Convert.ToDateTime(System.DateTime.Now.ToString("dd/MM/yyyy"));
-                    if (Code_Devis > 0)
+                    if (Code_Devis > 0 && Table_New_Devis.Columns.Contains("Code_Devis"))
                     {
                         Table_New_Devis.Rows.Add(new object[] { Code_Devis, Date_Acte, Nom_Acte, ((DevExpress.XtraEditors.LabelControl)txt_Num_Dent).Text.ToString(), Cotation, Montant });
                     }
@@ -329,7 +330,9 @@ namespace FenveTor
             try
             {
                 System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
-                int Remise = 0, Montant = 0;
+                double Remise = 0, Montant = 0;
+                DataTable Table_Montant = new DataTable();
+                DataTable Table_Remise = new DataTable();
                 string Fichier = "";
                 string Chemin_Base = Register.ReadRegister("BD").ToString();
                 DevExpress.XtraReports.UI.XtraReport Rapport = new DevExpress.XtraReports.UI.XtraReport();
@@ -343,18 +346,20 @@ namespace FenveTor
                 }
                 OleDbDataAdapter DataAdapter = new OleDbDataAdapter("", "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + Chemin_Base + ";Jet OLEDB:Database Password='YOUR_DB_PASSWORD'");
                 DataSet DS = new DataSet();
-                Message_Erreur = MSAccess.LireDonnees("SELECT SUM(Montant) FROM Devis_Ext WHERE Code_Devis= " + Code_Devis, CommandType.Text, ref Montant);
+                Message_Erreur = MSAccess.LireDonnees("SELECT SUM(Montant) FROM Devis_Ext WHERE Code_Devis= " + Code_Devis, CommandType.Text, ref Table_Montant);
                 if (Message_Erreur != "")
                 {
                     MSOutils.MessagePanelControl(this.PC_Message, Message_Erreur, OKPanelImage.Error);
                     return;
                 }
-                Message_Erreur = MSAccess.LireDonnees("SELECT Remise_Devis FROM Devis WHERE Code_Devis= " + Code_Devis, CommandType.Text, ref Remise);
+                if (Table_Montant.Rows.Count > 0 && Table_Montant.Rows[0][0] != DBNull.Value) Montant = Convert.ToDouble(Table_Montant.Rows[0][0]);
+                Message_Erreur = MSAccess.LireDonnees("SELECT Remise_Devis FROM Devis WHERE Code_Devis= " + Code_Devis, CommandType.Text, ref Table_Remise);
                 if (Message_Erreur != "")
                 {
                     MSOutils.MessagePanelControl(this.PC_Message, Message_Erreur, OKPanelImage.Error);
                     return;
                 }
+                if (Table_Remise.Rows.Count > 0 && Table_Remise.Rows[0][0] != DBNull.Value) Remise = Convert.ToDouble(Table_Remise.Rows[0][0]);
                 string Montant_N = NbrToLettre.ConvNombreLettre(Convert.ToDouble(Montant - Remise), 0).ToString();
                 DataAdapter.SelectCommand.CommandText = "SELECT *,'" + Montant_N.Replace("'", "''") + " DIRHAMS' AS Lettre FROM Req_Imprimer_Devis WHERE Code_Devis = " + Code_Devis;
                 DataAdapter.Fill(DS, "Req_Imprimer_Devis");
