@@ -578,8 +578,8 @@ namespace FenveTor
                         Message_Erreur = MSAccess.MAJDonnees("UPDATE Patients_Image_Acte SET Dent_" + L_Dent + " = " + sCodeImage + "  WHERE " +
                                 "Code_Schema = " + ((short)eTypeSchema).ToString() + " AND Code_Patient = " + Code_Patient , CommandType.Text);
                     }
-                    Allow_Image_Acte = true;
                     if (Message_Erreur != "") { goto Err; }
+                    Allow_Image_Acte = true;
                 }
                 return;
             Err:
