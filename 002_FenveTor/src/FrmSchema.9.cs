@@ -180,14 +180,20 @@ namespace FenveTor
         {
             try
             {
-                Graphics MyGraphics = this.CreateGraphics();
                 System.Drawing.Size Taille_Ecran = PC_Schema1.Size;
-                Image_Palatin = new Bitmap(Taille_Ecran.Width, Taille_Ecran.Height, MyGraphics);
-                Graphics ShreenShot = Graphics.FromImage(Image_Palatin);
-                // The source point (85, 170) is in screen coordinates, not relative to this
-                // control. The capture is whatever is on screen there, at PC_Schema1's size, so
-                // the chart must sit at that spot when the report is built.
-                ShreenShot.CopyFromScreen(85, 170, 0, 0, Taille_Ecran);
+                if (Image_Palatin != null) Image_Palatin.Dispose();
+                using (Graphics MyGraphics = this.CreateGraphics())
+                {
+                    Image_Palatin = new Bitmap(Taille_Ecran.Width, Taille_Ecran.Height, MyGraphics);
+                }
+                // The source point is PC_Schema1's top-left corner in screen coordinates. The
+                // capture is whatever is on screen there, at PC_Schema1's size, so the chart must
+                // be visible and uncovered when the report is built.
+                Point Origine = PC_Schema1.PointToScreen(Point.Empty);
+                using (Graphics ShreenShot = Graphics.FromImage(Image_Palatin))
+                {
+                    ShreenShot.CopyFromScreen(Origine.X, Origine.Y, 0, 0, Taille_Ecran);
+                }
 
                 // The capture is stretched into a fixed 740 x 312 box at y = 40, so its aspect
                 // ratio is not kept.
