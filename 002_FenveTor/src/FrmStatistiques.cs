@@ -40,8 +40,10 @@ namespace FenveTor
 
         private void CtrlOptions_LinkClicked(object sender, NavBarLinkEventArgs e)
         {
-            // Removes the chart from the previous click, so only one chart is ever docked in the
-            // panel.
+            // Disposes the chart from the previous click, which removes it, so only one chart is
+            // ever docked in the panel.
+            while (GC_Options.Controls.Count > 0)
+                GC_Options.Controls[0].Dispose();
             GC_Options.Controls.Clear();
             GC_Options.Visible = true;
 
