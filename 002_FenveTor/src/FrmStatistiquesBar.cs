@@ -270,7 +270,7 @@ namespace FenveTor
 
                                         TotalSeries = Convert.ToDouble(oGrid.Rows[0]["Nbr"].ToString());
                                         Serie.Points.Add(new DevExpress.XtraCharts.SeriesPoint(stTitreSerie, new double[] { TotalSeries }));
-                                        Chart_OKDent.Series.Add(Serie);
+                                        if (Serie.Points.Count == 1) Chart_OKDent.Series.Add(Serie);
                                     }
 
                                 }
@@ -451,7 +451,14 @@ namespace FenveTor
                                                             stTexte = chk_Filtre.Properties.Items[i].ToString();
                                                             if (Type_Filtre == "1")
                                                             {
-                                                                stSQLCommand = Champ_Filtre + " = " + chk_Filtre.Properties.Items[i].Value;
+                                                                if (Chk_Sous_Actes.Checked == true)
+                                                                {
+                                                                    stSQLCommand = "Traitements.Code_Acte IN (SELECT Code_Acte FROM Actes WHERE Menu_Pere = " + chk_Filtre.Properties.Items[i].Value + ")";
+                                                                }
+                                                                else
+                                                                {
+                                                                    stSQLCommand = Champ_Filtre + " = " + chk_Filtre.Properties.Items[i].Value;
+                                                                }
                                                             }
                                                             // Code numeriques
                                                             else
