@@ -103,9 +103,13 @@ namespace FenveTor
         {
             try
             {
-                // The previous screen is removed before the new one is added, so the panel hosts
-                // at most one screen.
+                // The previous screen is removed and disposed before the new one is added, so the
+                // panel hosts at most one screen.
+                Control[] anciens = new Control[GC_Stock.Controls.Count];
+                GC_Stock.Controls.CopyTo(anciens, 0);
                 GC_Stock.Controls.Clear();
+                foreach (Control ancien in anciens)
+                    ancien.Dispose();
                 GC_Stock.Visible = true;
                 string Titre = e.Link.Group.Caption.ToString();
                 // Only the group caption "Stock" is handled. Renaming that group makes every link
