@@ -453,6 +453,7 @@ namespace FenveTor
                 MSAccess.SelectBaseDonnees();
 
                 bool Modif_Data = false;
+                bool Ajout_Data = false;
 
                 string Code_Tache;
                 string Objet_Tache;
@@ -476,6 +477,7 @@ namespace FenveTor
                         if (Message_Erreur != "")
                         {
                             MSOutils.MessagePanelControl(this.PanelControl, Message_Erreur, OKPanelImage.Error);
+                            if (Ajout_Data == true) InitialiserData();
                             return;
                         }
                         Modif_Data = true;
@@ -490,12 +492,17 @@ namespace FenveTor
                         if (Message_Erreur != "")
                         {
                             MSOutils.MessagePanelControl(this.PanelControl, Message_Erreur, OKPanelImage.Error);
+                            if (Ajout_Data == true) InitialiserData();
                             return;
                         }
                         Modif_Data = true;
 
-                        InitialiserData();
+                        Ajout_Data = true;
                     }
+                }
+                if (Ajout_Data == true)
+                {
+                    InitialiserData();
                 }
                 if (Modif_Data == true)
                 {
