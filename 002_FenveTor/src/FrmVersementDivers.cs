@@ -126,6 +126,7 @@ namespace FenveTor
 
                 Text_Montant.Mask.MaskType = MaskType.Numeric;
                 Text_Montant.Mask.EditMask = "#######0.00";
+                Text_Montant.Leave -= new EventHandler(Text_Montant_Leave);
                 Text_Montant.Leave += new EventHandler(Text_Montant_Leave);
 
                 Message_Erreur = MSOutils.ChargerLookUpEdit("SELECT Code_Banque AS Code,Nom_Banque AS Nom FROM TP_Banques WHERE Cacher_Banque = false ORDER BY Nom_Banque", cbo_Banques);
@@ -253,6 +254,7 @@ namespace FenveTor
                         else
                             editor.EditValue = (int)Convert.ToInt16(CB);
 
+                        editor.Leave -= new EventHandler(cbo_Banques_EditValueChanged);
                         editor.Leave += new EventHandler(cbo_Banques_EditValueChanged);
                     }
                 }
@@ -382,6 +384,7 @@ namespace FenveTor
                 String Confirmer;
 
                 Boolean IsAlertMessage = false;
+                Boolean IsRecharger = false;
 
                 for (int i = 0; i < gridView1.RowCount; i++)
                 {
@@ -410,6 +413,7 @@ namespace FenveTor
                             if (Message_Erreur != "")
                             {
                                 MSOutils.MessagePanelControl(PanelControl, Message_Erreur, OKPanelImage.Error);
+                                if (IsRecharger == true) Charger_Balance();
                                 return;
                             }
                         }
@@ -426,12 +430,16 @@ namespace FenveTor
                         if (Message_Erreur != "")
                         {
                             MSOutils.MessagePanelControl(PanelControl, Message_Erreur, OKPanelImage.Error);
+                            if (IsRecharger == true) Charger_Balance();
                             return;
                         }
 
-                        Charger_Balance();
+                        IsRecharger = true;
                     }
                 }
+
+                if (IsRecharger == true)
+                    Charger_Balance();
 
                 if (IsAlertMessage == true)
                     MSOutils.MessagePanelControl(PanelControl, "Mise à jour des données avec succès", OKPanelImage.Information);
@@ -614,7 +622,7 @@ namespace FenveTor
                         gridView1.OptionsView.NewItemRowPosition = AllowAdd == true ? DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Top : DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.None;
                         gridView1.OptionsBehavior.Editable = AllowAdd == true || AllowEdit == true ? true : false;
 
-                        BBI_Supprimer.Visibility = Autorisations.Rows[i]["Consulter"].ToString() == "1" ? BarItemVisibility.Always : BarItemVisibility.Never;
+                        BBI_Supprimer.Visibility = AllowDelete == true ? BarItemVisibility.Always : BarItemVisibility.Never;
                         BBI_Imprimer.Visibility = Autorisations.Rows[i]["Imprimer"].ToString() == "1" ? BarItemVisibility.Always : BarItemVisibility.Never;
 
                         break;
