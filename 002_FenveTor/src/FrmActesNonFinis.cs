@@ -529,8 +529,9 @@ namespace FenveTor
                 // They are parsed with the current culture and turned into the same month-first
                 // bounds. Text that does not parse throws, and the catch below shows the error
                 // without reloading.
-                DateDebut = Convert.ToDateTime(txtDateDebut.Text).ToString("MM/dd/yyyy 00:00");
+                string debut = Convert.ToDateTime(txtDateDebut.Text).ToString("MM/dd/yyyy 00:00");
                 DateFin = Convert.ToDateTime(txtDateFin.Text).ToString("MM/dd/yyyy 23:59");
+                DateDebut = debut;
                 this.Charger_Contacts();
             }
             catch (Exception ex)

@@ -278,8 +278,9 @@ namespace FenveTor
 
                 Message_Help();
 
-                DateDebut = Convert.ToDateTime(txtDateDebut.Text).ToString("MM/dd/yyyy 00:00");
+                string debut = Convert.ToDateTime(txtDateDebut.Text).ToString("MM/dd/yyyy 00:00");
                 DateFin = Convert.ToDateTime(txtDateFin.Text).ToString("MM/dd/yyyy 23:59");
+                DateDebut = debut;
            
                 // DateLastSolde is the end of the day before the start date in MM/dd/yyyy for the query.
                 // DateLastSolde2 is the same day in dd/MM/yyyy for the Date cell of the opening

@@ -615,8 +615,9 @@ namespace FenveTor
         {
             try
             {
-                DateDebut = Convert.ToDateTime(txtDateDebut.Text).ToString("MM/dd/yyyy 00:00");
+                string debut = Convert.ToDateTime(txtDateDebut.Text).ToString("MM/dd/yyyy 00:00");
                 DateFin = Convert.ToDateTime(txtDateFin.Text).ToString("MM/dd/yyyy 23:59");
+                DateDebut = debut;
                 ChargerFactures();
                 Message_Help();
             }

@@ -463,8 +463,9 @@ namespace FenveTor {
         private void BBI_Rechercher_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
             try {
                 mChWhere = "";
-                DateDebut = Convert.ToDateTime(txtDateDebut.Text).ToString("MM/dd/yyyy 00:00");
+                string debut = Convert.ToDateTime(txtDateDebut.Text).ToString("MM/dd/yyyy 00:00");
                 DateFin = Convert.ToDateTime(txtDateFin.Text).ToString("MM/dd/yyyy 23:59");
+                DateDebut = debut;
 
                 Charger_Balance();
 

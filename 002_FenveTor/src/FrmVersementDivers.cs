@@ -460,8 +460,9 @@ namespace FenveTor
             {
                 mChWhere = "";
 
-                DateDebut = Convert.ToDateTime(txtDateDebut.Text).ToString("MM/dd/yyyy 00:00");
+                string debut = Convert.ToDateTime(txtDateDebut.Text).ToString("MM/dd/yyyy 00:00");
                 DateFin = Convert.ToDateTime(txtDateFin.Text).ToString("MM/dd/yyyy 23:59");
+                DateDebut = debut;
 
                 Charger_Balance();
             }
