@@ -88,6 +88,7 @@ namespace FenveTor
                     Text_Qte.MaxValue = 1000;
                     Text_Qte.MinValue = 0;
                     Text_Qte.IsFloatValue = false;
+                    Text_Qte.Leave -= new System.EventHandler(this.Text_Qte_Leave);
                     Text_Qte.Leave += new System.EventHandler(this.Text_Qte_Leave);
                 }
                 else

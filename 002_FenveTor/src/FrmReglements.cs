@@ -457,12 +457,14 @@ namespace FenveTor
                 {
                     LookUpEdit Editor = (LookUpEdit)View.ActiveEditor;
                     Editor.EditValue = (MR == null || MR == DBNull.Value) ? null : (object)Convert.ToInt32(MR);
+                    Editor.Leave -= new EventHandler(cbo_ModeReg_Leave);
                     Editor.Leave += new EventHandler(cbo_ModeReg_Leave);
                 }
                 else if (View.FocusedColumn.FieldName == "Banque" && View.ActiveEditor is LookUpEdit)
                 {
                     LookUpEdit Editor = (LookUpEdit)View.ActiveEditor;
                     Editor.EditValue = (CB == null || CB == DBNull.Value || CB.ToString() == "0") ? null : (object)Convert.ToInt32(CB);
+                    Editor.Leave -= new EventHandler(cbo_Banques_Leave);
                     Editor.Leave += new EventHandler(cbo_Banques_Leave);
                 }
             }

@@ -206,6 +206,7 @@ namespace FenveTor
                     }
                     // When the editor loses focus, cbo_Event_EditValueChanged copies both the key
                     // and the displayed name into the row.
+                    Edit.Leave -= new EventHandler(cbo_Event_EditValueChanged);
                     Edit.Leave += new EventHandler(cbo_Event_EditValueChanged);
                 }
             }
