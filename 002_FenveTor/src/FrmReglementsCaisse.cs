@@ -722,7 +722,7 @@ namespace FenveTor
                 int Code = 0;
                 Cursor.Current = Cursors.WaitCursor;
                 string Date = "", Code_Charge = "", Montant = "", Observation = "", Virement = "", Code_Banque = "0", MR_Payement = "0", Confirmer = "";
-                bool IsUpdated = false, IsError = false;
+                bool IsUpdated = false, IsError = false, Ajout = false;
                 for (int i = 0; i < gridView1.RowCount; i++)
                 {  
                     DataRow Row = gridView1.GetDataRow(i);
@@ -753,9 +753,11 @@ namespace FenveTor
                             Observation + "' , " + Code_Session + " , " + Confirmer + ", " + Virement + ")", CommandType.Text);
                         if (Message_Erreur != "") { IsError = true; break; }
                         IsUpdated = true;
-                        Charger_Balance();
+                        Ajout = true;
                     }                    
                 }
+                if (Ajout)
+                    Charger_Balance();
                 if (IsError)
                 {
                     MSOutils.MessagePanelControl(PanelControl, Message_Erreur, OKPanelImage.Error);
