@@ -275,11 +275,11 @@ namespace FenveTor
 
                         Date_Acte = Convert.ToDateTime(DateTime.Now.ToString("dd/MM/yyyy"));
                         //Ajouter les données dans la table
-                        if (Code_Facture > 0)
+                        if (Code_Facture > 0 && Table_New_Facture.Columns.Contains("Code_Facture"))
                         {
                             Table_New_Facture.Rows.Add(Code_Facture, Date_Acte, Nom_Acte, txt_Num_Dent.Text.ToString(), Cotation, Montant_Acte);
                         }
-                        else if (Code_Devis > 0)
+                        else if (Code_Devis > 0 && Table_New_Facture.Columns.Contains("Code_Devis"))
                         {
                             Table_New_Facture.Rows.Add(Code_Devis, Date_Acte, Nom_Acte, txt_Num_Dent.Text.ToString(), Cotation, Montant_Acte);
                         }
@@ -293,7 +293,7 @@ namespace FenveTor
 
                         //Ajuster Gridview 
                         //Afficher les mots dans la GridView
-                        if (Code_Facture > 0 || Code_Devis > 0)
+                        if (Table_New_Facture.Columns.Count > 5)
                         {
                             if (cbo_Liste_Devis.EditValue != null)
                             {
@@ -541,8 +541,10 @@ namespace FenveTor
             try
             {
                 //Nom Attribut
-                int TotalMontant = 0;
-                int RemiseMontant = 0;
+                double TotalMontant = 0;
+                double RemiseMontant = 0;
+                DataTable Table_Total = new DataTable();
+                DataTable Table_Remise = new DataTable();
 
                 string Lettre_Montant = "";
 
@@ -583,15 +585,17 @@ namespace FenveTor
                     DataSet DS = new DataSet();
 
                     //Calculer le Total
-                    Message_Erreur = MSAccess.LireDonnees("SELECT SUM(Montant) FROM Patient_Factures_Ext WHERE Code_Facture <= 100 AND Code_Facture= " + Code_Facture, CommandType.Text, ref TotalMontant);
+                    Message_Erreur = MSAccess.LireDonnees("SELECT SUM(Montant) FROM Patient_Factures_Ext WHERE Code_Facture <= 100 AND Code_Facture= " + Code_Facture, CommandType.Text, ref Table_Total);
 
                     if (Message_Erreur == "")
                     {
+                        if (Table_Total.Rows.Count > 0 && Table_Total.Rows[0][0] != DBNull.Value) TotalMontant = Convert.ToDouble(Table_Total.Rows[0][0]);
                         //Lire Donnée Remise
-                        Message_Erreur = MSAccess.LireDonnees("SELECT Remise_Facture FROM Patient_Factures WHERE Code_Facture <= 100 AND Code_Facture= " + Code_Facture, CommandType.Text, ref RemiseMontant);
+                        Message_Erreur = MSAccess.LireDonnees("SELECT Remise_Facture FROM Patient_Factures WHERE Code_Facture <= 100 AND Code_Facture= " + Code_Facture, CommandType.Text, ref Table_Remise);
 
                         if (Message_Erreur == "")
                         {
+                            if (Table_Remise.Rows.Count > 0 && Table_Remise.Rows[0][0] != DBNull.Value) RemiseMontant = Convert.ToDouble(Table_Remise.Rows[0][0]);
                             Lettre_Montant = NbrToLettre.ConvNombreLettre(Convert.ToDouble(TotalMontant - RemiseMontant), 0).ToString();
 
                             CD.SelectCommand.CommandText = "SELECT *,'" + Lettre_Montant.Replace("'", "''") + " DIRHAMS' AS Lettre FROM Req_Imprimer_Factures WHERE Code_Facture = " + Code_Facture;
