@@ -270,7 +270,7 @@ namespace FenveTor
                         DevExpress.XtraEditors.CheckedComboBoxEdit chk_Temp = new DevExpress.XtraEditors.CheckedComboBoxEdit();
                         chk_Temp = (DevExpress.XtraEditors.CheckedComboBoxEdit)item;
 
-                        c = chk_Temp.EditValue.ToString();
+                        c = Convert.ToString(chk_Temp.EditValue);
                         f = f + chk_Temp.Name.Substring(4) + "='" + c.Replace("'", "''") + "',";
                     }
                     else if (item.GetType() == typeof (DevExpress.XtraEditors.CheckEdit))

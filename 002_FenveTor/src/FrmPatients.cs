@@ -610,7 +610,7 @@ namespace FenveTor
             catch (Exception ex)
             {
                 MSOutils.MessagePanelControl(PC_Message, ex.Message, OKPanelImage.Error);
-                return true;
+                return false;
             }
  
         }

@@ -1974,7 +1974,7 @@ namespace FenveTor
                     {
                         CheckedComboBoxEdit CMB = new CheckedComboBoxEdit();
                         CMB = (CheckedComboBoxEdit)Cont;                      
-                        Valeur = CMB.EditValue.ToString().Replace("'", "''");
+                        Valeur = Convert.ToString(CMB.EditValue).Replace("'", "''");
                         Nom += CMB.Name.Substring(4) + "='" + Valeur + "',";
                     }
 
