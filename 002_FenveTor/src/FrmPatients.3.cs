@@ -438,15 +438,6 @@ namespace FenveTor
                 }
                 else
                 {
-                    // The displayed thumbnail is disposed and the stored one deleted before the
-                    // file dialog opens. If the dialog is cancelled, the patient is left with no
-                    // photo.
-                    if (Image_Patient.Image != null)
-                    {
-                        Image_Patient.Image.Dispose();
-                        Image_Patient.Image = null;
-                    }
-
                     // In local mode Dossier_Photo is a full path. In network mode it is only a
                     // folder name under the registry base path. The thumbnail always goes in a
                     // "Protrait" subfolder of it.
@@ -459,14 +450,6 @@ namespace FenveTor
                     {
                         Chemin_Patient = Url_Dossier_Photo + @"\" + Dossier_Photo + @"\" + "Protrait";
                     }
-                    if (Directory.Exists(Chemin_Patient))
-                    {
-                        if (File.Exists(Chemin_Patient + @"\" + "Photo_Thumb.bmp"))
-                        {
-                            File.Delete(Chemin_Patient + @"\" + "Photo_Thumb.bmp");
-                        }
-                    }
-
                     string filenameToLoad = "";
                     if (IsDossierLocal == true)
                     {
@@ -477,6 +460,20 @@ namespace FenveTor
                         filenameToLoad = SelectTextFile(Url_Dossier_Photo + @"\" + Dossier_Photo);
                     }
                     if (filenameToLoad == "") return;
+
+                    if (Image_Patient.Image != null)
+                    {
+                        Image_Patient.Image.Dispose();
+                        Image_Patient.Image = null;
+                    }
+
+                    if (Directory.Exists(Chemin_Patient))
+                    {
+                        if (File.Exists(Chemin_Patient + @"\" + "Photo_Thumb.bmp"))
+                        {
+                            File.Delete(Chemin_Patient + @"\" + "Photo_Thumb.bmp");
+                        }
+                    }
 
                     System.Drawing.Imaging.ImageFormat thisFormat = null;
 
