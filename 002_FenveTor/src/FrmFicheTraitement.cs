@@ -453,6 +453,7 @@ namespace FenveTor
 
                 FrmSchema.Charger_Traitements(true);
                 FrmSchema.Charger_Reglements();
+                FrmSchema.Initialiser_Champs();
                 Close();
             }
             catch (Exception ex)
@@ -461,7 +462,6 @@ namespace FenveTor
             }
             finally
             {
-                FrmSchema.Initialiser_Champs();
                 Cursor.Current = Cursors.Default;
             }
         }
