@@ -972,6 +972,7 @@ namespace FenveTor
 				FormInfos.lblAchat_Produit_LinkClicked(null, null);
 				
 				FormInfos.ShowDialog();
+				FormInfos.Dispose();
 				
 				Charger_Produits();
 			}
@@ -990,6 +991,7 @@ namespace FenveTor
 				FormInfos.lblAchat_Four_LinkClicked(null, null);
 
 				FormInfos.ShowDialog();
+				FormInfos.Dispose();
 
 				InitialiserFournisseurs();
 			}

@@ -221,6 +221,7 @@ namespace FenveTor
 
                 FrmCreateDossiers Frm = new FrmCreateDossiers(Type_Dossier, Chemin);
                 Frm.ShowDialog();
+                Frm.Dispose();
             }
             catch (Exception ex)
             {

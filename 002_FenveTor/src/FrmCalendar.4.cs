@@ -515,6 +515,7 @@ namespace FenveTor
                             // Modal, unlike the F1 and F2 forms, so the handler waits until it is
                             // closed.
                             Frm.ShowDialog();
+                            Frm.Dispose();
                         }
                     }
                     else if (e.KeyCode == Keys.Escape)
@@ -643,6 +644,7 @@ namespace FenveTor
             {
                 FrmPrintCalendar Frm = new FrmPrintCalendar(this);
                 Frm.ShowDialog();
+                Frm.Dispose();
             }
             catch (System.Exception excep)
             {

@@ -193,6 +193,7 @@ namespace FenveTor
                 FrmSession Frm = new FrmSession(this);
 
                 Frm.ShowDialog();
+                Frm.Dispose();
             }
 
             catch (Exception Exception)
@@ -592,6 +593,7 @@ namespace FenveTor
             FrmParametres Frm = new FrmParametres(Table_Autorisation);
             Frm.Text = " Paramètres:";
             Frm.ShowDialog();
+            Frm.Dispose();
 
         }
         #endregion
@@ -628,6 +630,7 @@ namespace FenveTor
                     FrmSaveDB FrmSaveDB = new FrmSaveDB();
 
                     FrmSaveDB.ShowDialog();
+                    FrmSaveDB.Dispose();
                 }
 
             }
@@ -667,6 +670,7 @@ namespace FenveTor
             FrmBoiteEnvoi Frm = new FrmBoiteEnvoi();
             Frm.Text = " Boîte d'envoi:";
             Frm.ShowDialog();
+            Frm.Dispose();
 
         }
         #endregion
@@ -697,6 +701,7 @@ namespace FenveTor
                 // first.
                 Frm.lblPatient_Contact_LinkClicked(null, null);
                 Frm.ShowDialog();
+                Frm.Dispose();
 
 
             }
@@ -764,6 +769,7 @@ namespace FenveTor
                 FrmTaches Frm = new FrmTaches(Table_Autorisation);
 
                 Frm.ShowDialog();
+                Frm.Dispose();
 
 
             }
@@ -1063,6 +1069,7 @@ namespace FenveTor
                 FrmListNotes Frm = new FrmListNotes(Table_Autorisation);
 
                 Frm.ShowDialog();
+                Frm.Dispose();
             }
             catch (Exception Exception)
             {
@@ -1078,6 +1085,7 @@ namespace FenveTor
             FrmBoiteReception2 Frm = new FrmBoiteReception2();
             Frm.Text = " Boîte de réception:";
             Frm.ShowDialog();
+            Frm.Dispose();
 
         }
         #endregion

@@ -491,6 +491,7 @@ namespace FenveTor
                 FrmParametres frm = new FrmParametres(Table_Autorisation, true);
                 frm.lblAchat_Four_LinkClicked(null, null);
                 frm.ShowDialog();
+                frm.Dispose();
             }
             catch (Exception ex)
             {

@@ -203,6 +203,7 @@ namespace FenveTor
                 FrmBonCommand fmBcs = new FrmBonCommand(Table_Autorisation, Code_BC);
                 fmBcs.Text = " Modifier le bon livraison:";
                 fmBcs.ShowDialog();
+                fmBcs.Dispose();
                 ChargerBonsReception();
             }
             catch (Exception ex)

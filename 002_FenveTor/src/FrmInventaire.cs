@@ -414,6 +414,7 @@ namespace FenveTor
                 Frm.lblAchat_Produit_LinkClicked(null, null);
 
                 Frm.ShowDialog();
+                Frm.Dispose();
 
                 InitialiserData();
             }
@@ -433,6 +434,7 @@ namespace FenveTor
                 Frm.lblAchat_Rayon_LinkClicked(null, null);
 
                 Frm.ShowDialog();
+                Frm.Dispose();
 
                 InitialiserRayons(); InitialiserData();
             }

@@ -271,6 +271,7 @@ namespace FenveTor
                 FrmParametres frm = new FrmParametres(Table_Autorisation, true);
                 frm.lblPatient_Med_LinkClicked(null, null);
                 frm.ShowDialog();
+                frm.Dispose();
             }
             catch (Exception Ex)
             {
@@ -288,6 +289,7 @@ namespace FenveTor
                     FrmParametres frm = new FrmParametres(Table_Autorisation, true);
                     frm.lblPatient_Ord_Type_LinkClicked(null, null);
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
                 catch (Exception Ex)
                 {

@@ -272,6 +272,7 @@ namespace FenveTor
                 FrmParametres Frm_Patient = new FrmParametres(Table_Autorisation, false);
                 Frm_Patient.lblPatient_Contact_LinkClicked(null, null);
                 Frm_Patient.ShowDialog();
+                Frm_Patient.Dispose();
                 Liste_Dentistes();
             }
             catch (Exception ex)
@@ -286,6 +287,7 @@ namespace FenveTor
                 FrmParametres Frm_Patient = new FrmParametres(Table_Autorisation, false);
                 Frm_Patient.lblPatient_Ville_LinkClicked(null, null);
                 Frm_Patient.ShowDialog();
+                Frm_Patient.Dispose();
                 Liste_Villes();
             }
             catch (Exception ex)
@@ -300,6 +302,7 @@ namespace FenveTor
                 FrmParametres Frm_Patient = new FrmParametres(Table_Autorisation, false);
                 Frm_Patient.lblPatient_Mut_LinkClicked(null, null);
                 Frm_Patient.ShowDialog();
+                Frm_Patient.Dispose();
                 Liste_Assurances();
             }
             catch (Exception ex)
@@ -314,6 +317,7 @@ namespace FenveTor
                 FrmParametres Frm_Patient = new FrmParametres(Table_Autorisation, false);
                 Frm_Patient.lblPatient_Maladie_LinkClicked(null, null);
                 Frm_Patient.ShowDialog();
+                Frm_Patient.Dispose();
                 Liste_Maladies();
             }
             catch (Exception ex)
@@ -328,6 +332,7 @@ namespace FenveTor
                 FrmParametres Frm_Patient = new FrmParametres(Table_Autorisation, false);
                 Frm_Patient.lblPatient_Prof_LinkClicked(null, null);
                 Frm_Patient.ShowDialog();
+                Frm_Patient.Dispose();
                 Liste_Professions();
             }
             catch (Exception ex)
@@ -681,6 +686,7 @@ namespace FenveTor
                 FrmParametres Frm_Patient = new FrmParametres(Table_Autorisation, false);
                 Frm_Patient.lblPatient_Motif_Open_LinkClicked(null, null);
                 Frm_Patient.ShowDialog();
+                Frm_Patient.Dispose();
                 Liste_Motifs_Ouverture();
             }
             catch (Exception ex)

@@ -322,6 +322,7 @@ namespace FenveTor
                             Lire_Montant_Cotation(cbo_ListeActe_N1.EditValue.ToString(), ref Montant, ref Cotation);
                             FrmFicheTraitement frm = new FrmFicheTraitement(this, Code_Patient, cbo_ListeActe_N1.EditValue.ToString(), cbo_ListeActe_N1.Text.ToString(),txt_Num_Dent.Text.ToString(), Montant, Cotation, Code_Session, IsAdmin, Allow_Montant, Allow_Remise);
                             frm.ShowDialog();
+                            frm.Dispose();
                         }
 
                         else if (TabControl_Liste.SelectedTabPage == TabPage_PlanTraitement && AllowAdd_PT)
@@ -334,6 +335,7 @@ namespace FenveTor
                             // The prosthesis form receives the act's name, not its code.
                             FrmFicheProthese frm = new FrmFicheProthese(Table_Autorisation, this, Code_Patient, cbo_ListeActe_N1.Text.ToString(), Code_Session);
                             frm.ShowDialog();
+                            frm.Dispose();
 
                         }
                         else if (TabControl_Liste.SelectedTabPage == TabPage_SchemaInitial && AllowAdd_SI )
@@ -402,6 +404,7 @@ namespace FenveTor
                             Lire_Montant_Cotation(cbo_ListeActe_N2.EditValue.ToString(), ref Montant, ref Cotation);
                             FrmFicheTraitement frm = new FrmFicheTraitement(this, Code_Patient, cbo_ListeActe_N2.EditValue.ToString(), cbo_ListeActe_N2.Text.ToString(), txt_Num_Dent.Text.ToString(), Montant, Cotation, Code_Session, IsAdmin, Allow_Montant, Allow_Remise);
                             frm.ShowDialog();
+                            frm.Dispose();
                         }
 
                         else if (TabControl_Liste.SelectedTabPage == TabPage_PlanTraitement && AllowAdd_PT)
@@ -417,6 +420,7 @@ namespace FenveTor
                         {
                             FrmFicheProthese frm = new FrmFicheProthese(Table_Autorisation, this, Code_Patient, cbo_ListeActe_N2.Text.ToString(), Code_Session);
                             frm.ShowDialog();
+                            frm.Dispose();
 
                         }
                         else if (TabControl_Liste.SelectedTabPage == TabPage_Devis)
@@ -495,6 +499,7 @@ namespace FenveTor
                             Lire_Montant_Cotation(cbo_ListeActe_N3.EditValue.ToString(), ref Montant, ref Cotation);
                             FrmFicheTraitement frm = new FrmFicheTraitement(this, Code_Patient, cbo_ListeActe_N3.EditValue.ToString(), cbo_ListeActe_N3.Text.ToString(), txt_Num_Dent.Text.ToString(), Montant, Cotation, Code_Session, IsAdmin, Allow_Montant, Allow_Remise);
                             frm.ShowDialog();
+                            frm.Dispose();
                         }
                         else if (TabControl_Liste.SelectedTabPage == TabPage_PlanTraitement && AllowAdd_PT)
                         {
@@ -509,6 +514,7 @@ namespace FenveTor
                         {
                             FrmFicheProthese frm = new FrmFicheProthese(Table_Autorisation, this, Code_Patient, cbo_ListeActe_N3.Text.ToString(), Code_Session);
                             frm.ShowDialog();
+                            frm.Dispose();
                         }
                         // Set before the reset so the event that follows is ignored.
                         B_ListeActe_N3 = true;
@@ -554,6 +560,7 @@ namespace FenveTor
                         Lire_Montant_Cotation(cbo_ListeActe_N4.EditValue.ToString(), ref Montant, ref Cotation);
                         FrmFicheTraitement frm = new FrmFicheTraitement(this, Code_Patient, cbo_ListeActe_N4.EditValue.ToString(), cbo_ListeActe_N4.Text.ToString(), txt_Num_Dent.Text.ToString(), Montant, Cotation, Code_Session, IsAdmin, Allow_Montant, Allow_Remise);
                         frm.ShowDialog();
+                        frm.Dispose();
                     }
                     else if (TabControl_Liste.SelectedTabPage == TabPage_PlanTraitement && AllowAdd_PT)
                     {
@@ -568,6 +575,7 @@ namespace FenveTor
                     {
                         FrmFicheProthese frm = new FrmFicheProthese(Table_Autorisation, this, Code_Patient, cbo_ListeActe_N4.Text.ToString(), Code_Session);
                         frm.ShowDialog();
+                        frm.Dispose();
                     }
                     else if (TabControl_Liste.SelectedTabPage == TabPage_Devis)
                     {

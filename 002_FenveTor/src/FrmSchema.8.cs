@@ -264,6 +264,7 @@ namespace FenveTor
                         Lire_Montant_Cotation(CodeActe.ToString(), ref Montant, ref Formule);
                         FrmFicheTraitement frm = new FrmFicheTraitement(this, Code_Patient, CodeActe.ToString(), NomActe, txt_Num_Dent.Text.ToString(), Montant, Formule, Code_Session, IsAdmin, Allow_Montant, Allow_Remise);
                         frm.ShowDialog();
+                        frm.Dispose();
                     }
                     else if (TabControl_Liste.SelectedTabPage == TabPage_PlanTraitement && AllowAdd_PT) { Ajouter_New_Plan(CodeActe.ToString()); }
                     else if (TabControl_Liste.SelectedTabPage == TabPage_SchemaInitial && AllowAdd_SI) { Inserer_SchemaInitial(CodeActe.ToString()); }
@@ -449,11 +450,13 @@ namespace FenveTor
                 {
                     FrmImageActe frm = new FrmImageActe(this);
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
                 else if (e.Button.Tag.ToString() == "Adulte_Enfant")
                 {
                     FrmAdulteEnfant frm = new FrmAdulteEnfant(this, Code_Patient, ((short)eTypeSchema).ToString(), Allow_Patients_Examen);
                     frm.ShowDialog();
+                    frm.Dispose();
 
                     // After the adult/child dialog, the chart on the active tab is reloaded. The
                     // schema type is set before each reload because the loaders query by
@@ -603,6 +606,7 @@ namespace FenveTor
                 // The parameters dialog is opened directly on the patient acts section.
                 frm.lblPatient_Acte_LinkClicked(null, null);
                 frm.ShowDialog();
+                frm.Dispose();
 
                 // Levels 2–4 are hidden and emptied so the act selection starts again from level
                 // 1. Charger_Actes then reloads any acts added in the dialog.
