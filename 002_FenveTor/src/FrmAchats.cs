@@ -493,7 +493,10 @@ namespace FenveTor
         {
             try
             {
-                // The previous panel is removed first so only one child fills the group box.
+                // The previous panel is disposed, which removes it, so only one child fills the
+                // group box.
+                while (GC_Achats.Controls.Count > 0)
+                    GC_Achats.Controls[0].Dispose();
                 GC_Achats.Controls.Clear();
                 // Dispatch goes by the group caption text, so renaming "Achats" or "Historiques"
                 // in the designer silently stops those entries from opening anything.

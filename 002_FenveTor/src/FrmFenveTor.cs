@@ -1042,7 +1042,9 @@ namespace FenveTor
             {
 
                 // The panel is rebuilt on each opening, so a new FrmConversations replaces the
-                // previous one.
+                // previous one, which is disposed.
+                while (this.GC_Chat.Controls.Count > 0)
+                    this.GC_Chat.Controls[0].Dispose();
                 this.GC_Chat.Controls.Clear();
 
                 FrmConversations Conversations = new FrmConversations(this, this.Id_Computer, this.Code_Session, this.Nom_Session);
