@@ -740,6 +740,33 @@ namespace FenveTor.Tests
         }
 
         [Fact]
+        public void Resources_FirstChairInactive_ABookingInTheSecondIsWritten()
+        {
+            Harness.Reset();
+            Ecrire("UPDATE TP_Ressources SET Actif_Ressource = 0 WHERE Code_Ressource = 1");
+            FrmFenveTor Frm;
+            SchedulerControl Sc;
+            Ouvrir(out Frm, out Sc);
+            try
+            {
+                Harness.When<FrmRendezVous>(Rv =>
+                {
+                    Nouveau_Patient(Rv, "Dupont", "Jean");
+                    Harness.Find<Control>(Rv, "txSubject").Text = "Chaise 2";
+                    Harness.Click(Rv, "btnOK");
+                });
+                DoubleClic(Sc, Case(Sc, Jour.AddHours(9), 2));
+                Harness.Pump();
+                Assert.Equal(2L, Convert.ToInt64(Lire("SELECT ResourceId FROM RendezVous WHERE Sujet = 'Chaise 2'").Rows.Cast<DataRow>().Single()[0]));
+                Assert.Empty(Harness.Messages);
+            }
+            finally
+            {
+                Frm.Dispose();
+            }
+        }
+
+        [Fact]
         public void Print_Options_ShowThePreviewOfTheDay()
         {
             Harness.Reset();
@@ -825,13 +852,15 @@ namespace FenveTor.Tests
             Ecrire("INSERT INTO TP_Feries (Nom_Ferie, DateDebut_Ferie, DateFin_Ferie, IsHoliday_Ferie, Lock_Ferie, Note_Ferie, Cacher_Ferie) VALUES ('Fête fermée', #" + Date + "#, #" + Date + "#, False, True, '', False)");
             FrmFenveTor Frm;
             SchedulerControl Sc;
-            Ouvrir(out Frm, out Sc);
+            FrmCalendar Cal = Ouvrir(out Frm, out Sc);
             try
             {
                 bool Ouvert = false;
                 Harness.When<FrmRendezVous>(Rv => { Ouvert = true; Harness.Click(Rv, "btnAnnuler"); });
                 DoubleClic(Sc, Case(Sc, Jour.AddHours(9), 1));
                 Assert.False(Ouvert);
+                // The refused booking leaves the refresh from the other workstations on.
+                Assert.True(Champ<Timer>(Cal, "Time_Refresh").Enabled);
                 Assert.Single(Harness.Messages);
                 Assert.StartsWith("Le " + string.Format("{0:D}", Jour) + " au ", Harness.Messages[0]);
                 Assert.EndsWith(" c'est Fête fermée", Harness.Messages[0]);

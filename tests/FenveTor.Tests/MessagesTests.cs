@@ -184,7 +184,7 @@ namespace FenveTor.Tests
             Harness.Reset();
             DateTime Demain = DateTime.Today.AddDays(1);
             Executer("INSERT INTO TP_Civilites (Nom_Civilite) VALUES ('Mme')");
-            Executer("UPDATE TP_Evenements SET Message_Eve = '[Civilité] [Nom], joyeux anniversaire pour vos [Age] !' WHERE Code_Eve = 2");
+            Executer("UPDATE TP_Evenements SET Message_Eve = '[Civilité] [Nom] : joyeux anniversaire pour vos [Age] !' WHERE Code_Eve = 2");
             Executer("INSERT INTO Patients (Nom_Pat, Prenom_Pat, EtatCivil, TelGSM_Pat, DateNaissance_Pat) VALUES ('ALAMI', 'Sara', 1, '06 12-34-56-78', '" + Jour(DateTime.Today.AddYears(-30)) + "')");
             Executer("INSERT INTO Patients (Nom_Pat, Prenom_Pat, TelGSM_Pat, DateNaissance_Pat) VALUES ('BENANI', 'Ali', '0623456789', '" + Jour(Demain.AddYears(-40)) + "')");
             Executer("INSERT INTO RendezVous (PatientId, HoraireDebut, HoraireFin) VALUES (1, '" + Jour(Demain, "10:30:00") + "', '" + Jour(Demain, "11:00:00") + "')");
@@ -208,7 +208,7 @@ namespace FenveTor.Tests
                     Assert.Equal(new[] { "Anniversaire", "Détartrage", "Rendez-vous", "Rendez-vous" }, Colonne(Vue, "SMS").OrderBy(s => s));
                     List<string> Messages = Colonne(Vue, "Message");
                     Assert.Contains("Mme ALAMI Sara, nous vous rappelons votre rendez-vous du " + Demain.ToString("dddd dd MMMM yyyy") + " à 10h30. Votre cabinet dentaire.", Messages);
-                    Assert.Contains("Mme ALAMI, joyeux anniversaire pour vos 30 ans !", Messages);
+                    Assert.Contains("Mme ALAMI : joyeux anniversaire pour vos 30 ans !", Messages);
                     Assert.Contains("BENANI Ali, détartrage offert ce mois-ci.", Messages);
                     Assert.Equal(Vue.RowCount, Colonne(Vue, "Envoyer").Count(e => e == "O"));
 

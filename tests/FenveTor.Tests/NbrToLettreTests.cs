@@ -11,6 +11,8 @@ namespace FenveTor.Tests
         [InlineData(1580, "MILLE CINQ CENT QUATRE-VINGTS")]
         [InlineData(71, "SOIXANTE ET ONZE")]
         [InlineData(2000000, "DEUX MILLIONS ")]
+        [InlineData(1567000, "UN MILLION CINQ CENT SOIXANTE-SEPT MILLE ")]
+        [InlineData(3000000000, "TROIS MILLIARDS ")]
         [InlineData(-50, "CINQUANTE")]
         [InlineData(0, "")]
         [InlineData(1e15, "")]

@@ -727,6 +727,9 @@ namespace FenveTor.Tests
                 Assert.Equal("Gants|12|2|" + DateTime.Today.AddDays(30).ToString("dd/MM/yyyy HH:mm:ss") + "\nMasques|0|2|",
                     Lignes("SELECT Libelle_Produit, Qte_Produit, Code_Rayon, DatePeremption_Produit FROM TP_Produits ORDER BY Libelle_Produit"));
                 Assert.Equal(DateTime.Today.ToString("dd/MM/yyyy HH:mm:ss") + "|Fin d'année|1", Lignes("SELECT Date_Inv, Note_Inv, Code_Session FROM Inventaire"));
+                // Saved again with nothing changed: no second inventory.
+                Harness.ClickItem(Inv, "BBI_Enregistrer");
+                Assert.Equal("1", Lignes("SELECT COUNT(*) FROM Inventaire"));
                 Assert.Empty(Harness.Messages);
             }
             finally

@@ -333,6 +333,10 @@ namespace FenveTor.Tests
                 Saisir(Vue(S, "GC_ActesPatient"), 0, "Remise_Reg", 20);
                 Assert.Equal(130m, Valeur("SELECT Montant_Acte FROM Traitements"));
                 Assert.Equal("130,00 DH", Harness.Find<Control>(S, "lblMontantSolde").Text);
+                // A discount with decimals is stored as typed.
+                Saisir(Vue(S, "GC_ActesPatient"), 0, "Remise_Reg", 12.5);
+                Assert.Equal(137.5m, Valeur("SELECT Montant_Acte FROM Traitements"));
+                Assert.Equal("137,50 DH", Harness.Find<Control>(S, "lblMontantSolde").Text);
             }
             finally
             {
@@ -833,6 +837,37 @@ namespace FenveTor.Tests
                 Harness.Click(S, "btn_Enregistrer_Facture");
                 Assert.Equal("Accord du patient", Valeur("SELECT Note_Facture FROM Patient_Factures WHERE Code_Facture = 1"));
                 Assert.Equal(450m, Somme("SELECT SUM(Montant) FROM Patient_Factures_Ext WHERE Code_Facture = 1"));
+            }
+            finally
+            {
+                Frm.Dispose();
+            }
+        }
+
+        /// <summary>On the plan, quote and invoice pages, an act added after the first save joins the saved lines.</summary>
+        [Fact]
+        public void PlanDevisFacture_UnActeAjouteApresLEnregistrement_RejointLesLignes()
+        {
+            Preparer();
+            FrmFenveTor Frm = Harness.Start();
+            try
+            {
+                FrmSchema S = Schema(Frm);
+                foreach (string[] Page in new[] {
+                    new[] { "TabPage_PlanTraitement", "GC_PlanTraitement", "btn_Enregistrer_Plan", "Plan_Traitements_Ext WHERE Code_Plan" },
+                    new[] { "TabPage_Devis", "GC_New_Devis", "btn_Enregistrer_Devis", "Devis_Ext WHERE Code_Devis" },
+                    new[] { "TabPage_Facture", "GC_New_Facture", "btn_Enregistrer_Facture", "Patient_Factures_Ext WHERE Code_Facture" } })
+                {
+                    Onglet(S, Page[0]);
+                    Acte(S, "Détartrage");
+                    Harness.Click(S, Page[2]);
+                    Acte(S, "Carie", 16);
+                    Assert.Equal(2, Vue(S, Page[1]).RowCount);
+                    Harness.Click(S, Page[2]);
+                    Assert.Equal("Mise à jour des données avec succès", Panneau(S));
+                    Assert.Equal(2, Lire("SELECT * FROM " + Page[3] + " = 1").Rows.Count);
+                }
+                Assert.Empty(Harness.Messages);
             }
             finally
             {
