@@ -210,7 +210,7 @@ namespace FenveTor.Tests
 
         #region Comptabilité › Caisse
 
-        /// <summary>J-CPT-CASH-OUT: a cash disbursement typed, changed, found by dates, printed and deleted.</summary>
+        /// <summary>A cash disbursement typed, changed, found by dates, printed and deleted.</summary>
         [Fact]
         public void Caisse_Decaissement_Saisi_Modifie_Recherche_Imprime_Supprime()
         {
@@ -304,7 +304,7 @@ namespace FenveTor.Tests
             }
         }
 
-        /// <summary>J-CPT-CHARGE-ADD: the Charges button opens the settings' Charges page; the charge added there is in the list at once.</summary>
+        /// <summary>The Charges button opens the settings' Charges page; the charge added there is in the list at once.</summary>
         [Fact]
         public void Caisse_AjoutDeCharge_ParLeBoutonCharges_EstDansLaListe()
         {
@@ -346,7 +346,7 @@ namespace FenveTor.Tests
 
         #region Comptabilité › Banque
 
-        /// <summary>J-CPT-BANK-OUT: a charge paid by cheque: its bank comes from the charge, the cheque number is typed; printed.</summary>
+        /// <summary>A charge paid by cheque: its bank comes from the charge, the cheque number is typed; printed.</summary>
         [Fact]
         public void Banque_Reglement_ParCheque_PrendLaBanqueDeLaCharge_EtSImprime()
         {
@@ -382,7 +382,7 @@ namespace FenveTor.Tests
             }
         }
 
-        /// <summary>J-CPT-BANK-IN: a deposit typed with its bank; without a bank it is refused; the Delete key removes one.</summary>
+        /// <summary>A deposit typed with its bank; without a bank it is refused; the Delete key removes one.</summary>
         [Fact]
         public void Banque_Versement_Saisi_SansBanqueRefuse_SupprimeParLaToucheSuppr()
         {
@@ -415,7 +415,7 @@ namespace FenveTor.Tests
             }
         }
 
-        /// <summary>J-CPT-BANK-STATE: the statement of the deposits and cheques typed: the opening balance of earlier
+        /// <summary>The statement of the deposits and cheques typed: the opening balance of earlier
         /// movements, the new balance, the filters (bank, cheque, confirmed), printed.</summary>
         [Fact]
         public void Banque_Etat_SoldeDesMouvementsSaisis_FiltresEtImpression()
@@ -487,7 +487,7 @@ namespace FenveTor.Tests
                 + "(1, '" + Jour(1, 15) + "', 800, 0, 'P', 1), (1, '" + Jour(3, 15) + "', 600, 0, 'P', 1), (1, '" + Jour(3, 16) + "', 1000, 1, 'P', 1)");
         }
 
-        /// <summary>J-CPT-CASH-BAL: cash payments are credits; cash disbursements and deposits typed in the program are
+        /// <summary>Cash payments are credits; cash disbursements and deposits typed in the program are
         /// debits; earlier movements make the opening balance.</summary>
         [Fact]
         public void Caisse_Balance_DesMouvementsSaisis_AvecAncienSolde()
@@ -523,7 +523,7 @@ namespace FenveTor.Tests
             }
         }
 
-        /// <summary>J-CPT-CAB-BAL: every payment is a receipt; every disbursement and supplier invoice is an expense;
+        /// <summary>Every payment is a receipt; every disbursement and supplier invoice is an expense;
         /// a deposit only moves money inside the practice.</summary>
         [Fact]
         public void Cabinet_Balance_RecettesEtDepenses()
@@ -591,7 +591,7 @@ namespace FenveTor.Tests
                 + "('Loyer', 3000, 0, 0, False, False, False), ('Assurance', 900, 1, 1, False, True, False), ('Taxe', 500, 0, 2, False, False, False), ('Ordre', 1200, 0, 3, False, False, False)");
         }
 
-        /// <summary>J-CPT-AUTOCHARGES: a December task posts the charges of every period (monthly to yearly) and queues January.</summary>
+        /// <summary>A December task posts the charges of every period (monthly to yearly) and queues January.</summary>
         [Fact]
         public void ChargesAuto_Decembre_PosteToutesLesPeriodes_EtPrepareJanvier()
         {
@@ -614,7 +614,7 @@ namespace FenveTor.Tests
             }
         }
 
-        /// <summary>J-CPT-AUTOCHARGES on a new database: its first task posts the month's charges at the first start, and the next start nothing more.</summary>
+        /// <summary>On a new database: its first task posts the month's charges at the first start, and the next start nothing more.</summary>
         [Fact]
         public void ChargesAuto_BaseNeuve_LePremierDemarragePosteLeMois_LeSuivantRien()
         {
@@ -678,7 +678,7 @@ namespace FenveTor.Tests
 
         #region Statistiques
 
-        /// <summary>J-STA-RECETTES: the followed-up receipts per year, per month of each year, per payment mode; printed.</summary>
+        /// <summary>The followed-up receipts per year, per month of each year, per payment mode; printed.</summary>
         [Fact]
         public void Statistiques_Recettes_ParAnnee_ParMois_ParMode_EtImpression()
         {
@@ -798,7 +798,7 @@ namespace FenveTor.Tests
             }
         }
 
-        /// <summary>J-STA-ACTES: the acts counted one per tooth, per act marked for statistics; with sub-acts, the acts filed under it.</summary>
+        /// <summary>The acts counted one per tooth, per act marked for statistics; with sub-acts, the acts filed under it.</summary>
         [Fact]
         public void Statistiques_Actes_ParDent_EtSousActes()
         {
@@ -828,7 +828,7 @@ namespace FenveTor.Tests
             }
         }
 
-        /// <summary>J-STA-STOCK: the consumption entries per product.</summary>
+        /// <summary>The consumption entries per product.</summary>
         [Fact]
         public void Statistiques_Stock_ConsommationParProduit()
         {
@@ -854,7 +854,7 @@ namespace FenveTor.Tests
             }
         }
 
-        /// <summary>J-STA-RDV: one slice per appointment status over the period; deleted (hidden) ones left out; printed.</summary>
+        /// <summary>One slice per appointment status over the period; deleted (hidden) ones left out; printed.</summary>
         [Fact]
         public void Statistiques_RendezVous_ParEtat_SurLaPeriode()
         {
@@ -890,7 +890,7 @@ namespace FenveTor.Tests
             }
         }
 
-        /// <summary>J-STA-REMISE: shown only when discounts are allowed; the discounts of acts, quotes and invoices.</summary>
+        /// <summary>Shown only when discounts are allowed; the discounts of acts, quotes and invoices.</summary>
         [Fact]
         public void Statistiques_Remises_SeulementSiPermises()
         {
@@ -916,7 +916,7 @@ namespace FenveTor.Tests
             }
         }
 
-        /// <summary>J-STA-ACTES-SESSION: the acts recorded by each user.</summary>
+        /// <summary>The acts recorded by each user.</summary>
         [Fact]
         public void Statistiques_ActesParSession()
         {

@@ -201,7 +201,7 @@ namespace FenveTor.Tests
 
         #region Purchases: delivery notes (Achats › Bons de Livraison)
 
-        /// <summary>J-ACH-BL-NEW: a new note from its lines; amounts before and after tax and discounts computed per line, totals in the footer and the header.</summary>
+        /// <summary>A new note from its lines; amounts before and after tax and discounts computed per line, totals in the footer and the header.</summary>
         [Fact]
         public void Achats_MontreLesEntreesSelonLesDroitsDeLUtilisateur()
         {
@@ -339,7 +339,7 @@ namespace FenveTor.Tests
             }
         }
 
-        /// <summary>J-ACH-BL-LIST: the notes with their lines as details (expand, collapse), the totals, and the print with the lines.</summary>
+        /// <summary>The notes with their lines as details (expand, collapse), the totals, and the print with the lines.</summary>
         [Fact]
         public void BonLivraison_Liste_DetailsTotauxEtImpression()
         {
@@ -380,7 +380,7 @@ namespace FenveTor.Tests
             }
         }
 
-        /// <summary>J-ACH-BL-EDIT: a double click opens the note with its supplier and lines; a changed quantity and a deleted line are saved.</summary>
+        /// <summary>A double click opens the note with its supplier and lines; a changed quantity and a deleted line are saved.</summary>
         [Fact]
         public void BonLivraison_Modifier_QuantiteEtLigneSupprimee()
         {
@@ -417,7 +417,7 @@ namespace FenveTor.Tests
             }
         }
 
-        /// <summary>J-ACH-BL-VALIDATE: ticked notes are validated (only those), and count in the supplier's balance.</summary>
+        /// <summary>Ticked notes are validated (only those), and count in the supplier's balance.</summary>
         [Fact]
         public void BonLivraison_Valider_LesBonsCochesComptentAuSolde()
         {
@@ -444,7 +444,7 @@ namespace FenveTor.Tests
             }
         }
 
-        /// <summary>J-ACH-BL-DELETE: the Delete key removes the note and its lines once confirmed; answered No, nothing goes.</summary>
+        /// <summary>The Delete key removes the note and its lines once confirmed; answered No, nothing goes.</summary>
         [Fact]
         public void BonLivraison_Supprimer_ApresConfirmation()
         {
@@ -481,7 +481,7 @@ namespace FenveTor.Tests
 
         #region Purchases: supplier invoices (Achats › Factures)
 
-        /// <summary>J-ACH-INVOICES: an invoice for a validated note, with its discount, mode, bank and cheque, is saved from the supplier's detail; the balance follows; date search; print.</summary>
+        /// <summary>An invoice for a validated note, with its discount, mode, bank and cheque, is saved from the supplier's detail; the balance follows; date search; print.</summary>
         [Fact]
         public void Factures_ReglementDUnBL_SoldeRechercheEtImpression()
         {
@@ -575,7 +575,7 @@ namespace FenveTor.Tests
 
         #region Purchases: histories (Achats › Historiques)
 
-        /// <summary>J-ACH-HIST-BL: the notes of the year with their lines; a date search reaches older ones; print.</summary>
+        /// <summary>The notes of the year with their lines; a date search reaches older ones; print.</summary>
         [Fact]
         public void HistoriqueBL_AnneeEnCours_RechercheEtImpression()
         {
@@ -607,7 +607,7 @@ namespace FenveTor.Tests
             }
         }
 
-        /// <summary>J-ACH-HIST-FACT: each supplier with its invoices of the range; print.</summary>
+        /// <summary>Each supplier with its invoices of the range; print.</summary>
         [Fact]
         public void HistoriqueFactures_ParFournisseur_Impression()
         {
@@ -640,7 +640,7 @@ namespace FenveTor.Tests
 
         #region Stock (top button Stock)
 
-        /// <summary>J-STK-CONSUME: the quantities used are logged and taken off the products' stock; a line deleted is not; print.</summary>
+        /// <summary>The quantities used are logged and taken off the products' stock; a line deleted is not; print.</summary>
         [Fact]
         public void Gestion_Consommation_LeStockBaisse()
         {
@@ -701,7 +701,7 @@ namespace FenveTor.Tests
             }
         }
 
-        /// <summary>J-STK-INVENTORY: counted quantities and shelves are written to the products and the inventory is logged with its note; print.</summary>
+        /// <summary>Counted quantities and shelves are written to the products and the inventory is logged with its note; print.</summary>
         [Fact]
         public void Inventaire_QuantitesEtRayons_InventaireEnregistre()
         {
@@ -738,7 +738,7 @@ namespace FenveTor.Tests
             }
         }
 
-        /// <summary>J-STK-RUPTURE: products at or below their minimum, the empty ones marked; print.</summary>
+        /// <summary>Products at or below their minimum, the empty ones marked; print.</summary>
         [Fact]
         public void Ruptures_ProduitsSousLeMinimum_Impression()
         {
@@ -765,7 +765,7 @@ namespace FenveTor.Tests
             }
         }
 
-        /// <summary>J-STK-PEREMPTION: products past their expiry date or within the shelf life (TO_Stock, 30 days) of it; print.</summary>
+        /// <summary>Products past their expiry date or within the shelf life (TO_Stock, 30 days) of it; print.</summary>
         [Fact]
         public void Peremptions_PasseesOuProches_Impression()
         {
@@ -795,7 +795,7 @@ namespace FenveTor.Tests
             }
         }
 
-        /// <summary>J-STK-HIST-CONSO: the consumptions logged by the Gestion page, product, shelf and quantity; print.</summary>
+        /// <summary>The consumptions logged by the Gestion page, product, shelf and quantity; print.</summary>
         [Fact]
         public void HistoriqueConsommations_ApresUneConsommation()
         {
@@ -822,7 +822,7 @@ namespace FenveTor.Tests
             }
         }
 
-        /// <summary>J-STK-HIST-INV: the inventories logged by the Inventaire page with their note; print.</summary>
+        /// <summary>The inventories logged by the Inventaire page with their note; print.</summary>
         [Fact]
         public void HistoriqueInventaires_ApresUnInventaire()
         {
