@@ -32,7 +32,7 @@ namespace FenveTor
         String Lock_Sa = "";
         String Lock_Di = "";
         /// <summary>
-        /// Range read by OnInitAppointements; only the date part is used in its filter.
+        /// Range read by OnInitAppointments; only the date part is used in its filter.
         /// </summary>
         DateTime nstart = new DateTime();
         DateTime nend = new DateTime();
@@ -115,7 +115,7 @@ namespace FenveTor
         /// the scheduler storage already holds the change. An empty Req re-reads every appointment
         /// between nstart and nend.
         /// </summary>
-        private void OnInitAppointements(string Req)
+        private void OnInitAppointments(string Req)
         {
             try
             {
@@ -308,12 +308,12 @@ namespace FenveTor
         /// <summary>
         /// Computer id, permissions and session are set before OnInitCalendar runs.
         /// </summary>
-        public FrmCalendar(int CodeSession, int Code_Comptuer, DataTable Autorisations)
+        public FrmCalendar(int CodeSession, int Code_Computer, DataTable Autorisations)
         {
             try
             {
                 InitializeComponent();
-                Id_Computer = Code_Comptuer;
+                Id_Computer = Code_Computer;
                 Table_Autorisations = Autorisations;
                 AutorisationsLocal(Table_Autorisations);
                 Code_Session = CodeSession;

@@ -63,7 +63,7 @@ namespace FenveTor
                         lastFetchedInterval = new DevExpress.XtraScheduler.TimeInterval(nstart - TimeSpan.FromDays(7), nend + TimeSpan.FromDays(7));
                         this.nstart = nstart;
                         this.nend = nend;
-                        OnInitAppointements("");
+                        OnInitAppointments("");
                     }
                 }
             }
@@ -524,17 +524,17 @@ namespace FenveTor
                         {
                             strReq = "UPDATE RendezVous SET [Sujet]='" + subject + "',[ReminderInfo]='" + message1 + "',[Description]='" + description + "',[LabelId]=" + label + ",[StatusId]=" + status + ",[ResourceId]=" + id_resource + ",[PatientId]=" + id_patient + ",[HoraireDebut]=#" + date_debut + "#,[HoraireFin]=#" + date_fin + "#,[AllDay]=" + allday + ",[Code_Session]=" + Code_Session + " WHERE Code_RDV=" + Code_RDV.ToString();
 
-                            OnInitAppointements(strReq);
+                            OnInitAppointments(strReq);
                         }
                         break;
                     case FrmCalendar.ModeAppointement.Deleted:
                         strReq = "DELETE FROM RendezVous WHERE Code_RDV=" + Code_RDV.ToString();
-                        OnInitAppointements(strReq);
+                        OnInitAppointments(strReq);
                         onInitTabControlPatient();
                         break;
                     case FrmCalendar.ModeAppointement.Inserted:
                         strReq = "INSERT INTO RendezVous ([Sujet],[Description],[LabelId],[ReminderInfo],[StatusId],[ResourceId],[PatientId],[HoraireDebut],[HoraireFin],[AllDay],[Code_Session]) VALUES ('" + subject + "','" + description + "'," + label + ",'" + message1 + "'," + status + "," + id_resource + "," + id_patient + ",#" + date_debut + "#,#" + date_fin + "#," + allday + "," + Code_Session + ")";
-                        OnInitAppointements(strReq);
+                        OnInitAppointments(strReq);
                         break;
                 }
 
@@ -626,7 +626,7 @@ namespace FenveTor
                 if (IsUpdate == 0)
                 {
                     this.MSAccess.MAJDonnees("UPDATE TF_Computer SET [IsUpdate] = True WHERE Code_Computer = " + Id_Computer, System.Data.CommandType.Text);
-                    OnInitAppointements("");
+                    OnInitAppointments("");
                 }
             }
             catch (Exception Ex)

@@ -190,9 +190,9 @@ namespace FenveTor
                 // capture is whatever is on screen there, at PC_Schema1's size, so the chart must
                 // be visible and uncovered when the report is built.
                 Point Origine = PC_Schema1.PointToScreen(Point.Empty);
-                using (Graphics ShreenShot = Graphics.FromImage(Image_Palatin))
+                using (Graphics ScreenShot = Graphics.FromImage(Image_Palatin))
                 {
-                    ShreenShot.CopyFromScreen(Origine.X, Origine.Y, 0, 0, Taille_Ecran);
+                    ScreenShot.CopyFromScreen(Origine.X, Origine.Y, 0, 0, Taille_Ecran);
                 }
 
                 // The capture is stretched into a fixed 740 x 312 box at y = 40, so its aspect
