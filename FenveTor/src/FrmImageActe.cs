@@ -26,8 +26,7 @@ namespace FenveTor
         {
             DataTable TDActes = new DataTable();
             
-            DevExpress.XtraEditors.PictureEdit Pic_Actes = new DevExpress.XtraEditors.PictureEdit();
-            Pic_Actes = (DevExpress.XtraEditors.PictureEdit)sender;
+            DevExpress.XtraEditors.PictureEdit Pic_Actes = (DevExpress.XtraEditors.PictureEdit)sender;
             short Code_Image = 0;
             short Code_Acte = 0;
             String Nom_Acte = "";

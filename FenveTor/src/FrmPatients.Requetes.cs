@@ -31,33 +31,28 @@ namespace FenveTor
                 {
                     if (item.GetType() == typeof (DevExpress.XtraEditors.TextEdit))
                     {
-                        DevExpress.XtraEditors.TextEdit txt_Temp = new DevExpress.XtraEditors.TextEdit();
-                        txt_Temp = (DevExpress.XtraEditors.TextEdit)item;
+                        DevExpress.XtraEditors.TextEdit txt_Temp = (DevExpress.XtraEditors.TextEdit)item;
                         txt_Temp.Text = "";
                     }
                     else if (item.GetType() == typeof (DevExpress.XtraEditors.MemoEdit))
                     {
-                        DevExpress.XtraEditors.MemoEdit txt_Temp = new DevExpress.XtraEditors.MemoEdit();
-                        txt_Temp = (DevExpress.XtraEditors.MemoEdit)item;
+                        DevExpress.XtraEditors.MemoEdit txt_Temp = (DevExpress.XtraEditors.MemoEdit)item;
                         txt_Temp.Text = "";
                     }
                     else if (item.GetType() == typeof (DevExpress.XtraEditors.LookUpEdit))
                     {
-                        DevExpress.XtraEditors.LookUpEdit cbo_Temp = new DevExpress.XtraEditors.LookUpEdit();
-                        cbo_Temp = (DevExpress.XtraEditors.LookUpEdit)item;
+                        DevExpress.XtraEditors.LookUpEdit cbo_Temp = (DevExpress.XtraEditors.LookUpEdit)item;
                         cbo_Temp.EditValue = null;
                     }
                     else if (item.GetType() == typeof (DevExpress.XtraEditors.CheckedComboBoxEdit))
                     {
-                        DevExpress.XtraEditors.CheckedComboBoxEdit chk_Temp = new DevExpress.XtraEditors.CheckedComboBoxEdit();
-                        chk_Temp = (DevExpress.XtraEditors.CheckedComboBoxEdit)item;
+                        DevExpress.XtraEditors.CheckedComboBoxEdit chk_Temp = (DevExpress.XtraEditors.CheckedComboBoxEdit)item;
                         chk_Temp.EditValue = null;
                         chk_Temp.SetEditValue(null);
                     }
                     else if (item.GetType() == typeof (DevExpress.XtraEditors.CheckEdit))
                     {
-                        DevExpress.XtraEditors.CheckEdit chk_Temp = new DevExpress.XtraEditors.CheckEdit();
-                        chk_Temp = (DevExpress.XtraEditors.CheckEdit)item;
+                        DevExpress.XtraEditors.CheckEdit chk_Temp = (DevExpress.XtraEditors.CheckEdit)item;
 
                         if (chk_Temp.Name.Substring(4) == "Archiver" ||
                             chk_Temp.Name.Substring(4) == "AlerteAnniversaire")
@@ -71,8 +66,7 @@ namespace FenveTor
                     }
                     else if (item.GetType() == typeof (DevExpress.XtraEditors.DateEdit))
                     {
-                        DevExpress.XtraEditors.DateEdit dat_Temp = new DevExpress.XtraEditors.DateEdit();
-                        dat_Temp = (DevExpress.XtraEditors.DateEdit)item;
+                        DevExpress.XtraEditors.DateEdit dat_Temp = (DevExpress.XtraEditors.DateEdit)item;
                         dat_Temp.Text = "";
                     }
 
@@ -113,22 +107,19 @@ namespace FenveTor
                 {
                     if (item.GetType() == typeof (DevExpress.XtraEditors.TextEdit))
                     {
-                        DevExpress.XtraEditors.TextEdit txt_Temp = new DevExpress.XtraEditors.TextEdit();
-                        txt_Temp = (DevExpress.XtraEditors.TextEdit)item;
+                        DevExpress.XtraEditors.TextEdit txt_Temp = (DevExpress.XtraEditors.TextEdit)item;
                         if (txt_Temp.Text.Trim() != "")
                             s = s + txt_Temp.Name.Substring(4) + " LIKE '" + txt_Temp.Text.Replace("'", "''").Replace("*", "%") + "' AND ";
                     }
                     else if (item.GetType() == typeof (DevExpress.XtraEditors.MemoEdit))
                     {
-                        DevExpress.XtraEditors.MemoEdit txt_Temp = new DevExpress.XtraEditors.MemoEdit();
-                        txt_Temp = (DevExpress.XtraEditors.MemoEdit)item;
+                        DevExpress.XtraEditors.MemoEdit txt_Temp = (DevExpress.XtraEditors.MemoEdit)item;
                         if (txt_Temp.Text.Trim() != "")
                             s = s + txt_Temp.Name.Substring(4) + "='" + txt_Temp.Text.Replace("'", "''") + "' AND ";
                     }
                     else if (item.GetType() == typeof (DevExpress.XtraEditors.LookUpEdit))
                     {
-                        DevExpress.XtraEditors.LookUpEdit cbo_Temp = new DevExpress.XtraEditors.LookUpEdit();
-                        cbo_Temp = (DevExpress.XtraEditors.LookUpEdit)item;
+                        DevExpress.XtraEditors.LookUpEdit cbo_Temp = (DevExpress.XtraEditors.LookUpEdit)item;
                         if (cbo_Temp.EditValue != null)
                         {
                             string c = cbo_Temp.EditValue.ToString();
@@ -140,24 +131,21 @@ namespace FenveTor
                     }
                     else if (item.GetType() == typeof (DevExpress.XtraEditors.CheckedComboBoxEdit))
                     {
-                        DevExpress.XtraEditors.CheckedComboBoxEdit chk_Temp = new DevExpress.XtraEditors.CheckedComboBoxEdit();
-                        chk_Temp = (DevExpress.XtraEditors.CheckedComboBoxEdit)item;
+                        DevExpress.XtraEditors.CheckedComboBoxEdit chk_Temp = (DevExpress.XtraEditors.CheckedComboBoxEdit)item;
                         string c = Convert.ToString(chk_Temp.EditValue).Trim();
                         if (c != "") s = s + chk_Temp.Name.Substring(4) + " LIKE '" + c.Replace("'", "''") + "' AND ";
                     }
 
                     else if (item.GetType() == typeof (DevExpress.XtraEditors.CheckEdit))
                     {
-                        DevExpress.XtraEditors.CheckEdit chk_Temp = new DevExpress.XtraEditors.CheckEdit();
-                        chk_Temp = (DevExpress.XtraEditors.CheckEdit)item;
+                        DevExpress.XtraEditors.CheckEdit chk_Temp = (DevExpress.XtraEditors.CheckEdit)item;
                         string c = chk_Temp.Checked == true ? "O" : "N";
                         s = s + chk_Temp.Name.Substring(4) + "='" + c + "' AND ";
 
                     }
                     else if (item.GetType() == typeof (DevExpress.XtraEditors.DateEdit))
                     {
-                        DevExpress.XtraEditors.DateEdit dat_Temp = new DevExpress.XtraEditors.DateEdit();
-                        dat_Temp = (DevExpress.XtraEditors.DateEdit)item;
+                        DevExpress.XtraEditors.DateEdit dat_Temp = (DevExpress.XtraEditors.DateEdit)item;
                         if (dat_Temp.Text != "")
                             s = s + dat_Temp.Name.Substring(4) + " LIKE '" + dat_Temp.Text.Replace("'", "''") + "' AND ";
                     }
@@ -212,8 +200,7 @@ namespace FenveTor
                     if (item.GetType() == typeof (DevExpress.XtraEditors.TextEdit))
                     {
                         string d;
-                        DevExpress.XtraEditors.TextEdit txt_Temp = new DevExpress.XtraEditors.TextEdit();
-                        txt_Temp = (DevExpress.XtraEditors.TextEdit)item;
+                        DevExpress.XtraEditors.TextEdit txt_Temp = (DevExpress.XtraEditors.TextEdit)item;
 
                         if (txt_Temp.Name.Substring(4).Contains("Nom_Pat"))
                         {
@@ -241,16 +228,14 @@ namespace FenveTor
                     }
                     else if (item.GetType() == typeof (DevExpress.XtraEditors.MemoEdit))
                     {
-                        DevExpress.XtraEditors.MemoEdit txt_Temp = new DevExpress.XtraEditors.MemoEdit();
-                        txt_Temp = (DevExpress.XtraEditors.MemoEdit)item;
+                        DevExpress.XtraEditors.MemoEdit txt_Temp = (DevExpress.XtraEditors.MemoEdit)item;
 
                         f = f + txt_Temp.Name.Substring(4) + "='" + txt_Temp.Text.Replace("'", "''").Trim() + "',";
                     }
                     else if (item.GetType() == typeof (DevExpress.XtraEditors.LookUpEdit))
                     {
                         string c;
-                        DevExpress.XtraEditors.LookUpEdit cbo_Temp = new DevExpress.XtraEditors.LookUpEdit();
-                        cbo_Temp = (DevExpress.XtraEditors.LookUpEdit)item;
+                        DevExpress.XtraEditors.LookUpEdit cbo_Temp = (DevExpress.XtraEditors.LookUpEdit)item;
 
                         c = cbo_Temp.EditValue == null ? "-1" : cbo_Temp.EditValue.ToString();
 
@@ -267,8 +252,7 @@ namespace FenveTor
                     else if (item.GetType() == typeof (DevExpress.XtraEditors.CheckedComboBoxEdit))
                     {
                         string c;
-                        DevExpress.XtraEditors.CheckedComboBoxEdit chk_Temp = new DevExpress.XtraEditors.CheckedComboBoxEdit();
-                        chk_Temp = (DevExpress.XtraEditors.CheckedComboBoxEdit)item;
+                        DevExpress.XtraEditors.CheckedComboBoxEdit chk_Temp = (DevExpress.XtraEditors.CheckedComboBoxEdit)item;
 
                         c = Convert.ToString(chk_Temp.EditValue);
                         f = f + chk_Temp.Name.Substring(4) + "='" + c.Replace("'", "''") + "',";
@@ -276,16 +260,14 @@ namespace FenveTor
                     else if (item.GetType() == typeof (DevExpress.XtraEditors.CheckEdit))
                     {
                         string c;
-                        DevExpress.XtraEditors.CheckEdit chk_Temp = new DevExpress.XtraEditors.CheckEdit();
-                        chk_Temp = (DevExpress.XtraEditors.CheckEdit)item;
+                        DevExpress.XtraEditors.CheckEdit chk_Temp = (DevExpress.XtraEditors.CheckEdit)item;
                         c = chk_Temp.Checked == true ? "O" : "N";
                         f = f + chk_Temp.Name.Substring(4) + "='" + c + "',";
 
                     }
                     else if (item.GetType() == typeof (DevExpress.XtraEditors.DateEdit))
                     {
-                        DevExpress.XtraEditors.DateEdit dat_Temp = new DevExpress.XtraEditors.DateEdit();
-                        dat_Temp = (DevExpress.XtraEditors.DateEdit)item;
+                        DevExpress.XtraEditors.DateEdit dat_Temp = (DevExpress.XtraEditors.DateEdit)item;
                         if (dat_Temp.Text != "")
                         {
                             f = f + dat_Temp.Name.Substring(4) + "='" + System.Convert.ToDateTime(dat_Temp.Text).ToString("dd/MM/yyyy") + "',";
@@ -375,8 +357,7 @@ namespace FenveTor
                     if (item.GetType() == typeof (DevExpress.XtraEditors.TextEdit))
                     {
                         string d;
-                        DevExpress.XtraEditors.TextEdit txt_Temp = new DevExpress.XtraEditors.TextEdit();
-                        txt_Temp = (DevExpress.XtraEditors.TextEdit)item;
+                        DevExpress.XtraEditors.TextEdit txt_Temp = (DevExpress.XtraEditors.TextEdit)item;
                         f = f + txt_Temp.Name.Substring(4) + ",";
 
                         if (txt_Temp.Name.Substring(4).Contains("Nom_Pat"))
@@ -405,16 +386,14 @@ namespace FenveTor
                     }
                     else if (item.GetType() == typeof (DevExpress.XtraEditors.MemoEdit))
                     {
-                        DevExpress.XtraEditors.MemoEdit txt_Temp = new DevExpress.XtraEditors.MemoEdit();
-                        txt_Temp = (DevExpress.XtraEditors.MemoEdit)item;
+                        DevExpress.XtraEditors.MemoEdit txt_Temp = (DevExpress.XtraEditors.MemoEdit)item;
                         f = f + txt_Temp.Name.Substring(4) + ",";
                         v = v + "'" + txt_Temp.Text.Replace("'", "''").Trim() + "',";
                     }
                     else if (item.GetType() == typeof (DevExpress.XtraEditors.LookUpEdit))
                     {
                         string c;
-                        DevExpress.XtraEditors.LookUpEdit cbo_Temp = new DevExpress.XtraEditors.LookUpEdit();
-                        cbo_Temp = (DevExpress.XtraEditors.LookUpEdit)item;
+                        DevExpress.XtraEditors.LookUpEdit cbo_Temp = (DevExpress.XtraEditors.LookUpEdit)item;
                         c = cbo_Temp.EditValue == null ? "-1" : cbo_Temp.EditValue.ToString();
                         f = f + cbo_Temp.Name.Substring(4) + ",";
                         if (cbo_Temp.Tag.ToString() == "T")
@@ -424,24 +403,21 @@ namespace FenveTor
                     }
                     else if (item.GetType() == typeof (DevExpress.XtraEditors.CheckedComboBoxEdit))
                     {
-                        DevExpress.XtraEditors.CheckedComboBoxEdit chk_Temp = new DevExpress.XtraEditors.CheckedComboBoxEdit();
-                        chk_Temp = (DevExpress.XtraEditors.CheckedComboBoxEdit)item;
+                        DevExpress.XtraEditors.CheckedComboBoxEdit chk_Temp = (DevExpress.XtraEditors.CheckedComboBoxEdit)item;
                         f = f + chk_Temp.Name.Substring(4) + ",";
                         v = v + "'" + Convert.ToString(chk_Temp.EditValue).Replace("'", "''") + "',";
                     }
                     else if (item.GetType() == typeof (DevExpress.XtraEditors.CheckEdit))
                     {
                         string c;
-                        DevExpress.XtraEditors.CheckEdit chk_Temp = new DevExpress.XtraEditors.CheckEdit();
-                        chk_Temp = (DevExpress.XtraEditors.CheckEdit)item;
+                        DevExpress.XtraEditors.CheckEdit chk_Temp = (DevExpress.XtraEditors.CheckEdit)item;
                         c = chk_Temp.Checked == true ? "O" : "N";
                         f = f + chk_Temp.Name.Substring(4) + ",";
                         v = v + "'" + c + "',";
                     }
                     else if (item.GetType() == typeof (DevExpress.XtraEditors.DateEdit))
                     {
-                        DevExpress.XtraEditors.DateEdit dat_Temp = new DevExpress.XtraEditors.DateEdit();
-                        dat_Temp = (DevExpress.XtraEditors.DateEdit)item;
+                        DevExpress.XtraEditors.DateEdit dat_Temp = (DevExpress.XtraEditors.DateEdit)item;
                         f = f + dat_Temp.Name.Substring(4) + ",";
                         if (dat_Temp.Text != "")
                             v = v + "'" + dat_Temp.Text.Replace("'", "''") + "',";

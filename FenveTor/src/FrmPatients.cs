@@ -686,8 +686,7 @@ namespace FenveTor
                         if (Champ.GetType() == typeof(TextEdit))
                         {
                             //** Text Box
-                            TextEdit Champ_TextBox = new TextEdit();
-                            Champ_TextBox = (TextEdit)Champ;
+                            TextEdit Champ_TextBox = (TextEdit)Champ;
                             Nom_Champ = Champ_TextBox.Name.Substring(4);               //** Sans le préfixe 'txt_
                             Champ_TextBox.Text = Table_Affiche.Rows[0][Nom_Champ].ToString();
 
@@ -696,16 +695,14 @@ namespace FenveTor
                         else if (Champ.GetType() == typeof(MemoEdit))
                         {
                             //** Memo
-                            MemoEdit Champ_TextBox = new MemoEdit();
-                            Champ_TextBox = (MemoEdit)Champ;
+                            MemoEdit Champ_TextBox = (MemoEdit)Champ;
                             Nom_Champ = Champ_TextBox.Name.Substring(4);               //** Sans le préfixe 'txt_
                             Champ_TextBox.Text = Table_Affiche.Rows[0][Nom_Champ].ToString();
                         }
                         else if (Champ.GetType() == typeof(LookUpEdit))
                         {
                             //** LookupEdit
-                            LookUpEdit Champ_LkUp = new LookUpEdit();
-                            Champ_LkUp = (LookUpEdit)Champ;
+                            LookUpEdit Champ_LkUp = (LookUpEdit)Champ;
                             Nom_Champ = Champ_LkUp.Name.Substring(4);                   //** Sans le préfixe 'txt_
                             string Valeur = Table_Affiche.Rows[0][Nom_Champ].ToString();
 
@@ -727,8 +724,7 @@ namespace FenveTor
                         {
 
                             //** CheckedComboBox
-                            CheckedComboBoxEdit Champ_ChkCbo = new CheckedComboBoxEdit();
-                            Champ_ChkCbo = (CheckedComboBoxEdit)Champ;
+                            CheckedComboBoxEdit Champ_ChkCbo = (CheckedComboBoxEdit)Champ;
                             // Clears the previous patient's checks before the stored value is
                             // applied.
                             Champ_ChkCbo.DeselectAll();       //** Désélectionne tout
@@ -745,8 +741,7 @@ namespace FenveTor
                         else if (Champ.GetType() == typeof(CheckEdit))
                         {
                             //** Check Box
-                            CheckEdit Champ_ChkEdt = new CheckEdit();
-                            Champ_ChkEdt = (CheckEdit)Champ;
+                            CheckEdit Champ_ChkEdt = (CheckEdit)Champ;
                             Nom_Champ = Champ_ChkEdt.Name.Substring(4);
                             // "O" is the stored true value; anything else, including empty,
                             // unchecks the box.
@@ -757,8 +752,7 @@ namespace FenveTor
                         else if (Champ.GetType() == typeof(DateEdit))
                         {
                             //** DateEdit
-                            DateEdit Champ_DateEdt = new DateEdit();
-                            Champ_DateEdt = (DateEdit)Champ;
+                            DateEdit Champ_DateEdt = (DateEdit)Champ;
                             Nom_Champ = Champ_DateEdt.Name.Substring(4);
 
 

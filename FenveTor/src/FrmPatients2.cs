@@ -1748,24 +1748,21 @@ namespace FenveTor
                     {
                         if (Cont.GetType() == typeof(TextEdit))
                         {
-                            TextEdit TXT = new TextEdit();
-                            TXT = (TextEdit)Cont;
+                            TextEdit TXT = (TextEdit)Cont;
                             Nom = TXT.Name.Substring(4);
                             TXT.Text = Table.Rows[0][Nom].ToString();
                         }
 
                         else if (Cont.GetType() == typeof(MemoEdit))
                         {
-                            MemoEdit MEMO = new MemoEdit();
-                            MEMO = (MemoEdit)Cont;
+                            MemoEdit MEMO = (MemoEdit)Cont;
                             Nom = MEMO.Name.Substring(4);
                             MEMO.Text = Table.Rows[0][Nom].ToString();
                         }
 
                         else if (Cont.GetType() == typeof(LookUpEdit))
                         {
-                            LookUpEdit LUE = new LookUpEdit();
-                            LUE = (LookUpEdit)Cont;
+                            LookUpEdit LUE = (LookUpEdit)Cont;
                             Nom = LUE.Name.Substring(4);
                             string CODE = Table.Rows[0][Nom].ToString();
                             if (Table.Rows[0][Nom].ToString() != "")
@@ -1779,8 +1776,7 @@ namespace FenveTor
 
                         else if (Cont.GetType() == typeof(CheckedComboBoxEdit))
                         {
-                            CheckedComboBoxEdit CMB = new CheckedComboBoxEdit();
-                            CMB = (CheckedComboBoxEdit)Cont;
+                            CheckedComboBoxEdit CMB = (CheckedComboBoxEdit)Cont;
                             CMB.DeselectAll();
                             CMB.Text = "";
                             CMB.RefreshEditValue();
@@ -1792,16 +1788,14 @@ namespace FenveTor
 
                         else if (Cont.GetType() == typeof(CheckEdit))
                         {
-                            CheckEdit Check = new CheckEdit();
-                            Check = (CheckEdit)Cont;
+                            CheckEdit Check = (CheckEdit)Cont;
                             Nom = Check.Name.Substring(4);
                             Check.Checked = (Table.Rows[0][Nom].ToString() == "O" ? true : false);
                         }
 
                         else if (Cont.GetType() == typeof(DateEdit))
                         {
-                            DateEdit DE = new DateEdit();
-                            DE = (DateEdit)Cont;
+                            DateEdit DE = (DateEdit)Cont;
                             Nom = DE.Name.Substring(4);
                             if (Table.Rows[0][Nom].ToString() != "") 
                                 DE.Text = Convert.ToDateTime(Table.Rows[0][Nom]).ToString("dd/MM/yyyy");
@@ -1853,38 +1847,33 @@ namespace FenveTor
                 {
                     if (Cont.GetType() == typeof(TextEdit))
                     {
-                        TextEdit TXT = new TextEdit();
-                        TXT = (TextEdit)Cont;
+                        TextEdit TXT = (TextEdit)Cont;
                         TXT.Text = "";
                     }
 
                     else if (Cont.GetType() == typeof(MemoEdit))
                     {
-                        MemoEdit MEMO = new MemoEdit();
-                        MEMO = (MemoEdit)Cont;
+                        MemoEdit MEMO = (MemoEdit)Cont;
                         MEMO.Text = "";
                     }
 
                     else if (Cont.GetType() == typeof(LookUpEdit))
                     {
-                        LookUpEdit LUE = new LookUpEdit();
-                        LUE = (LookUpEdit)Cont;
+                        LookUpEdit LUE = (LookUpEdit)Cont;
                         LUE.EditValue = null;
 
                     }
 
                     else if (Cont.GetType() == typeof(CheckedComboBoxEdit))
                     {
-                        CheckedComboBoxEdit CMB = new CheckedComboBoxEdit();
-                        CMB = (CheckedComboBoxEdit)Cont;
+                        CheckedComboBoxEdit CMB = (CheckedComboBoxEdit)Cont;
                         CMB.EditValue = null;
                         CMB.SetEditValue(null);                  
                     }
 
                     else if (Cont.GetType() == typeof(CheckEdit))
                     {
-                        CheckEdit Check = new CheckEdit();
-                        Check = (CheckEdit)Cont;
+                        CheckEdit Check = (CheckEdit)Cont;
 
                         if (Check.Name.Substring(4) == "Archiver")
                         { Check.Checked = false; }
@@ -1894,8 +1883,7 @@ namespace FenveTor
 
                     else if (Cont.GetType() == typeof(DateEdit))
                     {
-                        DateEdit DE = new DateEdit();
-                        DE = (DateEdit)Cont;
+                        DateEdit DE = (DateEdit)Cont;
                         DE.Text = "";
                     }
                 }
@@ -1919,8 +1907,7 @@ namespace FenveTor
                 {
                     if (Cont.GetType() == typeof(TextEdit))
                     {
-                        TextEdit TXT = new TextEdit();
-                        TXT = (TextEdit)Cont;
+                        TextEdit TXT = (TextEdit)Cont;
                         if (TXT.Name.Substring(4).Contains("Nom_Pat"))
                         {
                             Valeur = (IsNomMaj ? TXT.Text.Replace("'","''").Trim().ToUpper() : TXT.Text.Replace("'", "''").Trim());
@@ -1950,15 +1937,13 @@ namespace FenveTor
 
                     else if (Cont.GetType() == typeof(MemoEdit))
                     {
-                        MemoEdit MEMO = new MemoEdit();
-                        MEMO = (MemoEdit)Cont;
+                        MemoEdit MEMO = (MemoEdit)Cont;
                         Nom += MEMO.Name.Substring(4) + "='" + MEMO.Text.Replace("'","''").Trim() + "',";
                     }
 
                     else if (Cont.GetType() == typeof(LookUpEdit))
                     {
-                        LookUpEdit LUE = new LookUpEdit();
-                        LUE = (LookUpEdit)Cont;
+                        LookUpEdit LUE = (LookUpEdit)Cont;
                         Valeur = (LUE.EditValue == null) ? "-1" : LUE.EditValue.ToString();
                         if (LUE.Tag.ToString() == "T")
                         {
@@ -1972,24 +1957,21 @@ namespace FenveTor
 
                     else if (Cont.GetType() == typeof(CheckedComboBoxEdit))
                     {
-                        CheckedComboBoxEdit CMB = new CheckedComboBoxEdit();
-                        CMB = (CheckedComboBoxEdit)Cont;                      
+                        CheckedComboBoxEdit CMB = (CheckedComboBoxEdit)Cont;                      
                         Valeur = Convert.ToString(CMB.EditValue).Replace("'", "''");
                         Nom += CMB.Name.Substring(4) + "='" + Valeur + "',";
                     }
 
                     else if (Cont.GetType() == typeof(CheckEdit))
                     {
-                        CheckEdit Check = new CheckEdit();
-                        Check = (CheckEdit)Cont;
+                        CheckEdit Check = (CheckEdit)Cont;
                         Valeur = Check.Checked ? "O" : "N";
                         Nom += Check.Name.Substring(4) + "='" + Valeur + "',";
                     }
 
                     else if (Cont.GetType() == typeof(DateEdit))
                     {
-                        DateEdit DE = new DateEdit();
-                        DE = (DateEdit)Cont;
+                        DateEdit DE = (DateEdit)Cont;
 
                         if (DE.Text != "")
                             Nom += DE.Name.Substring(4) + "='" + Convert.ToDateTime(DE.Text).ToString("dd/MM/yyyy") + "',";

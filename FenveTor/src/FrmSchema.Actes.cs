@@ -211,8 +211,7 @@ namespace FenveTor
                 {
                     if (ctrl.GetType() == typeof(DevExpress.XtraEditors.LabelControl))
                     {
-                        DevExpress.XtraEditors.LabelControl Label = new DevExpress.XtraEditors.LabelControl();
-                        Label = (LabelControl)ctrl;
+                        DevExpress.XtraEditors.LabelControl Label = (LabelControl)ctrl;
 
                         if (Label.Name.Substring(0, 3) == "Num")
                         {
@@ -720,8 +719,7 @@ namespace FenveTor
                 {
                     if (ctrl.GetType() == typeof(DevExpress.XtraEditors.LabelControl))
                     {
-                        DevExpress.XtraEditors.LabelControl Label = new DevExpress.XtraEditors.LabelControl();
-                        Label = (LabelControl)ctrl;
+                        DevExpress.XtraEditors.LabelControl Label = (LabelControl)ctrl;
                         if (Label.Name.Substring(0, 3) == "Num")
                         {
 

@@ -144,8 +144,7 @@ namespace FenveTor
                 {
                     if (ctrl.GetType() == typeof(DevExpress.XtraEditors.LabelControl))
                     {
-                        DevExpress.XtraEditors.LabelControl myTxt_Num_Dent = new DevExpress.XtraEditors.LabelControl();
-                        myTxt_Num_Dent = (DevExpress.XtraEditors.LabelControl)ctrl;
+                        DevExpress.XtraEditors.LabelControl myTxt_Num_Dent = (DevExpress.XtraEditors.LabelControl)ctrl;
                         if (myTxt_Num_Dent.Name.Substring(0, 3) == "Num" && myTxt_Num_Dent.BackColor == System.Drawing.Color.SlateBlue)
                         {
                             Num_Dent = myTxt_Num_Dent.Text.ToString();
@@ -159,8 +158,7 @@ namespace FenveTor
                             {
                                 if (ctrl1.GetType() == typeof(DevExpress.XtraEditors.PictureEdit))
                                 {
-                                    DevExpress.XtraEditors.PictureEdit myPicDen = new DevExpress.XtraEditors.PictureEdit();
-                                    myPicDen = (DevExpress.XtraEditors.PictureEdit)ctrl1;
+                                    DevExpress.XtraEditors.PictureEdit myPicDen = (DevExpress.XtraEditors.PictureEdit)ctrl1;
                                     string[] Parametres;
                                     string Select_Image = Select_NomActe(CodeImage);
                                     // Select_NomActe returns "resource:kind", for example "FFV:3".
@@ -321,8 +319,7 @@ namespace FenveTor
                         {
                             if (ctrl.GetType() == typeof(DevExpress.XtraEditors.LabelControl))
                             {
-                                DevExpress.XtraEditors.LabelControl myTxt_Num_Dent = new DevExpress.XtraEditors.LabelControl();
-                                myTxt_Num_Dent = (DevExpress.XtraEditors.LabelControl)ctrl;
+                                DevExpress.XtraEditors.LabelControl myTxt_Num_Dent = (DevExpress.XtraEditors.LabelControl)ctrl;
                                 if (myTxt_Num_Dent.Name.Substring(0, 3) == "Num")
                                 {
                                     Num_Dent = myTxt_Num_Dent.Text.ToString();
@@ -339,8 +336,7 @@ namespace FenveTor
                                         {
                                             if (ctrl1.GetType() == typeof(DevExpress.XtraEditors.PictureEdit))
                                             {
-                                                DevExpress.XtraEditors.PictureEdit myPicDen = new DevExpress.XtraEditors.PictureEdit();
-                                                myPicDen = (DevExpress.XtraEditors.PictureEdit)ctrl1;
+                                                DevExpress.XtraEditors.PictureEdit myPicDen = (DevExpress.XtraEditors.PictureEdit)ctrl1;
                                                 string[] Parametres;
                                                 // The stored value is an image code in
                                                 // Select_NomActe's 1–29 range. It is resolved the
@@ -493,8 +489,7 @@ namespace FenveTor
                 {
                     if (ctrl.GetType() == typeof(PictureBox))
                     {
-                        PictureBox myPicBox = new PictureBox();
-                        myPicBox = (PictureBox)ctrl;
+                        PictureBox myPicBox = (PictureBox)ctrl;
                         // Only the Pic_Dent_ boxes are hidden. Each is given the default letter
                         // image so it is ready when shown again.
                         if (myPicBox.Name.Contains("Pic_Dent_"))
@@ -521,8 +516,7 @@ namespace FenveTor
                     // LabelControl instances are reset.
                     if (ctrl.GetType() == typeof(DevExpress.XtraEditors.PictureEdit))
                     {
-                        DevExpress.XtraEditors.PictureEdit myPicDen = new DevExpress.XtraEditors.PictureEdit();
-                        myPicDen = (DevExpress.XtraEditors.PictureEdit)ctrl;
+                        DevExpress.XtraEditors.PictureEdit myPicDen = (DevExpress.XtraEditors.PictureEdit)ctrl;
                         // Each tooth picture goes back to its default resource, which has the same
                         // name as the control, for example Dent_15. It is then hidden, so the
                         // schema can be redrawn from scratch.
@@ -535,8 +529,7 @@ namespace FenveTor
                     }
                     else if (ctrl.GetType() == typeof(DevExpress.XtraEditors.LabelControl))
                     {
-                        DevExpress.XtraEditors.LabelControl myNumDen = new DevExpress.XtraEditors.LabelControl();
-                        myNumDen = (DevExpress.XtraEditors.LabelControl)ctrl;
+                        DevExpress.XtraEditors.LabelControl myNumDen = (DevExpress.XtraEditors.LabelControl)ctrl;
                         // The label text is rebuilt from the control name, for example Num_15
                         // gives "15". The image methods read the tooth number from this text.
                         if (myNumDen.Name.Contains("Num_"))

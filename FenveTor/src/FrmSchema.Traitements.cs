@@ -154,16 +154,14 @@ namespace FenveTor
                             foreach (Control ctrol in PC_Schema1.Controls)
                                 if (ctrol.GetType() == typeof(PictureBox))
                                 {
-                                    PictureBox PB = new PictureBox();
-                                    PB = (PictureBox)ctrol;
+                                    PictureBox PB = (PictureBox)ctrol;
                                     if (PB.Name == "Pic_Dent_" + i.ToString())
                                     {
                                         
                                         foreach (Control ctrol1 in PC_Schema1.Controls)
                                             if (ctrol1.GetType() == typeof(PictureEdit))
                                             {
-                                                PictureEdit PE = new PictureEdit();
-                                                PE = (PictureEdit)ctrol1;
+                                                PictureEdit PE = (PictureEdit)ctrol1;
                                                 if (PE.Name == "Dent_" + i.ToString())
                                                 {
                                                     SchemaControl = PE.Tag.ToString();
@@ -221,8 +219,7 @@ namespace FenveTor
                     foreach (Control x in PC_Adulte_2.Controls)
                         if (x.GetType() == typeof(CheckEdit))
                         {
-                            CheckEdit CE = new CheckEdit();
-                            CE = (CheckEdit)x;
+                            CheckEdit CE = (CheckEdit)x;
                             if (CE.Name.Contains("Check_"))
                             {
 
@@ -233,8 +230,7 @@ namespace FenveTor
                                     foreach (Control ctrol in PC_Schema1.Controls)
                                         if (ctrol.GetType() == typeof(LabelControl))
                                         {
-                                            LabelControl LC = new LabelControl();
-                                            LC = (LabelControl)ctrol;
+                                            LabelControl LC = (LabelControl)ctrol;
                                             if (LC.Name == "Num_" + (Num_Dent > 50 ? Num_Dent - 40 : Num_Dent))
                                             {
                                                 LC.Visible = true;
@@ -243,8 +239,7 @@ namespace FenveTor
                                         }
                                         else if (ctrol.GetType() == typeof(PictureEdit))
                                         {
-                                            PictureEdit PE = new PictureEdit();
-                                            PE = (PictureEdit)ctrol;
+                                            PictureEdit PE = (PictureEdit)ctrol;
                                             if (PE.Name == "Dent_" + (Num_Dent > 50 ? Num_Dent - 40 : Num_Dent))
                                             {
                                                 PE.Visible = true;
@@ -261,15 +256,13 @@ namespace FenveTor
                     foreach (Control ctrol in PC_Schema1.Controls)
                         if (ctrol.GetType() == typeof(LabelControl))
                         {
-                            LabelControl LC = new LabelControl();
-                            LC = (LabelControl)ctrol;
+                            LabelControl LC = (LabelControl)ctrol;
                             if (LC.Name.Contains("Num_"))
                                 LC.Visible = true;
                         }
                         else if (ctrol.GetType() == typeof(PictureEdit))
                         {
-                            PictureEdit PE = new PictureEdit();
-                            PE = (PictureEdit)ctrol;
+                            PictureEdit PE = (PictureEdit)ctrol;
                             if (PE.Name.Contains("Dent_"))
                                 PE.Visible = true;
                         }
