@@ -1103,7 +1103,7 @@ namespace FenveTor
 			try
 			{
 				if (e.Column.FieldName == "Libelle" && IsRowCellEdit == true)
-					if(e.RowHandle != -999997)
+					if(e.RowHandle != DevExpress.XtraGrid.GridControl.AutoFilterRowHandle)
 						e.RepositoryItem = cbo_Produits;
 
 				if (IsRowCellEdit ==true)

@@ -13,7 +13,6 @@ namespace FenveTor
 {
     public partial class FrmFicheCommandes : System.Windows.Forms.UserControl
     {
-        private const int NewItemRowHandle = -999997;
 
         public FrmFicheCommandes(DataTable Table_Autorisations)
         {
@@ -49,7 +48,7 @@ namespace FenveTor
 
                 DateDebut = Convert.ToDateTime("01/01/" + DateTime.Now.Year).ToString("MM/dd/yyyy 00:00");
                 DateFin = Convert.ToDateTime("31/12/" + DateTime.Now.Year).ToString("MM/dd/yyyy 23:59");
-                gridView1.FocusedRowHandle = NewItemRowHandle;
+                gridView1.FocusedRowHandle = DevExpress.XtraGrid.GridControl.AutoFilterRowHandle;
 
                 Text_Qte.MaxValue = 1000;
                 Text_Qte.MinValue = 1;
@@ -368,13 +367,13 @@ namespace FenveTor
             {
                 DevExpress.XtraGrid.Views.Grid.GridView View = sender as DevExpress.XtraGrid.Views.Grid.GridView;
                 if (!IsRowCellEdit) return;
-                if (e.Column.FieldName == "Patient" && IsRowCellEdit && e.RowHandle != NewItemRowHandle)
+                if (e.Column.FieldName == "Patient" && IsRowCellEdit && e.RowHandle != DevExpress.XtraGrid.GridControl.AutoFilterRowHandle)
                 {
                     e.RepositoryItem = cbo_Patients;
                     CP = View.GetRowCellValue(e.RowHandle, View.Columns["Code_Patient"]);
                 }
 
-                else if (e.Column.FieldName == "Fournisseur" && IsRowCellEdit && e.RowHandle != NewItemRowHandle)
+                else if (e.Column.FieldName == "Fournisseur" && IsRowCellEdit && e.RowHandle != DevExpress.XtraGrid.GridControl.AutoFilterRowHandle)
                 {
                     e.RepositoryItem = cbo_Fournisseurs;
                     CL = View.GetRowCellValue(e.RowHandle, View.Columns["Code_Four"]);

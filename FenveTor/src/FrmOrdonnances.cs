@@ -498,7 +498,7 @@ namespace FenveTor
         {
             try
             {
-                if (e.Column.FieldName == "Médicament" && IsRowCellEdit && e.RowHandle != -999997)
+                if (e.Column.FieldName == "Médicament" && IsRowCellEdit && e.RowHandle != DevExpress.XtraGrid.GridControl.AutoFilterRowHandle)
                     e.RepositoryItem = cbo_Medicaments;
             }
             catch (Exception ex)

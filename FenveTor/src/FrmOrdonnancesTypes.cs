@@ -379,7 +379,7 @@ namespace FenveTor
             {
                 // The medicine picker is used only for the name column and only while
                 // IsRowCellEdit is true.
-                if (e.Column.FieldName == "Nom_Medicament" && IsRowCellEdit && e.RowHandle != -999997)
+                if (e.Column.FieldName == "Nom_Medicament" && IsRowCellEdit && e.RowHandle != DevExpress.XtraGrid.GridControl.AutoFilterRowHandle)
                 {
                     e.RepositoryItem = cbo_Medicaments;
                 }

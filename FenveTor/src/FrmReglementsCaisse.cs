@@ -627,7 +627,7 @@ namespace FenveTor
         {
             try
             {
-                if (e.Column.FieldName == "Libelle" && IsRowCellEdit == true && e.RowHandle != -999997)
+                if (e.Column.FieldName == "Libelle" && IsRowCellEdit == true && e.RowHandle != GridControl.AutoFilterRowHandle)
                 {
                     e.RepositoryItem = cbo_Charges;
                 }
