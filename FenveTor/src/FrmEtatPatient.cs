@@ -193,7 +193,7 @@ namespace FenveTor
 
                             // Balance is total minus paid, e.g. 1,500.00 - 600.00 gives "900.00
                             // DH". Group and decimal separators follow the current culture.
-                            lblMontantSolde.Text = Convert.ToDouble(Convert.ToDouble(MontantTotal) - Convert.ToDouble(MontantRegle)).ToString("#,##0.00") + " DH";
+                            lblMontantSolde.Text = (Convert.ToDouble(MontantTotal) - Convert.ToDouble(MontantRegle)).ToString("#,##0.00") + " DH";
 
                             // The guard avoids a division by zero when nothing is billed. For
                             // example, 600 paid on 1,500 gives 600 * 100 / 1,500 = 40 for the

@@ -120,10 +120,10 @@ namespace FenveTor
                             }
                             // The balance is treatments minus payments. For example 1500 - 600
                             // gives "900.00 DH" under the current culture's separators.
-                            lblMontantSolde.Text = Convert.ToDouble(Convert.ToDouble(Montant_Traitement) - Convert.ToDouble(Montant_Reglement)).ToString("#,##0.00") + " DH";
+                            lblMontantSolde.Text = (Convert.ToDouble(Montant_Traitement) - Convert.ToDouble(Montant_Reglement)).ToString("#,##0.00") + " DH";
                             // A positive balance (still owed) shows red. Zero or a credit shows
                             // green.
-                            if (Convert.ToDouble(Convert.ToDouble(Montant_Traitement) - Convert.ToDouble(Montant_Reglement)) > 0)
+                            if (Convert.ToDouble(Montant_Traitement) - Convert.ToDouble(Montant_Reglement) > 0)
                             {
                                 lblMontantSolde.ForeColor = System.Drawing.Color.Red;
                             }
@@ -136,7 +136,7 @@ namespace FenveTor
                             // example 600 * 100 / 1500 gives 40.
                             if (Convert.ToDouble(Montant_Traitement) > 0)
                             {
-                                PBC_ReglementConvetion.Text = Convert.ToDouble(Convert.ToDouble(Montant_Reglement) * 100 / Convert.ToDouble(Montant_Traitement)).ToString();
+                                PBC_ReglementConvetion.Text = (Convert.ToDouble(Montant_Reglement) * 100 / Convert.ToDouble(Montant_Traitement)).ToString();
                             }
                             PBC_ReglementConvetion.Visible = xScreen >= 1152;
                             gridView5.OptionsView.RowAutoHeight = true;
