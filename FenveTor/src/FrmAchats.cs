@@ -497,7 +497,6 @@ namespace FenveTor
                 // group box.
                 while (GC_Achats.Controls.Count > 0)
                     GC_Achats.Controls[0].Dispose();
-                GC_Achats.Controls.Clear();
                 // Dispatch goes by the group caption text, so renaming "Achats" or "Historiques"
                 // in the designer silently stops those entries from opening anything.
                 switch (e.Link.Group.Caption.ToString())

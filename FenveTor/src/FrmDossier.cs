@@ -211,7 +211,6 @@ namespace FenveTor
             // before the new one is added.
             for (int i = GC_Dossiers.Controls.Count - 1; i >= 0; i--)
                 GC_Dossiers.Controls[i].Dispose();
-            GC_Dossiers.Controls.Clear();
             // This restores the alert that the periodontal view turns off.
             if (Buffer_Maladie != "")
             {

@@ -1045,7 +1045,6 @@ namespace FenveTor
                 // previous one, which is disposed.
                 while (this.GC_Chat.Controls.Count > 0)
                     this.GC_Chat.Controls[0].Dispose();
-                this.GC_Chat.Controls.Clear();
 
                 FrmConversations Conversations = new FrmConversations(this, this.Id_Computer, this.Code_Session, this.Nom_Session);
                 this.GC_Chat.Controls.Add(Conversations);

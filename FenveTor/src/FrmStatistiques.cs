@@ -44,7 +44,6 @@ namespace FenveTor
             // ever docked in the panel.
             while (GC_Options.Controls.Count > 0)
                 GC_Options.Controls[0].Dispose();
-            GC_Options.Controls.Clear();
             GC_Options.Visible = true;
 
             // Dispatch depends on the group caption matching "Statistiques" exactly. If the
