@@ -271,7 +271,8 @@ namespace FenveTor
             }
             catch (Exception e)
             {
-                _OleDbTransaction.Rollback();
+                if (_OleDbTransaction != null && _OleDbTransaction.Connection != null)
+                    _OleDbTransaction.Rollback();
                 return (e.Message.ToString());
             }
         }

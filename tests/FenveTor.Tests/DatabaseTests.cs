@@ -195,6 +195,20 @@ namespace FenveTor.Tests
             Assert.Equal(10m, Avant.Rows.Cast<DataRow>().Single()["Montant"]);
         }
 
+        /// <summary>The writes of a save loop (MAJDonnees2) on a connection that did not open give back the error, before and after a committed one.</summary>
+        [Fact]
+        public void MAJDonnees2_SansConnexionOuverte_RendLErreur()
+        {
+            Harness.Reset();
+            ClsAccess Acces = new ClsAccess();
+            Assert.NotEqual("", Acces.MAJDonnees2("INSERT INTO TP_Villes (Nom_Ville) VALUES ('Rabat')", CommandType.Text));
+            Assert.True(Acces.SelectBaseDonnees());
+            Assert.Equal("", Acces.MAJDonnees2("INSERT INTO TP_Villes (Nom_Ville) VALUES ('Rabat')", CommandType.Text));
+            Acces.CloseBaseDonnees();
+            Assert.NotEqual("", Acces.MAJDonnees2("INSERT INTO TP_Villes (Nom_Ville) VALUES ('Fès')", CommandType.Text));
+            Assert.Equal(new[] { "Rabat" }, Lire("SELECT Nom_Ville FROM TP_Villes").Rows.Cast<DataRow>().Select(r => (string)r[0]));
+        }
+
         [System.Runtime.InteropServices.DllImport("libc")]
         static extern int readlink(string Lien, byte[] Cible, int Taille);
 
