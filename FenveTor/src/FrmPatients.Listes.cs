@@ -732,10 +732,10 @@ namespace FenveTor
             {
                 // The admin flag is taken from the first permission row.
                 IsAdmin = Convert.ToBoolean(Autorisations.Rows[0]["IsAdmin"]);
-                // New is disabled first. It is enabled only when a permission row for the Contacts
-                // module grants Ajouter = "1".
+                // New is disabled first. It is enabled only when a permission row for the patients'
+                // Contacts module grants Ajouter = "1".
                 Cmd_New.Enabled = false;
-                string Code_Mod = StringEnum.GetStringValue(OKCodeModForm.Contacts).ToString();
+                string Code_Mod = StringEnum.GetStringValue(OKCodeModForm.Patients_Contacts).ToString();
                 for (int m = 0; m <= (Autorisations.Rows.Count) - 1; m++)
                 {
                     if (Autorisations.Rows[m]["Code_Mod"].ToString() == Code_Mod)

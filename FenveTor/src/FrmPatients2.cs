@@ -2508,7 +2508,7 @@ namespace FenveTor
             try
             {
                 IsAdmin = Convert.ToBoolean(Autorisations.Rows[0]["IsAdmin"]);
-                string CodeMod = StringEnum.GetStringValue(OKCodeModForm.Contacts).ToString();
+                string CodeMod = StringEnum.GetStringValue(OKCodeModForm.Patients_Contacts).ToString();
 
                 for (int i = 0; i < Autorisations.Rows.Count; i++)
                 {                  

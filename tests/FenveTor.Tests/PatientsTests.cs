@@ -108,10 +108,13 @@ namespace FenveTor.Tests
         {
             Harness.Reset();
             Executer("UPDATE Parametres SET Create_Dir_Photo_Auto = 1, Create_Dir_Radio_Auto = 1");
+            // No right on the correspondents (T12): adding a patient follows the patients' own rights.
+            Executer("UPDATE Autorisations SET Consulter = 0, Ajouter = 0, Modifier = 0 WHERE Code_Mod = 'T12'");
             FrmFenveTor Frm = Harness.Start();
             try
             {
                 FrmPatients P = Ouvrir(Frm);
+                Assert.False(Harness.Find<Control>(P, "btn_AddDentiste").Enabled);
                 Ajouter(P, "Durand", "Marie", "txt_TelGSM_Pat", "06 12 34 56 78", "txt_Email_Pat", "marie@exemple.ma", "txt_DateNaissance_Pat", "05/03/1980");
 
                 DataTable Pat = Lire("SELECT * FROM Patients");
