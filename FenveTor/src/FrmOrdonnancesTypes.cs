@@ -400,12 +400,12 @@ namespace FenveTor
               try
               {
 
-                  Code_Session = Autorisations.Rows[0]["Code_User"].ToString();
-                  IsAdmin = Convert.ToBoolean (Autorisations.Rows[0]["IsAdmin"].ToString());
                   gridView1.OptionsView.NewItemRowPosition = NewItemRowPosition.None;
                   gridView1.OptionsBehavior.Editable = false;
                   
                   BBI_Enregistrer.Visibility = BarItemVisibility.Never;
+                  Code_Session = Autorisations.Rows[0]["Code_User"].ToString();
+                  IsAdmin = Convert.ToBoolean (Autorisations.Rows[0]["IsAdmin"].ToString());
 
                   String Code_Mod = StringEnum.GetStringValue(OKCodeModForm.Cabinet_Ordonnance_Type).ToString();
 

@@ -429,6 +429,26 @@ namespace FenveTor.Tests
         }
 
         [Fact]
+        public void OrdonnancesTypes_UnDroitAdministrateurIlisible_LaisseLaListeVerrouillee()
+        {
+            Harness.Reset();
+            Executer("UPDATE _Utilisateur SET IsAdmin = NULL");
+            FrmFenveTor Frm = Harness.Start();
+            try
+            {
+                FrmOrdonnancesTypes Page = Ouvrir<FrmOrdonnancesTypes>(Frm, "Modèles", "Ordonnances");
+                GridView Vue = Champ<GridView>(Page, "gridView1");
+                Assert.False(Vue.OptionsBehavior.Editable);
+                Assert.Equal(NewItemRowPosition.None, Vue.OptionsView.NewItemRowPosition);
+                Assert.Throws<InvalidOperationException>(() => Harness.ClickItem(Page, "BBI_Enregistrer"));
+            }
+            finally
+            {
+                Frm.Dispose();
+            }
+        }
+
+        [Fact]
         public void FicheCommandes_SaisieSuiviImpressionSuppression()
         {
             Harness.Reset();
