@@ -410,9 +410,9 @@ namespace FenveTor
             {
                 Cursor.Current = Cursors.WaitCursor;
 
-                // Any folder name typed in the box takes priority over the one remembered from
-                // earlier.
-                if (txt_Dossier_Photos.Text != "") Dossier_Photo = txt_Dossier_Photos.Text;
+                // The folder is the one the box shows for the patient on screen, never the one
+                // of a patient shown earlier.
+                Dossier_Photo = txt_Dossier_Photos.Text;
                 // With no folder known, this click only chooses the folder. A second click is
                 // needed to pick and store the photo.
                 if (Dossier_Photo == "")
@@ -472,6 +472,10 @@ namespace FenveTor
                         Image_Patient.Image = null;
                     }
 
+                    System.Drawing.Imaging.ImageFormat thisFormat = null;
+
+                    Image imgPhoto = Image.FromFile(filenameToLoad);
+
                     if (Directory.Exists(Chemin_Patient))
                     {
                         if (File.Exists(Chemin_Patient + @"\" + "Photo_Thumb.bmp"))
@@ -479,10 +483,6 @@ namespace FenveTor
                             File.Delete(Chemin_Patient + @"\" + "Photo_Thumb.bmp");
                         }
                     }
-
-                    System.Drawing.Imaging.ImageFormat thisFormat = null;
-
-                    Image imgPhoto = Image.FromFile(filenameToLoad);
 
                     //  Choose a size for the in-memory  thumbnail.
                     int thumbnailWidth = 60;
@@ -543,6 +543,7 @@ namespace FenveTor
 
                 // The path is built the same way as in btn_InsererImage_Click, so this removes the
                 // thumbnail stored there.
+                Dossier_Photo = txt_Dossier_Photos.Text;
                 string Chemin_Patient;
                 if (IsDossierLocal == true)
                 {

@@ -472,8 +472,18 @@ namespace FenveTor.Tests
                 Assert.True(File.Exists(Miniature));
                 Assert.Equal(new Size(60, 60), Harness.Find<PictureEdit>(P, "Image_Patient").Image.Size);
 
+                // A file that is no picture leaves the thumbnail in place.
+                string Texte = Path.Combine(Dossiers, "note.txt");
+                File.WriteAllText(Texte, "pas une image");
+                Harness.WhenFile(Texte);
+                Harness.Click(P, "btn_InsererImage");
+                Assert.True(File.Exists(Miniature));
+
                 Harness.Click(P, "Cmd_New");
                 Assert.Null(Harness.Find<PictureEdit>(P, "Image_Patient").Image);
+                // On the blank form, deleting the picture leaves the last patient's one.
+                Harness.Click(P, "btn_DeleteImage");
+                Assert.True(File.Exists(Miniature));
                 Choisir(P, "ALAMI");
                 Assert.Equal(new Size(60, 60), Harness.Find<PictureEdit>(P, "Image_Patient").Image.Size);
 
