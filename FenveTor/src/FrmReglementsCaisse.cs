@@ -717,12 +717,13 @@ namespace FenveTor
         #region private void Enregistrer_Donnees()
         private void Enregistrer_Donnees()
         {
+            bool Ajout = false;
             try
             {
                 int Code = 0;
                 Cursor.Current = Cursors.WaitCursor;
                 string Date = "", Code_Charge = "", Montant = "", Observation = "", Virement = "", Code_Banque = "0", MR_Payement = "0", Confirmer = "";
-                bool IsUpdated = false, IsError = false, Ajout = false;
+                bool IsUpdated = false, IsError = false;
                 for (int i = 0; i < gridView1.RowCount; i++)
                 {  
                     DataRow Row = gridView1.GetDataRow(i);
@@ -769,6 +770,8 @@ namespace FenveTor
             }
             catch (Exception Ex)
             {
+                if (Ajout)
+                    Charger_Balance();
                 MSOutils.MessagePanelControl(PanelControl, Ex.Message, OKPanelImage.Error);
             }
             finally

@@ -304,6 +304,35 @@ namespace FenveTor.Tests
             }
         }
 
+        /// <summary>A row without a charge fails its save; a row saved before it in the same pass is not saved a second time later.</summary>
+        [Fact]
+        public void Caisse_UneLigneSansCharge_LaLigneEnregistreeAvantNEstPasRepetee()
+        {
+            Harness.Reset();
+            Fiches();
+            FrmFenveTor Frm = Harness.Start();
+            try
+            {
+                FrmReglementsCaisse Page = Page<FrmReglementsCaisse>(Frm, "BBI_Comptabilite", "Caisse", "Décaissement");
+                GridView V = Vue(Page, "GC_Versements");
+                V.Columns["Date"].SortOrder = DevExpress.Data.ColumnSortOrder.Descending;
+                int N = GridControl.NewItemRowHandle;
+                Taper(V, N, "Date", new DateTime(Annee, 3, 5));
+                Taper(V, N, "Montant", "100");
+                Assert.True(Valider(V));
+                Assert.Contains("Valeur numérique invalide", Panneau(Page));
+                Nouveau_Decaissement(V, new DateTime(Annee, 3, 6), "Loyer");
+                Assert.True(Valider(V));
+                Nouveau_Decaissement(V, new DateTime(Annee, 3, 7), "Téléphone");
+                Assert.True(Valider(V));
+                Assert.Equal("1\n2", Lignes("SELECT Code_Charge FROM DecaissementDivers ORDER BY Code_Charge"));
+            }
+            finally
+            {
+                Frm.Dispose();
+            }
+        }
+
         /// <summary>The Charges button opens the settings' Charges page; the charge added there is in the list at once.</summary>
         [Fact]
         public void Caisse_AjoutDeCharge_ParLeBoutonCharges_EstDansLaListe()
